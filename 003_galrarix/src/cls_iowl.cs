@@ -1,0 +1,49 @@
+using System.Windows.Forms;
+using System.Data;
+
+
+using DevExpress.Utils;
+using DevExpress.Data;
+
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraEditors.Controls;
+
+
+
+
+using System.Data.SqlClient;
+
+namespace galrarix
+{
+    public class cls_iowl
+    {
+        /// <summary>
+        /// Public with no default value; code creating this object must set these references before
+        /// use.
+        /// </summary>
+        public all.allBills allBill;
+        public all.allFZZLIDS allFZZLID;
+
+
+        /// <summary>
+        /// No initializer exists, so both arrays stay null until a caller assigns them; check for
+        /// null before reading.
+        /// </summary>
+        public object[] checkSameFileds;
+        public object[] checkSameOneFileds;
+
+
+        DataTable dtjg;
+        DataTable dtkehujg;
+        DataTable dt;
+
+        
+    }
+}

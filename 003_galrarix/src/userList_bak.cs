@@ -1,0 +1,502 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using System.Data;
+using System.Data.OleDb;
+using System.Data.SqlClient;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTreeList.Nodes;
+using DevExpress.XtraGrid.Columns;
+
+namespace galrarix
+{
+    public partial class userList_bak : System.Windows.Forms.Form
+    {
+        private DataTable dt;
+        private string[] userRight;
+        public Panel pnlBtns;
+        private SearchLookUpEdit fnewusername;
+        private GridView gridView1;
+        private SimpleButton btnsetsameqx;
+        public LabelControl labelControl1;
+        private SearchLookUpEdit fsameuser;
+        private GridView gridView6;
+        public LabelControl labelControl26;
+        private LabelControl lblselusername;
+        private Panel pnlLeft;
+        private GroupBox pnlKSSQ;
+        private GridControl grid1;
+        private GridView view1;
+        private Panel panel3;
+        private LabelControl lblKeyWords;
+        private TextEdit FKeyWords;
+        private XtraScrollableControl pnlMain;
+        private GroupBox gpb_XSGL;
+        private GroupBox gpb_JCZL;
+        private GroupBox gpb_CGGL;
+        private LabelControl labelControl3;
+        private GroupBox gpb_XTGL;
+        private CheckEdit checkEdit6;
+        private CheckEdit checkEdit5;
+        private CheckEdit checkEdit1;
+        private LabelControl labelControl6;
+        private LabelControl labelControl5;
+        private LabelControl labelControl4;
+        private LabelControl labelControl13;
+        private LabelControl labelControl12;
+        private LabelControl labelControl11;
+        private LabelControl labelControl10;
+        private LabelControl labelControl9;
+        private LabelControl labelControl8;
+        private CheckEdit checkEdit3;
+        private CheckEdit checkEdit30;
+        private CheckEdit checkEdit31;
+        private CheckEdit checkEdit32;
+        private CheckEdit checkEdit33;
+        private LabelControl labelControl7;
+        private CheckEdit checkEdit34;
+        private LabelControl labelControl25;
+        private LabelControl labelControl24;
+        private LabelControl labelControl23;
+        private LabelControl labelControl22;
+        private LabelControl labelControl17;
+        private LabelControl labelControl18;
+        private LabelControl labelControl20;
+        private LabelControl labelControl21;
+        private LabelControl labelControl16;
+        private LabelControl labelControl15;
+        private LabelControl labelControl14;
+        private GroupBox gpb_CCGL;
+        private LabelControl labelControl27;
+        private LabelControl labelControl28;
+        private LabelControl labelControl29;
+        private LabelControl labelControl30;
+        private LabelControl labelControl31;
+        private LabelControl labelControl32;
+        private LabelControl labelControl33;
+        private LabelControl labelControl34;
+        private LabelControl labelControl35;
+        private CheckEdit checkEdit112;
+        private CheckEdit checkEdit113;
+        private CheckEdit checkEdit114;
+        private CheckEdit checkEdit115;
+        private CheckEdit checkEdit116;
+        private CheckEdit checkEdit117;
+        private CheckEdit checkEdit272;
+        private CheckEdit checkEdit129;
+        private CheckEdit checkEdit130;
+        private CheckEdit checkEdit131;
+        private CheckEdit checkEdit132;
+        private CheckEdit checkEdit133;
+        private CheckEdit checkEdit134;
+        private CheckEdit checkEdit135;
+        private CheckEdit checkEdit136;
+        private CheckEdit checkEdit137;
+        private CheckEdit checkEdit138;
+        private CheckEdit checkEdit139;
+        private CheckEdit checkEdit140;
+        private CheckEdit checkEdit141;
+        private CheckEdit checkEdit264;
+        private CheckEdit checkEdit265;
+        private CheckEdit checkEdit266;
+        private CheckEdit checkEdit267;
+        private CheckEdit checkEdit268;
+        private CheckEdit checkEdit269;
+        private CheckEdit checkEdit270;
+        private CheckEdit checkEdit271;
+        private CheckEdit checkEdit4;
+        private CheckEdit checkEdit89;
+        private CheckEdit checkEdit90;
+        private CheckEdit checkEdit91;
+        private CheckEdit checkEdit92;
+        private CheckEdit checkEdit93;
+        private CheckEdit checkEdit94;
+        private CheckEdit checkEdit95;
+        private CheckEdit checkEdit96;
+        private CheckEdit checkEdit97;
+        private CheckEdit checkEdit98;
+        private CheckEdit checkEdit99;
+        private CheckEdit checkEdit100;
+        private CheckEdit checkEdit101;
+        private CheckEdit checkEdit102;
+        private CheckEdit checkEdit103;
+        private CheckEdit checkEdit104;
+        private CheckEdit checkEdit105;
+        private CheckEdit checkEdit106;
+        private CheckEdit checkEdit107;
+        private CheckEdit checkEdit108;
+        private CheckEdit checkEdit109;
+        private CheckEdit checkEdit110;
+        private CheckEdit checkEdit111;
+        private CheckEdit checkEdit118;
+        private CheckEdit checkEdit119;
+        private CheckEdit checkEdit120;
+        private CheckEdit checkEdit121;
+        private GroupBox gpb_CWGL;
+        private CheckEdit checkEdit196;
+        private CheckEdit checkEdit197;
+        private CheckEdit checkEdit198;
+        private CheckEdit checkEdit199;
+        private CheckEdit checkEdit200;
+        private CheckEdit checkEdit201;
+        private CheckEdit checkEdit202;
+        private CheckEdit checkEdit224;
+        private CheckEdit checkEdit225;
+        private CheckEdit checkEdit226;
+        private CheckEdit checkEdit227;
+        private CheckEdit checkEdit228;
+        private CheckEdit checkEdit229;
+        private CheckEdit checkEdit230;
+        private CheckEdit checkEdit231;
+        private CheckEdit checkEdit232;
+        private CheckEdit checkEdit233;
+        private CheckEdit checkEdit234;
+        private CheckEdit checkEdit235;
+        private CheckEdit checkEdit236;
+        private CheckEdit checkEdit237;
+        private CheckEdit checkEdit238;
+        private CheckEdit checkEdit239;
+        private CheckEdit checkEdit240;
+        private CheckEdit checkEdit241;
+        private CheckEdit checkEdit242;
+        private CheckEdit checkEdit243;
+        private CheckEdit checkEdit244;
+        private CheckEdit checkEdit245;
+        private CheckEdit checkEdit246;
+        private CheckEdit checkEdit247;
+        private CheckEdit checkEdit248;
+        private CheckEdit checkEdit249;
+        private CheckEdit checkEdit282;
+        private CheckEdit checkEdit283;
+        private CheckEdit checkEdit284;
+        private CheckEdit checkEdit285;
+        private CheckEdit checkEdit286;
+        private CheckEdit checkEdit287;
+        private CheckEdit checkEdit288;
+        private CheckEdit checkEdit289;
+        private CheckEdit checkEdit290;
+        private LabelControl labelControl39;
+        private LabelControl labelControl40;
+        private LabelControl labelControl41;
+        private LabelControl labelControl42;
+        private LabelControl labelControl43;
+        private LabelControl labelControl44;
+        private CheckEdit checkEdit2;
+        private CheckEdit checkEdit7;
+        private CheckEdit checkEdit21;
+        private CheckEdit checkEdit22;
+        private CheckEdit checkEdit23;
+        private CheckEdit checkEdit24;
+        private CheckEdit checkEdit263;
+        private CheckEdit checkEdit8;
+        private CheckEdit checkEdit9;
+        private CheckEdit checkEdit10;
+        private CheckEdit checkEdit11;
+        private CheckEdit checkEdit12;
+        private CheckEdit checkEdit13;
+        private CheckEdit checkEdit14;
+        private CheckEdit checkEdit15;
+        private CheckEdit checkEdit16;
+        private CheckEdit checkEdit17;
+        private CheckEdit checkEdit18;
+        private CheckEdit checkEdit19;
+        private CheckEdit checkEdit20;
+        private CheckEdit checkEdit25;
+        private CheckEdit checkEdit26;
+        private CheckEdit checkEdit27;
+        private CheckEdit checkEdit28;
+        private CheckEdit checkEdit29;
+        private CheckEdit checkEdit83;
+        private CheckEdit checkEdit84;
+        private CheckEdit checkEdit85;
+        private CheckEdit checkEdit86;
+        private CheckEdit checkEdit87;
+        private CheckEdit checkEdit88;
+        private CheckEdit checkEdit259;
+        private CheckEdit checkEdit260;
+        private CheckEdit checkEdit261;
+        private CheckEdit checkEdit262;
+        private CheckEdit checkEdit252;
+        private CheckEdit checkEdit253;
+        private CheckEdit checkEdit254;
+        private CheckEdit checkEdit255;
+        private CheckEdit checkEdit256;
+        private CheckEdit checkEdit257;
+        private CheckEdit checkEdit258;
+        private CheckEdit checkEdit77;
+        private CheckEdit checkEdit78;
+        private CheckEdit checkEdit79;
+        private CheckEdit checkEdit80;
+        private CheckEdit checkEdit81;
+        private CheckEdit checkEdit82;
+        private CheckEdit checkEdit251;
+        private CheckEdit checkEdit70;
+        private CheckEdit checkEdit71;
+        private CheckEdit checkEdit72;
+        private CheckEdit checkEdit73;
+        private CheckEdit checkEdit74;
+        private CheckEdit checkEdit75;
+        private CheckEdit checkEdit76;
+        private CheckEdit checkEdit63;
+        private CheckEdit checkEdit64;
+        private CheckEdit checkEdit65;
+        private CheckEdit checkEdit66;
+        private CheckEdit checkEdit67;
+        private CheckEdit checkEdit68;
+        private CheckEdit checkEdit69;
+        private CheckEdit checkEdit56;
+        private CheckEdit checkEdit57;
+        private CheckEdit checkEdit58;
+        private CheckEdit checkEdit59;
+        private CheckEdit checkEdit60;
+        private CheckEdit checkEdit61;
+        private CheckEdit checkEdit62;
+        private CheckEdit checkEdit49;
+        private CheckEdit checkEdit50;
+        private CheckEdit checkEdit51;
+        private CheckEdit checkEdit52;
+        private CheckEdit checkEdit53;
+        private CheckEdit checkEdit54;
+        private CheckEdit checkEdit55;
+        private CheckEdit checkEdit42;
+        private CheckEdit checkEdit43;
+        private CheckEdit checkEdit44;
+        private CheckEdit checkEdit45;
+        private CheckEdit checkEdit46;
+        private CheckEdit checkEdit47;
+        private CheckEdit checkEdit48;
+        private CheckEdit checkEdit35;
+        private CheckEdit checkEdit36;
+        private CheckEdit checkEdit37;
+        private CheckEdit checkEdit38;
+        private CheckEdit checkEdit39;
+        private CheckEdit checkEdit40;
+        private CheckEdit checkEdit41;
+        private CheckEdit checkEdit250;
+        private CheckEdit checkEdit142;
+        private CheckEdit checkEdit143;
+        private CheckEdit checkEdit144;
+        private CheckEdit checkEdit145;
+        private CheckEdit checkEdit146;
+        private CheckEdit checkEdit147;
+        private CheckEdit checkEdit148;
+        private CheckEdit checkEdit149;
+        private CheckEdit checkEdit150;
+        private CheckEdit checkEdit151;
+        private CheckEdit checkEdit152;
+        private CheckEdit checkEdit153;
+        private CheckEdit checkEdit154;
+        private CheckEdit checkEdit155;
+        private CheckEdit checkEdit156;
+        private CheckEdit checkEdit157;
+        private CheckEdit checkEdit158;
+        private CheckEdit checkEdit159;
+        private CheckEdit checkEdit160;
+        private CheckEdit checkEdit161;
+        private CheckEdit checkEdit162;
+        private CheckEdit checkEdit163;
+        private CheckEdit checkEdit164;
+        private CheckEdit checkEdit165;
+        private CheckEdit checkEdit166;
+        private CheckEdit checkEdit167;
+        private CheckEdit checkEdit168;
+        private CheckEdit checkEdit169;
+        private CheckEdit checkEdit170;
+        private CheckEdit checkEdit171;
+        private CheckEdit checkEdit172;
+        private CheckEdit checkEdit173;
+        private CheckEdit checkEdit174;
+        private CheckEdit checkEdit175;
+        private CheckEdit checkEdit176;
+        private CheckEdit checkEdit177;
+        private CheckEdit checkEdit178;
+        private CheckEdit checkEdit179;
+        private CheckEdit checkEdit180;
+        private CheckEdit checkEdit181;
+        private CheckEdit checkEdit182;
+        private CheckEdit checkEdit183;
+        private CheckEdit checkEdit184;
+        private CheckEdit checkEdit185;
+        private CheckEdit checkEdit186;
+        private CheckEdit checkEdit187;
+        private CheckEdit checkEdit188;
+        private CheckEdit checkEdit189;
+        private CheckEdit checkEdit190;
+        private CheckEdit checkEdit191;
+        private CheckEdit checkEdit192;
+        private CheckEdit checkEdit193;
+        private CheckEdit checkEdit194;
+        private CheckEdit checkEdit195;
+        private CheckEdit checkEdit273;
+        private CheckEdit checkEdit274;
+        private CheckEdit checkEdit275;
+        private CheckEdit checkEdit276;
+        private CheckEdit checkEdit277;
+        private CheckEdit checkEdit278;
+        private CheckEdit checkEdit279;
+        private CheckEdit checkEdit280;
+        private CheckEdit checkEdit281;
+        public LabelControl lblUserInfo;
+        private GroupBox gpb_HYGL;
+        private CheckEdit checkEdit203;
+        private CheckEdit checkEdit204;
+        private CheckEdit checkEdit205;
+        private CheckEdit checkEdit206;
+        private CheckEdit checkEdit207;
+        private CheckEdit checkEdit208;
+        private CheckEdit checkEdit209;
+        private CheckEdit checkEdit210;
+        private CheckEdit checkEdit211;
+        private CheckEdit checkEdit212;
+        private CheckEdit checkEdit213;
+        private CheckEdit checkEdit214;
+        private CheckEdit checkEdit215;
+        private CheckEdit checkEdit216;
+        private CheckEdit checkEdit217;
+        private CheckEdit checkEdit218;
+        private CheckEdit checkEdit219;
+        private CheckEdit checkEdit220;
+        private CheckEdit checkEdit221;
+        private CheckEdit checkEdit222;
+        private CheckEdit checkEdit223;
+        private CheckEdit checkEdit291;
+        private CheckEdit checkEdit292;
+        private CheckEdit checkEdit293;
+        private CheckEdit checkEdit294;
+        private CheckEdit checkEdit295;
+        private CheckEdit checkEdit296;
+        private CheckEdit checkEdit297;
+        private CheckEdit checkEdit298;
+        private CheckEdit checkEdit299;
+        private CheckEdit checkEdit300;
+        private CheckEdit checkEdit301;
+        private CheckEdit checkEdit302;
+        private CheckEdit checkEdit303;
+        private CheckEdit checkEdit304;
+        private CheckEdit checkEdit305;
+        private CheckEdit checkEdit306;
+        private CheckEdit checkEdit307;
+        private CheckEdit checkEdit308;
+        private CheckEdit checkEdit309;
+        private CheckEdit checkEdit310;
+        private CheckEdit checkEdit311;
+        private CheckEdit checkEdit312;
+        private CheckEdit checkEdit313;
+        private CheckEdit checkEdit314;
+        private CheckEdit checkEdit315;
+        private CheckEdit checkEdit316;
+        private CheckEdit checkEdit317;
+        private CheckEdit checkEdit318;
+        private CheckEdit checkEdit319;
+        private CheckEdit checkEdit320;
+        private CheckEdit checkEdit321;
+        private CheckEdit checkEdit322;
+        private CheckEdit checkEdit323;
+        private CheckEdit checkEdit324;
+        private CheckEdit checkEdit325;
+        private CheckEdit checkEdit326;
+        private CheckEdit checkEdit327;
+        private CheckEdit checkEdit328;
+        private CheckEdit checkEdit329;
+        private CheckEdit checkEdit330;
+        private CheckEdit checkEdit331;
+        private CheckEdit checkEdit332;
+        private LabelControl labelControl36;
+        private LabelControl labelControl37;
+        private LabelControl labelControl38;
+        private LabelControl labelControl45;
+        private LabelControl labelControl46;
+        private LabelControl labelControl47;
+        private LabelControl labelControl48;
+        private LabelControl labelControl49;
+        private LabelControl labelControl50;
+        private System.Windows.Forms.Button button1;
+        private CheckEdit checkEdit333;
+        private CheckEdit checkEdit334;
+        private CheckEdit checkEdit335;
+        private CheckEdit checkEdit336;
+        private CheckEdit checkEdit337;
+        private CheckEdit checkEdit338;
+        private CheckEdit checkEdit339;
+        private LabelControl labelControl51;
+        private SimpleButton btnclearpwd;
+        private SimpleButton btnAddUser;
+        private SimpleButton btnEditUser;
+        private SimpleButton btnDeleteUser;
+        private SimpleButton btnLockUser;
+        private SimpleButton btnUnLockUser;
+        private SimpleButton btnUnSelAll_HYGL;
+        private SimpleButton btnSelAll_HYGL;
+        private SimpleButton btnUnSelAll_XSGL;
+        private SimpleButton btnSelAll_XSGL;
+        private SimpleButton btnUnSelAll_CWGL;
+        private SimpleButton btnSelAll_CWGL;
+        private SimpleButton btnUnSelAll_CGGL;
+        private SimpleButton btnSelAll_CGGL;
+        private SimpleButton btnUnSelAll_JCZL;
+        private SimpleButton btnSelAll_JCZL;
+        private SimpleButton btnUnSelAll_CCGL;
+        private SimpleButton btnSelAll_CCGL;
+        private SimpleButton btnCheckRight;
+        private SimpleButton btnCustomIndexStyle;
+        private CheckEdit checkEdit122;
+        private CheckEdit checkEdit123;
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Builds the form and loads the user list. InitializeComponent must run first, because
+        /// every statement after it uses controls that only exist once the designer code has
+        /// created them.
+        /// </summary>
+        public userList_bak()
+        {
+            InitializeComponent();
+            // The search handler is attached in code rather than in the designer, so it only
+            // starts firing once the form is fully constructed. Any text the designer puts into
+            // FKeyWords during InitializeComponent does not filter the grid.
+            FKeyWords.EditValueChanged += new System.EventHandler(this.FKeyWords_EditValueChanged);
+            // The right check boxes get their enabled state before any user is loaded. This way
+            // the form never shows editable rights while no user is selected.
+            setCheckEdit_Enabled();
+            // The user list loads before the grid view handlers below are attached. Focus changes
+            // caused by the first data binding therefore do not reach view1_FocusedRowChanged.
+            // Moving this call after the two subscriptions would run that handler during
+            // construction.
+            getUserList();
+
+            // CustomDrawCell is subscribed after the data load, so custom drawing applies from the
+            // first paint that follows construction.
+            view1.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(view1_CustomDrawCell);
+            view1.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(view1_FocusedRowChanged);
+        }
+
+        /// <summary>
+        /// Starts empty and is assigned elsewhere in the class. Code that reads it before that
+        /// assignment sees an empty query string.
+        /// </summary>
+        string userListSql="";
+        /// <summary>
+        /// vid and vjy start at zero, and vusername starts empty. Code reading them before any
+        /// assignment gets those defaults, not the values of a user.
+        /// </summary>
+        int vid = 0;
+        int vjy = 0;
+        string vusername = "";
+        //模糊检索
+        private void FKeyWords_EditValueChanged(object sender, EventArgs e)
+        {
+            // The whole search box text is the filter, with no minimum length. Every keystroke
+            // filters the grid again.
+            string fTxtValue;
+            // Leading and trailing spaces are trimmed, so a box holding only spaces gives an empty
+            // filter, the same as a cleared box. For example, "  abc " becomes "abc".
+            fTxtValue = FKeyWords.Text.Trim();
+            // The filter runs through the grid's built-in find filter, across the grid's
+            // searchable columns, with no query to the database. An empty string removes the find
+            // filter, so every loaded row shows again.
+            view1.ApplyFindFilter(fTxtValue);
+
+        }
+    }
+}
