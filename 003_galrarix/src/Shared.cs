@@ -12,7 +12,7 @@ namespace galrarix
     /// <summary>
     /// 包含所有入口点的类。
     /// </summary>
-    public partial class Shared
+    public partial class all
     {
         /// <summary>
         /// 包含所有“单据类”入口点的类。
@@ -27,19 +27,14 @@ namespace galrarix
         public partial class billList
         {
             /// <summary>
-            /// “单据类”别名专用窗口的指针。
-            /// </summary>
-            public object thisBillList;
-
-            /// <summary>
             /// 别名专用对象。
             /// </summary>
-            public Shared.allFZZLIDS allFZZLID;
+            public all.allFZZLIDS allFZZLID;
 
             /// <summary>
             /// “单据类”别名专用对象。
             /// </summary>
-            public Shared.allBills allBill;
+            public all.allBills allBill;
         }
     }
 }

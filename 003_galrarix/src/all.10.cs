@@ -200,6 +200,18 @@ namespace galrarix
                 initValue_Sub(_control);
             }
 
+            /// <summary>
+            /// Empties the editors among the direct children, found as checkmust_Sub finds them.
+            /// </summary>
+            private static void initValue_Sub(Control _control)
+            {
+                foreach (Control c in _control.Controls)
+                {
+                    if (c.GetType().Name == "CheckEdit") ((dynamic)c).Checked = false;
+                    else if (c.GetType().Name.IndexOf("Edit") > 0) ((dynamic)c).EditValue = null;
+                }
+            }
+
             private void thisBill_Resize(object sender, EventArgs e)
             {
                 // The front POS sale form keeps its own title layout, so its title is not centred

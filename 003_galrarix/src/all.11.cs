@@ -3,7 +3,6 @@ using System.Net.Mail;
 using System.Windows.Forms;
 using System.Data;
 using DevExpress.XtraEditors;
-using md.Source;
 
 
 namespace galrarix

@@ -2,11 +2,10 @@ using System.Windows.Forms;
 
 namespace galrarix
 {
-    public class all
+    public partial class all
     {
-        public class billList
+        public partial class billList
         {
-            public dynamic thisBillList = null;
 
             public bool checkHasBtn(string _btnName)
             {

@@ -17,12 +17,6 @@ namespace galrarix
     {
         public partial class billList
         {
-            /// <summary>
-            /// Declared dynamic, so members used through it (b, view1) are resolved only at run
-            /// time; a misspelled member fails when the button is clicked, not at compile time.
-            /// </summary>
-            public dynamic thisBillList;
-            public bills b;
 
 
             /// <summary>

@@ -18,8 +18,6 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList;
-using AForge.Video.DirectShow;
-using AForge.Video;
 using DevExpress.XtraSpellChecker;
 using System.Xml;
 using DevExpress.XtraExport;
@@ -29,7 +27,6 @@ using FastReport.Table;
 using FastReport;
 using FastReport.Data;
 using FastReport.Utils;
-using c = galrarix.com;
 namespace galrarix
 {
     public partial class all

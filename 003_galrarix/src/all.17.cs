@@ -11,9 +11,9 @@ namespace galrarix
         public partial class reportList
         {
             /// <summary>
-            /// Starts null and is typed object, so readers must check for null and cast before use.
+            /// Starts null; the report form is reached late-bound.
             /// </summary>
-            public object thisBillList =null;
+            public dynamic thisBillList =null;
             /// <summary>
             /// Column widths stay null until set; widths are held as strings.
             /// </summary>

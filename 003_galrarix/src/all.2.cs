@@ -20,9 +20,6 @@ namespace galrarix {
     using DevExpress.XtraTreeList.Columns;
     using DevExpress.XtraEditors.Mask;
 
-    using AForge.Video;
-    using AForge.Video.DirectShow;
-    using AForge.Controls;
     using FastReport;
     using System.Security.Cryptography;
     using System.IO.Ports;

@@ -1,6 +1,3 @@
-using AForge.Controls;
-using AForge.Video;
-using AForge.Video.DirectShow;
 using DevExpress.Utils;
 using System.Windows.Forms;
 using DD = DevExpress.XtraEditors;

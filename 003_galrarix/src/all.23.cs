@@ -12,7 +12,6 @@ using DevExpress.XtraPivotGrid.Data;
 using System.Security.Cryptography;
 using System.Diagnostics.Eventing;
 using ICSharpCode.SharpZipLib.Zip;
-using System.Printing;
 using System.Net.Mail;
 using DevExpress.XtraGrid.Columns;
 using System.Net.NetworkInformation;

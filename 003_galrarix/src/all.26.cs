@@ -8,10 +8,6 @@ using FastReport;
 using FastReport.Data;
 using System.Windows.Forms;
 
-using AForge;
-using AForge.Controls;
-using AForge.Video;
-using AForge.Video.DirectShow;
 
 
 

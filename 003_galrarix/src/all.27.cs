@@ -23,7 +23,7 @@ namespace galrarix
     {
     }
     //数据库帮助类
-    public static class sql
+    public static partial class sql
     {
         public static SqlConnection con ;
 

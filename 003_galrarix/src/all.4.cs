@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using System.Net.NetworkInformation;
-using RMD32;
 using System.Data;
 namespace galrarix
 {
@@ -351,7 +350,7 @@ namespace galrarix
 
         public partial class bills
         {
-            public object thisBill;
+            public dynamic thisBill;
             public string[] showViewCols;//显示列
             public string[] listView1SumFileds;//需求和的列
             public string[] listView1HideFileds;//隐藏的列

@@ -6,8 +6,6 @@ namespace galrarix
     {
         public partial class bills
         {
-            public int billID;
-
             public void infoBills(allBills _billID)
             {
                 // billID is stored before getBillVarInfo runs, so it already holds this bill's

@@ -4,8 +4,6 @@ using DevExpress.XtraGrid.Columns;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Card;
-using AForge.Video.DirectShow;
-using AForge.Video;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid.Views.Layout;

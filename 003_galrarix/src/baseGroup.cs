@@ -4,13 +4,14 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using static all;
+using static galrarix.all;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.Utils;
 using System.Text.RegularExpressions;
+using Group = galrarix.all.Group;
 
 namespace galrarix {
     public class baseGroup : Form {

@@ -2,11 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using MD;
 using galrarix;
-using galrarix.cs;
-using galrarix.db;
-using POSLibraries.PosEditor;
 namespace galrarix
 {
     public partial class all

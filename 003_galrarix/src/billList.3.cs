@@ -10,16 +10,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 
 
-using galrarix.db;
-using galrarix.print;
-using galrarix.sale;
-using galrarix.buy;
-using galrarix.finance;
-using galrarix.get;
-using galrarix.inventory;
-using galrarix.uc;
-using galrarix.web.got;
-using galrarix.web.rep;
 
 
 namespace galrarix {

@@ -26,7 +26,6 @@ namespace galrarix
         public partial class billList
         {
             public billList(){}
-            public dynamic thisBillList;
             private void view1_CustomDrawRowIndicator(object sender, DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventArgs e)
             {
                 if (e.Info.IsRowIndicator && e.RowHandle >= 0)

@@ -1,4 +1,4 @@
-using all;
+using static galrarix.all;
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -14,12 +14,8 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors.Controls;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid;
-using static all.mf;
-using AForge.Video.DirectShow;
-using AForge.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
-using aForge;
 
 namespace galrarix
 {

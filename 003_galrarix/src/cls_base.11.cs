@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Windows;
 using System.Drawing.Printing;
-using System.Windows.Controls;
 using System.Windows.Forms;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors;
@@ -20,7 +19,7 @@ namespace galrarix
             all.bills _bills;
             if (all.bills.checkmust(b.thisBill))
                 return;
-            if (!checkBeforeSave())
+            if (!bcq())
                 return;
             if (b.checkHasField("fnumber"))
             {

@@ -14,9 +14,6 @@ using DevExpress.XtraTreeList.Columns;
 
 using System.Net.NetworkInformation;
 
-using AForge.Controls;
-using AForge.Video;
-using AForge.Video.DirectShow;
 
 
 using FastReport;

@@ -24,7 +24,7 @@ namespace galrarix
         public string unCheckSql = "";//未审核语句//
         public string delSql = "";//删除语句//
         public string[] notSaveFields = new string[] { };//不保存的字段//
-        public object fromListView = null;
+        public dynamic fromListView = null;
 
         private void btnUnCheckMsg_Click(object sender, EventArgs e)
         {

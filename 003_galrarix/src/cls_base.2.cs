@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using all;
+using static galrarix.all;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
@@ -71,9 +71,8 @@ namespace galrarix
                     all.bandTreeListLookUpEdit(b.thisBill.fsjz, sjzName, true, all.getSjzStr("fgroupid", "", all.sys.sjzGroupID));
             }
 
-            // Compares the text form against "Null", so the title is only replaced when allFZZLID
-            // prints as something other than "Null".
-            if (allFZZLID.ToString() != "Null")
+            // The title is only replaced when allFZZLID names a list (the Null value and its aliases don't).
+            if (allFZZLID != all.allFZZLIDS.Null)
             {
                 b.thisBill.Text = allFZZLID.ToString();
                 b.thisBill.lblTitle.Text = b.thisBill.Text;

@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-using stuff;
 
 //1.加载最顶端单据
 //2.加载单据的数据

@@ -3,14 +3,12 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data;
 using DevExpress.XtraEditors;
-using StcSetup;
 using System.Windows.Forms;
 
 namespace galrarix
 {
 	public partial class cls_base
 	{
-		public all.allFZZLIDS allFZZLID;
 		/// <summary>
 		/// Steps back to the previous bill. With no source list it queries the database for the
 		/// nearest lower fid; otherwise it walks up the list the form was opened from.
@@ -27,7 +25,7 @@ namespace galrarix
 	           	if (FId == 0) FId = 999999999;
 	            if (b.billLX!="")  thisWhere = " and fzllx='"+b.billLX.Replace("'","''")+"' ";
 	           	
-	           	if ((allFZZLID).ToString() != "Null") thisWhere = thisWhere+" and fsjz="+Convert.ToInt32(allFZZLID)+" ";// 供运单、单据预览关联单据
+	           	if (allFZZLID != all.allFZZLIDS.Null) thisWhere = thisWhere+" and fsjz="+Convert.ToInt32(allFZZLID)+" ";// 供运单、单据预览关联单据
 	           	
 	            // Without search rights the handler returns without moving or reloading.
 	            if (! all.getUserRight(b.rightSearchBill, true)) return;

@@ -4,8 +4,6 @@ namespace galrarix
 {
     public partial class cls_base
     {
-        public all.allFZZLIDS allFZZLID;
-
         /// <summary>
         /// Finds the next bill: from the database when no list is open, otherwise from the open
         /// list's rows, then reloads the form on the new billFID.
@@ -27,7 +25,7 @@ namespace galrarix
                 if (b.billLX != "")
                     ss = " and fzllx='" + (b.billLX ?? "").Replace("'", "''") + "' ";
 
-                if (allFZZLID.ToString() != "Null")
+                if (allFZZLID != all.allFZZLIDS.Null)
                     ss += " and fsjz=" + Convert.ToInt32(allFZZLID) + " ";
 
                 if (!all.getUserRight(b.rightSearchBill, true))

@@ -1,4 +1,4 @@
-using all;
+using static galrarix.all;
 using DevExpress.XtraTreeList.Nodes;
 using System;
 using System.Drawing;
@@ -91,7 +91,7 @@ namespace galrarix
                 b.thisBill.fzdrq.Text = sql.getSqlLongDate();
             }
             // No checkHasField guard here, so fsjz must exist whenever allFZZLID is set.
-            if (this.allFZZLID.ToString() != "Null")
+            if (this.allFZZLID != all.allFZZLIDS.Null)
             {
                 b.thisBill.fsjz.EditValue = Convert.ToInt32(this.allFZZLID);
             }

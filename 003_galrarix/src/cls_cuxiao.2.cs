@@ -13,7 +13,7 @@ using DevExpress.XtraGrid.Columns;
 
 namespace galrarix
 {
-public partial class cls_cuxiao
+public partial class cls_cuxiao : cls_gridbill
 {
 
         /// <summary>

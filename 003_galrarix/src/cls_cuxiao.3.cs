@@ -4,9 +4,9 @@ using System.Data;
 using System.Windows.Forms;
 namespace galrarix
 {
-    public class cls_cuxiao
+    public partial class cls_cuxiao
     {
-        public dynamic[] checkSameFileds, checkSameOneFileds; public all.bills b;
+        public dynamic[] checkSameFileds, checkSameOneFileds;
         private Boolean bcq()
         {
             Boolean bl = true;

@@ -1,9 +1,5 @@
-using md_sql_account;
-using md_sql_other;
-using md_fast_pos_cs;
-using md_sql_file;
 using System.Data;
-using all;
+using static galrarix.all;
 using galrarix;
 
 
@@ -18,11 +14,6 @@ namespace galrarix
         private DataTable dt;
         public all.allBills allBill;
         public all.allFZZLIDS allFZZLID;
-        /// <summary>
-        /// Fields compared to decide whether bill lines match.
-        /// </summary>
-        public object[] checkSameFileds;
-        public object[] checkSameOneFileds;
 
 
 

@@ -5,13 +5,13 @@ using System.Windows.Forms;
 
 namespace galrarix
 {
-    public class cls_iocw
+    public partial class cls_gridbill
     {
         DataTable dt;
        
-        public all.bills b;
+        public all.bills b = new all.bills();
 
-        private void setSHZT()
+        protected void setSHZT()
         {
             // Only a saved document (positive id) has an approval state to read; an unsaved one
             // leaves both approval buttons disabled.

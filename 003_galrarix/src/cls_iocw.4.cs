@@ -27,10 +27,7 @@ namespace galrarix
     using System.ServiceModel.Configuration;
     using System.ServiceModel.Description;
     using DevExpress.Json;
-    using AForge.Video.DirectShow;
-    using AForge.Controls;
-    using AForge.Video;
-    using ICSharpCode.SharpZipLib.Checksums;
+    using ICSharpCode.SharpZipLib.Checksum;
 
     public partial class cls_iocw
     {

@@ -9,12 +9,8 @@ namespace galrarix
     /// <summary>
     /// 打印通知单通用部分
     /// </summary>
-    public class cls_iocw
+    public partial class cls_iocw
     {
-        /// <summary>
-        /// 票据参数
-        /// </summary>
-        public all.bills b;
        
         /// <summary>
         /// 设置打印机

@@ -6,7 +6,7 @@ using System.Data;
 
 namespace galrarix
 {
-    public partial class cls_iocw
+    public partial class cls_iocw : cls_gridbill
     {
         ///<summary>
         ///操作员当前单据

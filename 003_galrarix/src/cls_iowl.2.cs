@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraTreeList.Columns;
 using ICSharpCode.SharpZipLib.Tar;
 using ICSharpCode.SharpZipLib.Zip;
-using AForge.Video;
-using AForge.Video.DirectShow;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTreeList;

@@ -34,9 +34,8 @@ namespace galrarix
             if (b.checkHasField("fzdr")) b.thisBill.fzdr.EditValue = all.sys.userid;
             // 建档日期
             if (b.checkHasField("fzdrq")) b.thisBill.fzdrq.Text = all.sql.getSqlLongDate();
-            // Compares the text form against "Null" rather than testing for null, so a "Null"
-            // value skips the assignment.
-            if (allFZZLID.ToString() != "Null") b.thisBill.fsjz.EditValue = Convert.ToInt32(allFZZLID);
+            // The Null value (no list) skips the assignment.
+            if (allFZZLID != all.allFZZLIDS.Null) b.thisBill.fsjz.EditValue = Convert.ToInt32(allFZZLID);
             // 单位组ID为:1000   所有使用该程序的都是分厂单位，只是仓库不同，so，ID为1000,
             if (b.checkHasField("fgroupid")) b.thisBill.fgroupid.EditValue = 1000;
             // 制单人所属部门

@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using AForge.Video.DirectShow;
-using AForge.Video;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
-using AForge.Controls;
 using System.Runtime.InteropServices; //weblink
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Editors;

@@ -22,7 +22,7 @@ using System.Data.SqlClient;
 
 namespace galrarix
 {
-    public class cls_iowl
+    public partial class cls_iowl : cls_gridbill
     {
         /// <summary>
         /// Public with no default value; code creating this object must set these references before

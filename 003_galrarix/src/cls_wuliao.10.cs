@@ -7,10 +7,7 @@ using DevExpress.XtraTreeList.Nodes;
 
 using System.Reflection;
 using DevExpress.XtraGrid.Columns;
-using AForge.Video;
-using AForge.Video.DirectShow;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using AForge.Controls;
 using System.Security.Cryptography;
 using DevExpress.XtraEditors.Repository;
 using FastReport.Dialog;

@@ -6,13 +6,12 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Layout.Events;
-using all;
+using static galrarix.all;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting;
 using System.Drawing.Printing;
-using AForge.Video.DirectShow;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 
@@ -32,7 +31,7 @@ namespace galrarix
             b.saveAndNewBill = Convert.ToInt32(((dynamic)sender).Checked);
             // Key is per bill, e.g. billID 5 gives "bill-5-SaveAndNewBill". It is written to the
             // selected language's xml file under StartupPath.
-            all.setValueOfXmlFile(typeof(all), "bill-" + b.billID + "-" + "SaveAndNewBill", Convert.ToString(Convert.ToInt32(((dynamic)sender).Checked)), System.Windows.Forms.Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");//写入xml
+            all.setValueOfXmlFile("bill-" + b.billID + "-" + "SaveAndNewBill", Convert.ToString(Convert.ToInt32(((dynamic)sender).Checked)), System.Windows.Forms.Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");//写入xml
         }
 
         /// <summary>
@@ -43,7 +42,7 @@ namespace galrarix
         {
             ((dynamic)sender).Checked = !((dynamic)sender).Checked;
             b.saveMsg = Convert.ToInt32(((dynamic)sender).Checked);
-            all.setValueOfXmlFile(typeof(all), "bill-" + b.billID + "-" + "SaveMsg", Convert.ToString(Convert.ToInt32(((dynamic)sender).Checked)), System.Windows.Forms.Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");//写入xml
+            all.setValueOfXmlFile("bill-" + b.billID + "-" + "SaveMsg", Convert.ToString(Convert.ToInt32(((dynamic)sender).Checked)), System.Windows.Forms.Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");//写入xml
         }
     }
 }

@@ -11,7 +11,6 @@ using DevExpress.XtraEditors;
 using System.Drawing.Imaging;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
-using md.ds2;
 
 namespace galrarix
 {

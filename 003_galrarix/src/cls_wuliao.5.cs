@@ -9,7 +9,7 @@ using DevExpress.XtraEditors.Repository;
 using System;
 				using System.Windows.Forms;
 				using DevExpress.XtraPrinting;
-				using all;
+				using static galrarix.all;
 				using DevExpress.Utils;
 				using DevExpress.XtraTreeList;
 				namespace galrarix

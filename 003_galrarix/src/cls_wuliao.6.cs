@@ -1,5 +1,5 @@
 using System;
-using all;
+using static galrarix.all;
 
 namespace galrarix
 {
@@ -12,71 +12,71 @@ namespace galrarix
            
 
             #region 权限判断
-            if (all.bills.checkmust(all.b.thisBill))
+            if (all.bills.checkmust(b.thisBill))
             {
                 return;
             }
             #endregion
 
-            editSql = " update " + all.b.billTable1 + " set fnumber='"
-            + all.b.thisBill.fnumber.Text.Trim().Replace("'", "''") + "',fname='" + all.b.thisBill.fname.Text.Trim().Replace("'", "''") + "'";
-            editSql += " where fid=" + all.b.billFID;
+            editSql = " update " + b.billTable1 + " set fnumber='"
+            + b.thisBill.fnumber.Text.Trim().Replace("'", "''") + "',fname='" + b.thisBill.fname.Text.Trim().Replace("'", "''") + "'";
+            editSql += " where fid=" + b.billFID;
             all.sql.procUpdate(editSql);
 
             #region 按钮控制
 
-            if (all.b.checkHasBtn("btnCopyBill"))
+            if (b.checkHasBtn("btnCopyBill"))
             {
-                all.b.thisBill.btnCopyBill.Enabled = true;
+                b.thisBill.btnCopyBill.Enabled = true;
             }
 
 
-            if (all.b.checkHasBtn("btnSaveBill"))
+            if (b.checkHasBtn("btnSaveBill"))
             {
-                all.b.thisBill.btnSaveBill.Enabled = false;
+                b.thisBill.btnSaveBill.Enabled = false;
             }
 
 
-            if (all.b.checkHasBtn("btnEditBill"))
+            if (b.checkHasBtn("btnEditBill"))
             {
-                all.b.thisBill.btnEditBill.Enabled = true;
+                b.thisBill.btnEditBill.Enabled = true;
             }
 
 
-            if (all.b.checkHasBtn("btnDelBill"))
+            if (b.checkHasBtn("btnDelBill"))
             {
-                all.b.thisBill.btnDelBill.Enabled = true;
+                b.thisBill.btnDelBill.Enabled = true;
             }
 
-            if (all.b.checkHasBtn("btnPrintBill"))
+            if (b.checkHasBtn("btnPrintBill"))
             {
-                all.b.thisBill.btnPrintBill.Enabled = true;
-            }
-
-
-
-            if (all.b.checkHasBtn("btnPrintViewBill"))
-            {
-                all.b.thisBill.btnPrintViewBill.Enabled = true;
+                b.thisBill.btnPrintBill.Enabled = true;
             }
 
 
 
-            if (all.b.checkHasBtn("btnCheckBill"))
+            if (b.checkHasBtn("btnPrintViewBill"))
             {
-                all.b.thisBill.btnCheckBill.Enabled =true;
+                b.thisBill.btnPrintViewBill.Enabled = true;
             }
 
 
 
-            if (all.b.checkHasBtn("btnUnCheckBill"))
+            if (b.checkHasBtn("btnCheckBill"))
             {
-                all.b.thisBill.btnUnCheckBill.Enabled = false;
+                b.thisBill.btnCheckBill.Enabled =true;
+            }
+
+
+
+            if (b.checkHasBtn("btnUnCheckBill"))
+            {
+                b.thisBill.btnUnCheckBill.Enabled = false;
             }
 
             #endregion
 
-            if (all.b.editMsg == 1)
+            if (b.editMsg == 1)
                 all.alert("修改成功！", 1);
         }
         #endregion

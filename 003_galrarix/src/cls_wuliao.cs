@@ -14,22 +14,22 @@ namespace galrarix
         /// </summary>
         public void infoBill(dynamic _thisBill, all.allBills _allBill)
         {
-            // This must run first, because every later line reads allBill.thisBill and
-            // allBill.billFID, which are filled from the two arguments here.
-            allBill.infoBills(_thisBill, _allBill);
+            // This must run first, because every later line reads b.thisBill and
+            // b.billFID, which are filled from the two arguments here.
+            b.infoBills(_thisBill, _allBill);
 
 
             // These six buttons are only hidden, and some of them still get handlers below, so the
             // handlers stay attached but cannot be clicked.
-            allBill.thisBill.btnSetPrinter.Visible = false;
-            allBill.thisBill.btnPrinter_i.Visible = false;
-            allBill.thisBill.btnSaveAndPrintBill.Visible = false;
-            allBill.thisBill.btnEditAndCheckBill.Visible = false;
-            allBill.thisBill.btnCheckMsg.Visible = false;
-            allBill.thisBill.btnUnCheckMsg.Visible = false;
+            b.thisBill.btnSetPrinter.Visible = false;
+            b.thisBill.btnPrinter_i.Visible = false;
+            b.thisBill.btnSaveAndPrintBill.Visible = false;
+            b.thisBill.btnEditAndCheckBill.Visible = false;
+            b.thisBill.btnCheckMsg.Visible = false;
+            b.thisBill.btnUnCheckMsg.Visible = false;
             // A billFID of 0 means no bill exists yet, so the form starts a new bill rather than
             // loading rows.
-            if (allBill.billFID == 0)
+            if (b.billFID == 0)
             {
                 // The click handler is called directly with null sender and args, so
                 // btnNewBill_Click must not read either one.
@@ -37,98 +37,98 @@ namespace galrarix
             }
             else
             {
-                allBill.thisBill.loadData();
+                b.thisBill.loadData();
             }
 
 
             // A button is wired only when checkHasBtn reports it, so a bill type without that
             // button leaves its handler unattached and nothing is accessed.
-            if (allBill.checkHasBtn("btnPreBill"))
+            if (b.checkHasBtn("btnPreBill"))
             {
-                allBill.thisBill.btnPreBill.Click += new EventHandler(this.btnPreBill_Click);
+                b.thisBill.btnPreBill.Click += new EventHandler(this.btnPreBill_Click);
             }
-            if (allBill.checkHasBtn("btnNextBill"))
+            if (b.checkHasBtn("btnNextBill"))
             {
-                allBill.thisBill.btnNextBill.Click += new EventHandler(this.btnNextBill_Click);
+                b.thisBill.btnNextBill.Click += new EventHandler(this.btnNextBill_Click);
             }
-            if (allBill.checkHasBtn("btnNewBill"))
+            if (b.checkHasBtn("btnNewBill"))
             {
-                allBill.thisBill.btnNewBill.Click += new EventHandler(this.btnNewBill_Click);
+                b.thisBill.btnNewBill.Click += new EventHandler(this.btnNewBill_Click);
             }
-            if (allBill.checkHasBtn("btnCopyBill"))
+            if (b.checkHasBtn("btnCopyBill"))
             {
-                allBill.thisBill.btnCopyBill.Click += new EventHandler(this.btnCopyBill_Click);
+                b.thisBill.btnCopyBill.Click += new EventHandler(this.btnCopyBill_Click);
             }
-            if (allBill.checkHasBtn("btnSaveBill"))
+            if (b.checkHasBtn("btnSaveBill"))
             {
-                allBill.thisBill.btnSaveBill.Click += new EventHandler(this.btnSaveBill_Click);
+                b.thisBill.btnSaveBill.Click += new EventHandler(this.btnSaveBill_Click);
             }
-            if (allBill.checkHasBtn("btnEditBill"))
+            if (b.checkHasBtn("btnEditBill"))
             {
-                allBill.thisBill.btnEditBill.Click += new EventHandler(this.btnEditBill_Click);
+                b.thisBill.btnEditBill.Click += new EventHandler(this.btnEditBill_Click);
             }
-            if (allBill.checkHasBtn("btnSetPrinter"))
+            if (b.checkHasBtn("btnSetPrinter"))
             {
-                allBill.thisBill.btnSetPrinter.Click += new EventHandler(this.btnSetPrinter_Click);
+                b.thisBill.btnSetPrinter.Click += new EventHandler(this.btnSetPrinter_Click);
             }
-            if (allBill.checkHasBtn("btnPrintBill"))
+            if (b.checkHasBtn("btnPrintBill"))
             {
-                allBill.thisBill.btnPrintBill.Click += new EventHandler(this.btnPrintBill_Click);
+                b.thisBill.btnPrintBill.Click += new EventHandler(this.btnPrintBill_Click);
             }
-            if (allBill.checkHasBtn("btnPrintViewBill"))
+            if (b.checkHasBtn("btnPrintViewBill"))
             {
-                allBill.thisBill.btnPrintViewBill.Click += new EventHandler(this.btnPrintViewBill_Click);
+                b.thisBill.btnPrintViewBill.Click += new EventHandler(this.btnPrintViewBill_Click);
             }
-            if (allBill.checkHasBtn("btnCheckBill"))
+            if (b.checkHasBtn("btnCheckBill"))
             {
-                allBill.thisBill.btnCheckBill.Click += new EventHandler(this.btnCheckBill_Click);
+                b.thisBill.btnCheckBill.Click += new EventHandler(this.btnCheckBill_Click);
             }
-            if (allBill.checkHasBtn("btnUnCheckBill"))
+            if (b.checkHasBtn("btnUnCheckBill"))
             {
-                allBill.thisBill.btnUnCheckBill.Click += new EventHandler(this.btnUnCheckBill_Click);
+                b.thisBill.btnUnCheckBill.Click += new EventHandler(this.btnUnCheckBill_Click);
             }
-            if (allBill.checkHasBtn("btnDelBill"))
+            if (b.checkHasBtn("btnDelBill"))
             {
-                allBill.thisBill.btnDelBill.Click += new EventHandler(this.btnDelBill_Click);
+                b.thisBill.btnDelBill.Click += new EventHandler(this.btnDelBill_Click);
             }
-            if (allBill.checkHasBtn("btnOrther"))
+            if (b.checkHasBtn("btnOrther"))
             {
                 // btnOrther is the only button that uses MouseClick with a MouseEventHandler. The
                 // handler needs the mouse data, for example the click position.
                 MouseEventHandler value = new MouseEventHandler(this.btnOrther_MouseDown);
-                allBill.thisBill.btnOrther.MouseClick += value;
+                b.thisBill.btnOrther.MouseClick += value;
             }
-            if (allBill.checkHasBtn("btnSaveAndNewBill"))
+            if (b.checkHasBtn("btnSaveAndNewBill"))
             {
-                allBill.thisBill.btnSaveAndNewBill.Click += new EventHandler(this.btnSaveAndNewBill_Click);
+                b.thisBill.btnSaveAndNewBill.Click += new EventHandler(this.btnSaveAndNewBill_Click);
             }
-            if (allBill.checkHasBtn("btnSaveAndPrintBill"))
+            if (b.checkHasBtn("btnSaveAndPrintBill"))
             {
-                allBill.thisBill.btnSaveAndPrintBill.Click += new EventHandler(this.btnSaveAndPrintBill_Click);
+                b.thisBill.btnSaveAndPrintBill.Click += new EventHandler(this.btnSaveAndPrintBill_Click);
             }
-            if (allBill.checkHasBtn("btnEditAndCheckBill"))
+            if (b.checkHasBtn("btnEditAndCheckBill"))
             {
-                allBill.thisBill.btnEditAndCheckBill.Click += new EventHandler(this.btnEditAndCheckBill_Click);
+                b.thisBill.btnEditAndCheckBill.Click += new EventHandler(this.btnEditAndCheckBill_Click);
             }
-            if (allBill.checkHasBtn("btnSaveMsg"))
+            if (b.checkHasBtn("btnSaveMsg"))
             {
-                allBill.thisBill.btnSaveMsg.Click += new EventHandler(this.btnSaveMsg_Click);
+                b.thisBill.btnSaveMsg.Click += new EventHandler(this.btnSaveMsg_Click);
             }
-            if (allBill.checkHasBtn("btnEditMsg"))
+            if (b.checkHasBtn("btnEditMsg"))
             {
-                allBill.thisBill.btnEditMsg.Click += new EventHandler(this.btnEditMsg_Click);
+                b.thisBill.btnEditMsg.Click += new EventHandler(this.btnEditMsg_Click);
             }
-            if (allBill.checkHasBtn("btnCheckMsg"))
+            if (b.checkHasBtn("btnCheckMsg"))
             {
-                allBill.thisBill.btnCheckMsg.Click += new EventHandler(this.btnCheckMsg_Click);
+                b.thisBill.btnCheckMsg.Click += new EventHandler(this.btnCheckMsg_Click);
             }
-            if (allBill.checkHasBtn("btnUnCheckMsg"))
+            if (b.checkHasBtn("btnUnCheckMsg"))
             {
-                allBill.thisBill.btnUnCheckMsg.Click += new EventHandler(this.btnUnCheckMsg_Click);
+                b.thisBill.btnUnCheckMsg.Click += new EventHandler(this.btnUnCheckMsg_Click);
             }
-            if (allBill.checkHasBtn("btnSetBill"))
+            if (b.checkHasBtn("btnSetBill"))
             {
-                allBill.thisBill.btnSetBill.Click += new EventHandler(this.btnSetBill_Click);
+                b.thisBill.btnSetBill.Click += new EventHandler(this.btnSetBill_Click);
             }
 
 

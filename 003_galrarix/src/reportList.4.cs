@@ -6,18 +6,11 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
-using zalvolin;
 using DevExpress.XtraExport;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using zalvolin.Properties;
-using AForge.Video.DirectShow;
-using AForge.Controls;
-using AForge;
-using AForge.Video;
-using md.Unit;
 using FastReport;
 
 namespace galrarix

@@ -6,16 +6,13 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using AForge.Video;
-using AForge.Video.DirectShow;
-using AForge.Controls;
 using DevExpress.XtraPrinting;
 using FastReport;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Net.Mail;
 using System.Resources;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using ICSharpCode.SharpZipLib.Zip;
 namespace galrarix
 {

@@ -15,7 +15,7 @@ namespace galrarix
         /// the hidden-column grid; setBill_Load fills the decimal and footer-sum rows. b must be
         /// assigned before either runs.
         /// </summary>
-        public setBillList(Shared.bills _b, object _listForm)
+        public setBillList(all.bills _b, object _listForm)
         {
             InitializeComponent();
             // This replaces the instance made by the field initializer below, so everything here
@@ -65,9 +65,9 @@ namespace galrarix
                 // Strips the trailing " union all ". This needs at least one column: with none,
                 // the length is below 11 and Substring throws.
                 mods = mods.Substring(0, mods.Length - 11);
-                dt = Shared.sql.getProcDt(mods);
+                dt = all.sql.getProcDt(mods);
                 grid1.DataSource = dt;
-                Shared.setViewStyle(view1, true, false, false, true, false, false, false, false, true, true);
+                all.setViewStyle(view1, true, false, false, true, false, false, false, false, true, true);
                 try
                 {
                     view1.Columns[0].OptionsColumn.ReadOnly = true;
@@ -102,7 +102,7 @@ namespace galrarix
         /// <summary>
         /// Placeholder only; the constructor always overwrites it.
         /// </summary>
-        Shared.bills b = new Shared.bills();
+        all.bills b = new all.bills();
 
         /// <summary>
         /// Writes three keys to the language XML file. Changes only take effect once the bill is
@@ -119,7 +119,7 @@ namespace galrarix
                 if (Convert.ToBoolean(view1.GetRowCellValue(i, "隐藏列标志")))
                     mods = mods + view1.GetRowCellValue(i, "列名") + "|";
             }
-            Shared.setValueOfXmlFile("bill-" + b.billID + "-ListView1HideFileds", mods, Application.StartupPath + "\\Select Language\\" + Shared.selLanFileName + ".xml");
+            all.setValueOfXmlFile("bill-" + b.billID + "-ListView1HideFileds", mods, Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");
 
 
             //查询保存
@@ -137,7 +137,7 @@ namespace galrarix
 
             }            
             // This overwrites the whole search-default key, so entries not shown here are lost.
-            Shared.setValueOfXmlFile("bill-" + b.billID + "-ListViewSearch-Mrz", mods1, Application.StartupPath + "\\Select Language\\" + Shared.selLanFileName + ".xml");
+            all.setValueOfXmlFile("bill-" + b.billID + "-ListViewSearch-Mrz", mods1, Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");
 
 
 
@@ -215,10 +215,10 @@ namespace galrarix
             // Drops the last "|". An empty listView1SumFileds makes the length 0 and Substring
             // throws.
             mods2 = mods2.Substring(0, mods2.Length - 1);
-            Shared.setValueOfXmlFile("bill-" + b.billID + "-ListView1SumFileds", mods2, Application.StartupPath + "\\Select Language\\" + Shared.selLanFileName + ".xml");
+            all.setValueOfXmlFile("bill-" + b.billID + "-ListView1SumFileds", mods2, Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");
             // Runs after all three keys have been written.
             b.getBillVarInfo(b.billID);
-            Shared.alert("设置成功了，需要重新打开单据才生效的！",1);
+            all.alert("设置成功了，需要重新打开单据才生效的！",1);
             this.Close();
         }
 

@@ -7,7 +7,7 @@ namespace galrarix
 {
     public partial class setReportList : Form
     {
-        Shared.reportList rl = new Shared.reportList();
+        all.reportList rl = new all.reportList();
         /// <summary>
         /// _listForm is dynamic, so rList, view1 and checkHasField are bound at run time. A missing
         /// member throws only when reached.
@@ -72,10 +72,10 @@ fjzrqmrz.EditValue = rl.listView1SearchMrz[k].Split(':')[1];
                 // and this throws.
                 sql = sql.Substring(0, sql.Length - 11);//去掉后面union all
 
-                dt = Shared.sql.getProcDt(sql);
+                dt = all.sql.getProcDt(sql);
                 grid1.DataSource = dt;
 
-                view1.setViewStyle(true, false, false, true,false,false,false,false,true,true);
+                all.setViewStyle(view1, true, false, false, true,false,false,false,false,true,true);
                 try
                 {
                     // Index 0 is 列名 and index 1 is 隐藏列标志, following the column order of the query
@@ -1124,7 +1124,7 @@ fjzrqmrz.EditValue = rl.listView1SearchMrz[k].Split(':')[1];
                     s = s + Convert.ToString(view1.GetRowCellValue(k, "列名")) + "|";
                 }
             }
-            ("bill-" + rl.billID + "-ListView1HideFileds").setValueOfXmlFile(s, Application.StartupPath + "\\Select Language\\" + Shared.selLanFileName + ".xml");
+            all.setValueOfXmlFile("bill-" + rl.billID + "-ListView1HideFileds", s, Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");
 
 
             //需要适用日期
@@ -1140,7 +1140,7 @@ sM = sM + lblqsrqmrz.Tag.ToString()+":"+ fqsrqmrz.EditValue + "|";
             {
                 sM = sM + lbljzrqmrz.Tag.ToString() +":" + fjzrqmrz.EditValue;
             }
-            ("bill-" + rl.billID + "-ListViewSearch-Mrz").setValueOfXmlFile(Convert.ToString(sM), Application.StartupPath + "\\Select Language\\" + Shared.selLanFileName + ".xml");
+            all.setValueOfXmlFile("bill-" + rl.billID + "-ListViewSearch-Mrz", Convert.ToString(sM), Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");
 
             //需要显示合计文本框数
 
@@ -1236,8 +1236,8 @@ sM = sM + lblqsrqmrz.Tag.ToString()+":"+ fqsrqmrz.EditValue + "|";
             }
             tmps = tmps.Substring(0, tmps.Length - 1);//去掉后面最后有个|
 
-            ("bill-" + rl.billID + "-ListView1SumFileds").setValueOfXmlFile(tmps, Application.StartupPath + "\\Select Language\\" + Shared.selLanFileName + ".xml");
-            "设置成功了，需要重新打开报表才生效的！".alert(1); Close();
+            all.setValueOfXmlFile("bill-" + rl.billID + "-ListView1SumFileds", tmps, Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");
+            all.alert("设置成功了，需要重新打开报表才生效的！", 1); Close();
         }
 
         //加载界面

@@ -1,6 +1,6 @@
 using System;
-using sys = all.sys;
-using sql = all.sql;
+using sys = galrarix.all.sys;
+using sql = galrarix.all.sql;
 using System.Data;
 namespace galrarix
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using DevExpress.XtraEditors;
 using System.Data.SqlClient;
-using System.Windows.Threading;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;

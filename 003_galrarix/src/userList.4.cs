@@ -14,10 +14,6 @@ namespace galrarix
 {
     public partial class userList : Form
     {
-        /// <summary>
-        /// 必需的设计器变量。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         public userList()
         {

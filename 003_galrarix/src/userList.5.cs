@@ -3,13 +3,10 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using dataOpr;
 using DevExpress.Data;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors.Repository;
-using AForge.Video.DirectShow;
-using AForge.Video;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 
@@ -37,7 +34,7 @@ namespace galrarix
                 return;
             }
             //更新sql
-            this.all.sql.procUpdate("update t_user set fright=t1.fright from (select fid,fright from t_user) t1 where t_user.fid='" + fnewusername.EditValue.ToString().Replace("'", "''") + "' and t1.fid='" + fsameuser.EditValue.ToString().Replace("'", "''") + "'");
+            all.sql.procUpdate("update t_user set fright=t1.fright from (select fid,fright from t_user) t1 where t_user.fid='" + fnewusername.EditValue.ToString().Replace("'", "''") + "' and t1.fid='" + fsameuser.EditValue.ToString().Replace("'", "''") + "'");
             all.alert("设置成功了", 1);
         }
     }

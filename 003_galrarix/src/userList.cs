@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using ERPproj.Common;
-using WEBERP.BLL;
 using DevExpress.XtraGrid.Columns;
 
 namespace galrarix
@@ -33,7 +31,7 @@ namespace galrarix
         public DevExpress.XtraEditors.LabelControl labelControl26;
         DevExpress.XtraEditors.LabelControl lblselusername;
         private System.Windows.Forms.Panel pnlLeft;
-        private System.Windows.Forms.GroupBox pnlKSSQ;
+        private System.Windows.Forms.GroupBox KeyWordsGroup;
         /// <summary>
         /// grid1 is shown through view1. Column and row settings belong to view1, not to the grid
         /// control, so change them on the view.
@@ -56,11 +54,11 @@ namespace galrarix
         /// paired btnSelAll_ and btnUnSelAll_ buttons further down reuse the same suffix. Keep
         /// suffixes matched when adding an area so the pairing stays readable.
         /// </summary>
-        private System.Windows.Forms.GroupBox gpb_XSGL;
-        private System.Windows.Forms.GroupBox gpb_JCZL;
-        private System.Windows.Forms.GroupBox gpb_CGGL;
+        private System.Windows.Forms.GroupBox SalesGroup;
+        private System.Windows.Forms.GroupBox BasicDataGroup;
+        private System.Windows.Forms.GroupBox PurchaseGroup;
         private DevExpress.XtraEditors.LabelControl labelControl3;
-        private System.Windows.Forms.GroupBox gpb_XTGL;
+        private System.Windows.Forms.GroupBox SystemGroup;
         /// <summary>
         /// The checkEdit numbers are neither contiguous nor in declaration order. The number says
         /// nothing about the group box a checkbox belongs to or where it appears on screen, so look
@@ -88,7 +86,7 @@ namespace galrarix
         private DevExpress.XtraEditors.LabelControl labelControl21;
         private DevExpress.XtraEditors.LabelControl labelControl16;
         private DevExpress.XtraEditors.LabelControl labelControl15;
-        private System.Windows.Forms.GroupBox gpb_CCGL;
+        private System.Windows.Forms.GroupBox InventoryGroup;
         private DevExpress.XtraEditors.LabelControl labelControl27;
         private DevExpress.XtraEditors.LabelControl labelControl29;
         private DevExpress.XtraEditors.LabelControl labelControl30;
@@ -104,7 +102,7 @@ namespace galrarix
         private DevExpress.XtraEditors.CheckEdit checkEdit116;
         private DevExpress.XtraEditors.CheckEdit checkEdit117;
         private DevExpress.XtraEditors.CheckEdit checkEdit272;
-        private System.Windows.Forms.GroupBox gpb_CWGL;
+        private System.Windows.Forms.GroupBox FinanceGroup;
         private DevExpress.XtraEditors.CheckEdit checkEdit196;
         private DevExpress.XtraEditors.CheckEdit checkEdit197;
         private DevExpress.XtraEditors.CheckEdit checkEdit198;

@@ -110,35 +110,35 @@ namespace galrarix {
 
         public resetpwd() {
             this.InitializeComponent();
-            base.Text = "用户【" + Shared.sys.username + "】修改密码：";
+            base.Text = "用户【" + all.sys.username + "】修改密码：";
         }
 
         private void edituser_Load(object sender, EventArgs e) {
         }
 
         private void btnedit_Click(object sender, EventArgs e) {
-            string userId = Convert.ToString(Shared.sys.userid).Replace("'", "''");
-            this.dt = Shared.sql.getProcDt("select fid from t_user where fid='" + userId + "' and fpwd='" + Convert.ToString(Shared.Mima.customEn(this.foldpwd.Text, Shared.sys.userid + Shared.Mima.mingwen)).Replace("'", "''") + "'");
+            string userId = Convert.ToString(all.sys.userid).Replace("'", "''");
+            this.dt = all.sql.getProcDt("select fid from t_user where fid='" + userId + "' and fpwd='" + Convert.ToString(all.Mima.customEn(this.foldpwd.Text, all.sys.userid + all.Mima.mingwen)).Replace("'", "''") + "'");
             if (this.dt.Rows.Count == 0) {
-                Shared.alert("旧密码不正确，无法修改密码！", 4);
+                all.alert("旧密码不正确，无法修改密码！", 4);
                 this.foldpwd.Focus();
                 return;
             }
             if (this.fnewpwd.Text != this.fqrpwd.Text) {
-                Shared.alert("新密码和确认密码不一致，无法修改密码！", 4);
+                all.alert("新密码和确认密码不一致，无法修改密码！", 4);
                 this.fnewpwd.Focus();
                 return;
             }
-            Shared.sql.procUpdate(string.Concat(new object[]
+            all.sql.procUpdate(string.Concat(new object[]
             {
                 "update t_user set fpwd='",
-                Convert.ToString(Shared.Mima.customEn(this.fnewpwd.Text, Shared.sys.userid + Shared.Mima.mingwen)).Replace("'", "''"),
+                Convert.ToString(all.Mima.customEn(this.fnewpwd.Text, all.sys.userid + all.Mima.mingwen)).Replace("'", "''"),
                 "' where fid='",
                 userId,
                 "'"
             }));
             base.Close();
-            Shared.alert("修改密码成功了！", 1);
+            all.alert("修改密码成功了！", 1);
         }
 
         private IContainer components = null;
