@@ -7,5 +7,6 @@ if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! fc-list
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-devel xvfb xauth fonts-wqy-zenhei >/dev/null
 fi
 dotnet build ERP.sln -nologo -v q
+# the tests start the SQL Server stand-in (stubs/sqlserver) themselves, on a fresh database
 
 MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono tests/bin/Debug/xunit.console.exe tests/bin/Debug/ERP.Tests.dll -parallel none

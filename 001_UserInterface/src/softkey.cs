@@ -1,4 +1,5 @@
 using System;
+using galrarix;
 using System.Text;
 
 using System.Runtime.InteropServices;
@@ -194,7 +195,7 @@ string KeyPah
             }
             else if (LastError == -1099)
             {
-                AppCore.AppHelpers.alert("识别码：" + LastError.ToString() + "\n\r    不能连接服务器程，加密狗已经超了最大连接数！", 1);
+                all.alert("识别码：" + LastError.ToString() + "\n\r    不能连接服务器程，加密狗已经超了最大连接数！", 1);
             }
         }
         // This runs whether or not the connection succeeded. A -1095 failure is returned to the
@@ -281,7 +282,7 @@ string KeyPah
         }
         // Reached whenever no key matched, including after a native error. The alert is shown
         // every time.
-        AppCore.AppHelpers.alert("不存在对应的用户锁,请插入对应的用户锁！", 3);
+        all.alert("不存在对应的用户锁,请插入对应的用户锁！", 3);
         return false;
     }
 
@@ -316,7 +317,7 @@ string KeyPah
             if (b == 123 && c == 123 && d == 123 && a == 123) return true;
 
         }
-        AppCore.AppHelpers.alert("不存在对应的用户锁,请插入对应的用户锁！", 3);
+        all.alert("不存在对应的用户锁,请插入对应的用户锁！", 3);
         return false;
     }
     /// <summary>

@@ -3,7 +3,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Windows.Forms;
 using galrarix;
-using md.all;
+using static galrarix.all;
 namespace renritia
 {
     public partial class base_wl : Form

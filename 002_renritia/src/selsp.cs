@@ -87,7 +87,7 @@ namespace renritia
             view1.OptionsCustomization.AllowColumnMoving = false;
             FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.b_FormClosed);
             view1.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.view1_RowStyle);
-            view1.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.view1_CustomDrawRowIndicator);
+            view1.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(view1_CustomDrawRowIndicator);
         }
 
         /// <summary>

@@ -6,12 +6,13 @@ using System.Windows.Forms;
 namespace galrarix
 {
     /// <summary>
-    /// 打印管理器: the print templates (t_iprint) of one bill in this organisation; import a .frx as a new
-    /// template, publish or withdraw one (only 已发布 ones print), delete one.
+    /// 打印管理器: the print templates (t_iprint) of one bill in this organisation, or of one POS payment type
+    /// (ptype, kept in fbz); import a .frx as a new template, publish or withdraw one (only 已发布 ones print), delete one.
     /// </summary>
     public class setprint : Form
     {
         all.bills b;
+        public string ptype = "";
         DataGridView grid = new DataGridView();
 
         public setprint(all.bills _b)
@@ -31,7 +32,7 @@ namespace galrarix
             addButton(btns, "关闭", Close);
             Controls.Add(grid);
             Controls.Add(btns);
-            loadData();
+            Load += (s, e) => loadData();
         }
 
         void addButton(Control _to, string _text, Action _click)
@@ -43,7 +44,7 @@ namespace galrarix
 
         void loadData()
         {
-            grid.DataSource = all.sql.getParamDt("select fid 编号,fname 套打模版名称,ffabu 发布,forder 顺序,fbz 备注 from t_iprint where fgroupid=@p0 and fitemid=@p1 order by forder", all.sys.sjzGroupID, b.billID);
+            grid.DataSource = all.sql.getParamDt("select fid 编号,fname 套打模版名称,ffabu 发布,forder 顺序,fbz 备注 from t_iprint where fgroupid=@p0 and fitemid=@p1 and (fbz=@p2 or @p2='') order by forder", all.sys.sjzGroupID, b.billID, ptype);
         }
 
         object current()
@@ -59,8 +60,8 @@ namespace galrarix
             string local = Path.Combine(Application.StartupPath, name + ".frx");
             if (Path.GetFullPath(dlg.FileName) != Path.GetFullPath(local)) File.Copy(dlg.FileName, local, true);
             int fid = b.getMaxID(1, "t_iprint");
-            all.sql.paramUpdate("insert into t_iprint (fid,fitemid,fname,ffabu,fprinttype,forder,fbz,fgroupid) values (@p0,@p1,@p2,'已发布','',@p3,'',@p4)",
-                fid, b.billID, name, grid.Rows.Count + 1, all.sys.sjzGroupID);
+            all.sql.paramUpdate("insert into t_iprint (fid,fitemid,fname,ffabu,fprinttype,forder,fbz,fgroupid) values (@p0,@p1,@p2,'已发布','',@p3,@p4,@p5)",
+                fid, b.billID, name, grid.Rows.Count + 1, ptype, all.sys.sjzGroupID);
             Directory.SetCurrentDirectory(Application.StartupPath);
             all.sql.saveOneFile(name + ".frx", name, "t_iprint", "ffile", "fid", fid.ToString(), false, true);
             loadData();

@@ -33,7 +33,7 @@ namespace DevExpress.XtraEditors
         public DefaultBoolean ShowFocusRectangle { get; set; }
         public bool AllowFocus { get; set; } = true;
     }
-    public class SimpleButton : BaseButton { public new ImageLocation ImageLocation { get; set; } }
+    public class SimpleButton : BaseButton { public ImageLocation ImageLocation { get; set; } }
 
     public class LabelControl : Label
     {
@@ -109,7 +109,8 @@ namespace DevExpress.XtraEditors
             props.Appearance.Changed = a => { if (a.Font != null) Font = a.Font; if (!a.ForeColor.IsEmpty) Box.ForeColor = ForeColor = a.ForeColor; if (!a.BackColor.IsEmpty) Box.BackColor = BackColor = a.BackColor; };
             props.Changed = ApplyProperties;
             BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            BackColor = SystemColors.Window;
+            Box.BackColor = BackColor = SystemColors.Window;
+            Size = new Size(100, 20);
             Controls.Add(Box);
             Box.TextChanged += (s, e) => { if (!quiet) { var old = value; value = ParseText(Box.Text); if (!Equals(old, value)) RaiseChanged(); } OnTextChanged(e); };
             Box.KeyDown += (s, e) =>
@@ -126,6 +127,7 @@ namespace DevExpress.XtraEditors
             Box.MouseDown += (s, e) => OnMouseDown(e);
             Box.MouseUp += (s, e) => OnMouseUp(e);
             Box.Leave += (s, e) => ShowValue();
+            ApplyProperties();
         }
         protected virtual RepositoryItem CreateProperties() => new RepositoryItemTextEdit();
         public RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)props;
@@ -134,7 +136,6 @@ namespace DevExpress.XtraEditors
         public string ToolTipTitle { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
         public event EventHandler EditValueChanged;
-        public event EventHandler EditValueChanging;
         protected void RaiseChanged() => EditValueChanged?.Invoke(this, EventArgs.Empty);
         public virtual object EditValue
         {
@@ -148,6 +149,12 @@ namespace DevExpress.XtraEditors
         public int SelectionStart { get => Box.SelectionStart; set => Box.SelectionStart = value; }
         public int SelectionLength { get => Box.SelectionLength; set => Box.SelectionLength = value; }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Box.Focus(); }
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (props != null && props.AutoHeight) height = Font.Height + 8;
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); Height = Height; }
 
         internal void ShowValue() { quiet = true; Box.Text = FormatValue(value); quiet = false; }
         protected virtual object Normalize(object v) => v;
@@ -214,7 +221,7 @@ namespace DevExpress.XtraEditors
 
     public class ButtonEdit : TextEdit
     {
-        readonly List<Button> buttons = new List<Button>();
+        readonly List<Label> buttons = new List<Label>();
         protected override RepositoryItem CreateProperties() => new RepositoryItemButtonEdit();
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)props;
         public event ButtonPressedEventHandler ButtonClick;
@@ -230,8 +237,8 @@ namespace DevExpress.XtraEditors
             foreach (var eb in list)
             {
                 var text = Glyph(eb);
-                var b = new Button { Text = text, Dock = eb.IsLeft ? DockStyle.Left : DockStyle.Right, TabStop = false, FlatStyle = FlatStyle.Flat, Enabled = eb.Enabled, Font = eb.Appearance.Font ?? Font };
-                b.FlatAppearance.BorderSize = 0;
+                var b = new Label { Text = text, Dock = eb.IsLeft ? DockStyle.Left : DockStyle.Right, TextAlign = ContentAlignment.MiddleCenter, BackColor = SystemColors.Control,
+                    BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, Enabled = eb.Enabled, Font = eb.Appearance.Font ?? Font, Cursor = Cursors.Hand };
                 b.Width = eb.Width > 0 ? eb.Width : eb.Kind == ButtonPredefines.Glyph && text.Length > 1 ? TextRenderer.MeasureText(text, b.Font).Width + 10 : 20;
                 b.Click += (s, e) => OnButton(eb, b);
                 Controls.Add(b); buttons.Add(b);
@@ -253,7 +260,7 @@ namespace DevExpress.XtraEditors
                 default: return string.IsNullOrEmpty(eb.Caption) ? "…" : eb.Caption;
             }
         }
-        internal virtual void OnButton(EditorButton eb, Button b) => PerformClick(eb);
+        internal virtual void OnButton(EditorButton eb, Control b) => PerformClick(eb);
         public void PerformClick(EditorButton eb)
         {
             var e = new ButtonPressedEventArgs(eb);
@@ -286,9 +293,10 @@ namespace DevExpress.XtraEditors
             popup = new PopupForm(RectangleToScreen(ClientRectangle), c, PopupSize);
             popup.FormClosed += (s, e) => { popup = null; PopupClosed(c); };
             popup.Show(FindForm());
+            popup.Activate();
         }
         public void ClosePopup() => popup?.Close();
-        internal override void OnButton(EditorButton eb, Button b)
+        internal override void OnButton(EditorButton eb, Control b)
         {
             if (eb.Kind == ButtonPredefines.Combo || eb.Kind == ButtonPredefines.DropDown) ShowPopup(); else base.OnButton(eb, b);
         }
@@ -363,6 +371,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateProperties() => new RepositoryItemSpinEdit();
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)props;
         protected override bool NumericMask => true;
+        protected override bool ImplicitDropDown => true;
         public decimal Value { get => EditValue is decimal d ? d : 0m; set => EditValue = value; }
         protected override object Normalize(object v)
         {
@@ -374,7 +383,7 @@ namespace DevExpress.XtraEditors
         }
         protected override object ParseText(string t) => Normalize(t);
         protected override string Glyph(EditorButton eb) => eb.Kind == ButtonPredefines.Combo ? "↕" : base.Glyph(eb);
-        internal override void OnButton(EditorButton eb, Button b)
+        internal override void OnButton(EditorButton eb, Control b)
         {
             if (eb.Kind != ButtonPredefines.Combo) { base.OnButton(eb, b); return; }
             if (!props.ReadOnly) Value += b.PointToClient(Cursor.Position).Y < b.Height / 2 ? Properties.Increment : -Properties.Increment;

@@ -1,4 +1,5 @@
 using System;
+using galrarix;
 using System.Collections;
 using System.ComponentModel;
 using System.Configuration;
@@ -34,18 +35,18 @@ namespace App.UserInterface
 
                 if (vupdatesys == 1)
                 {
-                    if (AppCore.AppHelpers.checkInternet())
+                    if (all.checkInternet())
                     {
                         string RemoteDir_ = string.Empty;
                         string LocalDir_ = string.Empty;
-                        AppCore.AppHelpers.XmlFiles xmlF = null;
+                        all.XmlFiles xmlF = null;
                         availableUpdate = 0;
                         string localUpdateList = Application.StartupPath + "\\UpdateList.xml";
                         string remoteUpdateList = String.Empty;
 
                         try
                         {
-                            xmlF = new AppCore.AppHelpers.XmlFiles(localUpdateList);
+                            xmlF = new all.XmlFiles(localUpdateList);
                             lblver.Text = "版本：" + xmlF.GetNodeValue("//Version");
                         }
                         catch
@@ -55,7 +56,7 @@ namespace App.UserInterface
                         }
 
                         RemoteDir_ = xmlF.GetNodeValue("//Url");
-                        AppCore.AppUpdater appUpdater = new AppCore.AppUpdater();
+                        galrarix.AppUpdater appUpdater = new galrarix.AppUpdater();
                         appUpdater.UpdaterUrl = RemoteDir_ + "UpdateList.xml";
                         try
                         {
@@ -100,9 +101,9 @@ namespace App.UserInterface
         public void SetLanguage()
         {
             //多语言
-            this.Text = AppCore.AppHelpers.getValueFromXmlFile("Index_ApplicationName", Application.StartupPath + "\\Select Language\\" + AppCore.AppHelpers.selLanFileName + ".xml");
-            lbluser.Text = AppCore.AppHelpers.getValueFromXmlFile("Index_UserLable", Application.StartupPath + "\\Select Language\\" + AppCore.AppHelpers.selLanFileName + ".xml");
-            lblReSetPwd.Text = AppCore.AppHelpers.getValueFromXmlFile("Index_ReSetPwdLable", Application.StartupPath + "\\Select Language\\" + AppCore.AppHelpers.selLanFileName + ".xml");
+            this.Text = all.getValueFromXmlFile("Index_ApplicationName", Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");
+            lbluser.Text = all.getValueFromXmlFile("Index_UserLable", Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");
+            lblReSetPwd.Text = all.getValueFromXmlFile("Index_ReSetPwdLable", Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");
             lblReSetPwd.Left = lbluser.Left + lbluser.Width + 20;
         }
         int vclosetab = 0;
@@ -125,61 +126,61 @@ namespace App.UserInterface
             this.Visible = false;
           
         #region 登陆
-            AppCore.login login = new AppCore.login();
+            galrarix.login login = new galrarix.login();
             login.StartPosition = FormStartPosition.CenterScreen;
             login.ShowDialog();
-            if (AppCore.AppHelpers.sys.userid == 0)
+            if (all.sys.userid == 0)
             {
                 Application.Exit();
                 return;
             }
         #endregion
 
-            AppCore.AppHelpers.startxc();
-            AppCore.AppHelpers.sys.getsysObj();
+            all.startxc();
+            all.sys.getsysObj();
             
-            if(AppCore.AppHelpers.chktuoguan())
+            if(all.chktuoguan())
             {
                 Application.Exit();
                 return;
             }
-            if (AppCore.AppHelpers.sys.username == "管理员" && AppCore.AppHelpers.sys.userid != 1001)
+            if (all.sys.username == "管理员" && all.sys.userid != 1001)
             { 
                 //处理几个以前没有sjzgroup值的单
-               AppCore.AppHelpers.sql.procUpdate(" update t_fzzl set fzdr='"+AppCore.AppHelpers.sys.userid+"' where fgroupid="+AppCore.AppHelpers.sys.sjzGroupID+" and fzdr=1001");
+               all.sql.procUpdate(" update t_fzzl set fzdr='"+all.sys.userid+"' where fgroupid="+all.sys.sjzGroupID+" and fzdr=1001");
             }
-            lblgroupInfo.Text = "所属机构：" + AppCore.AppHelpers.sys.groupName + "(" + AppCore.AppHelpers.sys.groupNo + ") ";
-            lbluser.Text = lbluser.Text + AppCore.AppHelpers.sys.username + "(" + AppCore.AppHelpers.getValueFromXmlFile("Index_UserNoLable", Application.StartupPath + "\\Select Language\\" + AppCore.AppHelpers.selLanFileName + ".xml") + AppCore.AppHelpers.sys.userno + ") ";
-            if (AppCore.AppHelpers.sys.userid != 1001){ btnMin.ContextMenu = null; }
+            lblgroupInfo.Text = "所属机构：" + all.sys.groupName + "(" + all.sys.groupNo + ") ";
+            lbluser.Text = lbluser.Text + all.sys.username + "(" + all.getValueFromXmlFile("Index_UserNoLable", Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml") + all.sys.userno + ") ";
+            if (all.sys.userid != 1001){ btnMin.ContextMenu = null; }
 
             #region 用户权限设置
-            if (!(AppCore.AppHelpers.sys.username == "管理员" && AppCore.AppHelpers.sys.userid == 1001))
+            if (!(all.sys.username == "管理员" && all.sys.userid == 1001))
             {
-                dataTable = AppCore.AppHelpers.sql.getProcDt("select fid from t_user where fid=" + AppCore.AppHelpers.sys.userid + " and fright like '%系统管理菜单%'");
+                dataTable = all.sql.getProcDt("select fid from t_user where fid=" + all.sys.userid + " and fright like '%系统管理菜单%'");
                 if (dataTable.Rows.Count == 0) this.systemMenu.Visible = false;
             
-                dataTable = AppCore.AppHelpers.sql.getProcDt("select fid from t_user where fid=" + AppCore.AppHelpers.sys.userid + " and fright like '%采购管理菜单%'");
+                dataTable = all.sql.getProcDt("select fid from t_user where fid=" + all.sys.userid + " and fright like '%采购管理菜单%'");
                 if (dataTable.Rows.Count == 0) this.purchaseMenu.Visible = false;
 
-                dataTable = AppCore.AppHelpers.sql.getProcDt("select fid from t_user where fid=" + AppCore.AppHelpers.sys.userid + " and fright like '%销售管理菜单%'");
+                dataTable = all.sql.getProcDt("select fid from t_user where fid=" + all.sys.userid + " and fright like '%销售管理菜单%'");
                 if (dataTable.Rows.Count == 0) this.salesMenu.Visible = false;
 
-                dataTable = AppCore.AppHelpers.sql.getProcDt("select fid from t_user where fid=" + AppCore.AppHelpers.sys.userid + " and fright like '%前台POS销售菜单%'");
+                dataTable = all.sql.getProcDt("select fid from t_user where fid=" + all.sys.userid + " and fright like '%前台POS销售菜单%'");
                 if (dataTable.Rows.Count == 0) mn_posgl.Visible = false;
                 
-                dataTable = AppCore.AppHelpers.sql.getProcDt("select fid from t_user where fid=" + AppCore.AppHelpers.sys.userid + " and fright like '%仓存管理菜单%'");
+                dataTable = all.sql.getProcDt("select fid from t_user where fid=" + all.sys.userid + " and fright like '%仓存管理菜单%'");
                 if (dataTable.Rows.Count == 0) inventoryMenu.Visible = false;
 
-                dataTable = AppCore.AppHelpers.sql.getProcDt("select fid from t_user where fid=" + AppCore.AppHelpers.sys.userid + " and fright like '%用户管理菜单%'");
+                dataTable = all.sql.getProcDt("select fid from t_user where fid=" + all.sys.userid + " and fright like '%用户管理菜单%'");
                 if (dataTable.Rows.Count == 0) userMenu.Visible = false;
 
-                dataTable = AppCore.AppHelpers.sql.getProcDt("select fid from t_user where fid=" + AppCore.AppHelpers.sys.userid + " and fright like '%财务管理菜单%'");
+                dataTable = all.sql.getProcDt("select fid from t_user where fid=" + all.sys.userid + " and fright like '%财务管理菜单%'");
                 if (dataTable.Rows.Count == 0) financeMenu.Visible = false;
 
-                dataTable = AppCore.AppHelpers.sql.getProcDt("select fid from t_user where fid=" + AppCore.AppHelpers.sys.userid + " and fright like '%会员管理菜单%'");
+                dataTable = all.sql.getProcDt("select fid from t_user where fid=" + all.sys.userid + " and fright like '%会员管理菜单%'");
                 if (dataTable.Rows.Count == 0) memberMenu.Visible = false;
 
-                dataTable = AppCore.AppHelpers.sql.getProcDt("select fid from t_user where fid=" + AppCore.AppHelpers.sys.userid + " and fright like '%基础资料菜单%'");
+                dataTable = all.sql.getProcDt("select fid from t_user where fid=" + all.sys.userid + " and fright like '%基础资料菜单%'");
                 if (dataTable.Rows.Count == 0) basicDataMenu.Visible = false;
 
             }
@@ -197,26 +198,26 @@ namespace App.UserInterface
             this.Visible = false;
 
             #region 新表
-            if (!AppCore.AppHelpers.sql.hasobj("t_files", "u"))
+            if (!all.sql.hasobj("t_files", "u"))
             {
-                AppCore.AppHelpers.sql.procUpdate("create table t_files (id int primary key identity(1,1),fid int ,ffile image,fbilltype int,fbz varchar(50))");
+                all.sql.procUpdate("create table t_files (id int primary key identity(1,1),fid int ,ffile image,fbilltype int,fbz varchar(50))");
             }
-            if (!AppCore.AppHelpers.sql.hasobj("t_billprintlog", "u"))
+            if (!all.sql.hasobj("t_billprintlog", "u"))
             {
-                AppCore.AppHelpers.sql.procUpdate("create table t_billprintlog (id int primary key identity(1,1),fbillfid int ,ftablename varchar(70),fprintcount int,fbz varchar(500))");
+                all.sql.procUpdate("create table t_billprintlog (id int primary key identity(1,1),fbillfid int ,ftablename varchar(70),fprintcount int,fbz varchar(500))");
             }
             #endregion 新表
 
             #region 机器序列号
-            AppCore.AppHelpers.vxlsh = getztid();
+            all.vxlsh = getztid();
             #endregion 机器序列号
 
             #region 背景设置
             //更换程序背景，可在语言配置文件中配置
             try
             {
-                if (AppCore.AppHelpers.getValueFromXmlFile("Index_BgPic", Application.StartupPath + "\\Select Language\\" + AppCore.AppHelpers.selLanFileName + ".xml").Trim() != "")
-                    backgroundPicture.Image = Image.FromFile(AppCore.AppHelpers.getValueFromXmlFile("Index_BgPic", Application.StartupPath + "\\Select Language\\" + AppCore.AppHelpers.selLanFileName + ".xml"));
+                if (all.getValueFromXmlFile("Index_BgPic", Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml").Trim() != "")
+                    backgroundPicture.Image = Image.FromFile(all.getValueFromXmlFile("Index_BgPic", Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml"));
             }
             catch
             {
@@ -230,12 +231,12 @@ namespace App.UserInterface
             #region 弹出密匙检测器
             try
             {
-                DataTable dtCount = AppCore.AppHelpers.sql.getProcDt("select count(*) from t_iostock");
+                DataTable dtCount = all.sql.getProcDt("select count(*) from t_iostock");
                 int ncnt11 = Convert.ToInt32(dtCount.Rows[0][0]);
-                dtCount = AppCore.AppHelpers.sql.getProcDt("select count(*) from t_iocw");
+                dtCount = all.sql.getProcDt("select count(*) from t_iocw");
                 ncnt11 += Convert.ToInt32(dtCount.Rows[0][0]);
                
-                if (ncnt11 >= AppCore.AppHelpers.maxts)
+                if (ncnt11 >= all.maxts)
                 {
                     var currentProcesses = Process.GetProcessesByName("六陆加密狗检测器").ToList();
                     if (currentProcesses.Count == 0)
@@ -259,43 +260,43 @@ namespace App.UserInterface
                 softkey.SetRestrictMode(2);
                 rmode = softkey.GetRestrictMode();
                 string vhost = "";
-                if (!(AppCore.AppHelpers.sql.con.DataSource == "."))
+                if (!(all.sql.con.DataSource == "."))
                 {
-                    if(AppCore.AppHelpers.sql.con.DataSource.IndexOf(",")>=0)
-                        vhost = AppCore.AppHelpers.sql.con.DataSource.Substring(0, AppCore.AppHelpers.sql.con.DataSource.Length - 5);
+                    if(all.sql.con.DataSource.IndexOf(",")>=0)
+                        vhost = all.sql.con.DataSource.Substring(0, all.sql.con.DataSource.Length - 5);
                     else
-                        vhost = AppCore.AppHelpers.sql.con.DataSource;
+                        vhost = all.sql.con.DataSource;
                 }
                 else
                 {
                     vhost = "127.0.0.1";
                 }
                 vhost = "127.0.0.1";
-                AppCore.AppHelpers.dogIP = "127.0.0.1";
+                all.dogIP = "127.0.0.1";
                 try
                 {
-                    AppCore.AppHelpers.dogPort = Convert.ToInt32(AppCore.AppHelpers.getValueFromXmlFile("DP", Application.StartupPath + "\\info.xml"));
+                    all.dogPort = Convert.ToInt32(all.getValueFromXmlFile("DP", Application.StartupPath + "\\info.xml"));
                 }
                 catch
                 {
-                    AppCore.AppHelpers.dogPort = 3001;
+                    all.dogPort = 3001;
                 }
-                int nCode = mykey.ServerConnect(AppCore.AppHelpers.dogIP, AppCore.AppHelpers.dogPort);
+                int nCode = mykey.ServerConnect(all.dogIP, all.dogPort);
                 if (nCode != 0)
                 {
 
                     if (nCode == -1095)
                     {
-                        AppCore.AppHelpers.hasdog = 0;
+                        all.hasdog = 0;
                     }
                     else if (nCode == -1099)
                     {
-                        AppCore.AppHelpers.hasdog = 0;
+                        all.hasdog = 0;
                         Application.Exit();
                     }
                     else
                     {
-                        AppCore.AppHelpers.hasdog = 0;
+                        all.hasdog = 0;
                         Application.Exit();
                     }
                 }
@@ -303,12 +304,12 @@ namespace App.UserInterface
                 {
                     if (!mykey.InitializeKey())
                     {
-                        AppCore.AppHelpers.hasdog = 0;
+                        all.hasdog = 0;
                         Application.Exit();
                     }
                     else
                     {
-                        AppCore.AppHelpers.hasdog = 1;
+                        all.hasdog = 1;
                         licenseStatusLabel.Text = "【正式版】";
                     }
                 }
@@ -318,7 +319,7 @@ namespace App.UserInterface
             {
             }
 
-            if (AppCore.AppHelpers.hasdog == 0 && !AppCore.AppHelpers.djiscz)
+            if (all.hasdog == 0 && !all.djiscz)
             {
                 licenseStatusLabel.Text = "试用版";
             }
@@ -328,16 +329,16 @@ namespace App.UserInterface
             try
             {
                 string strSql12 = "select fid from ll_main..t_yunduanshouquan "
-                                + " where fjqxlh='" + SqlText(AppCore.AppHelpers.vxlsh) + "' and fqiyong=1 and fdbname='" + SqlText(AppCore.AppHelpers.sql.con.Database.ToString()) + "'";
+                                + " where fjqxlh='" + SqlText(all.vxlsh) + "' and fqiyong=1 and fdbname='" + SqlText(all.sql.con.Database.ToString()) + "'";
                 #region 连接web服务
                 myser.myserSoapClient serClient = new myser.myserSoapClient();
                 EndpointAddress address = new EndpointAddress("http://service.vendor.example/myser.asmx");
                 serClient.Endpoint.Address = address;
                 #endregion
-                dataTable = serClient.getprocdt(strSql12, AppCore.AppHelpers.pmasterweb);
+                dataTable = serClient.getprocdt(strSql12, all.pmasterweb);
                 if (dataTable.Rows.Count > 0)
                 {
-                    AppCore.AppHelpers.hasdog = 1;
+                    all.hasdog = 1;
                     licenseStatusLabel.Text = "    【正式版】";
                 }
             }
@@ -346,35 +347,35 @@ namespace App.UserInterface
             try
             {
                 string strSql12 = "select fid from ll_main..t_yunduanshouquan "
-                                + " where fip='" + SqlText(AppCore.AppHelpers.sql.con.DataSource.ToString()) + "' and fqiyong=1 and fdbname='" + SqlText(AppCore.AppHelpers.sql.con.Database.ToString()) + "'";
+                                + " where fip='" + SqlText(all.sql.con.DataSource.ToString()) + "' and fqiyong=1 and fdbname='" + SqlText(all.sql.con.Database.ToString()) + "'";
                 #region 连接web服务
                 myser.myserSoapClient serClient = new myser.myserSoapClient();
                 EndpointAddress address = new EndpointAddress("http://service.vendor.example/myser.asmx");
                 serClient.Endpoint.Address = address;
                 #endregion
-                dataTable = serClient.getprocdt(strSql12, AppCore.AppHelpers.pmasterweb);
+                dataTable = serClient.getprocdt(strSql12, all.pmasterweb);
                 if (dataTable.Rows.Count > 0)
                 {
-                    AppCore.AppHelpers.hasdog = 1;
+                    all.hasdog = 1;
                     licenseStatusLabel.Text = "    【正式版】";
                 }
             }
             catch
             { }
             #endregion
-            AppCore.AppHelpers.bug_mxb();
+            all.bug_mxb();
             
             #region 试用版控制广告和限制单据数量
-            if (AppCore.AppHelpers.hasdog == 0 && !AppCore.AppHelpers.djiscz)
+            if (all.hasdog == 0 && !all.djiscz)
             {
-                DataTable dtCount = AppCore.AppHelpers.sql.getProcDt("select count(*) from t_iostock");
+                DataTable dtCount = all.sql.getProcDt("select count(*) from t_iostock");
                 int ncnt11 = Convert.ToInt32(dtCount.Rows[0][0]);
-                dtCount = AppCore.AppHelpers.sql.getProcDt("select count(*) from t_iocw");
+                dtCount = all.sql.getProcDt("select count(*) from t_iocw");
                 ncnt11 += Convert.ToInt32(dtCount.Rows[0][0]);
                
-                if (ncnt11 >= AppCore.AppHelpers.maxts)
+                if (ncnt11 >= all.maxts)
                 {
-                    AppCore.AppHelpers.alert("试用版已经录入了【" + ncnt11 + "】张单据！无法再继续使用了，请购买加密狗吧！"
+                    all.alert("试用版已经录入了【" + ncnt11 + "】张单据！无法再继续使用了，请购买加密狗吧！"
                         + "\n\r    每台电脑一个加密狗，没有加密狗的都不是正式版！"
                         + "\n\r    加密狗跟电脑没关系，换了新电脑插上加密狗一样是正式版！", 4);
                     Application.Exit();
@@ -404,15 +405,15 @@ namespace App.UserInterface
                         try
                         {
                             #region 发送数据
-                            DataTable dtaa = AppCore.AppHelpers.sql.getProcDt("select count(*) from t_iostock");
+                            DataTable dtaa = all.sql.getProcDt("select count(*) from t_iostock");
                             #region 连接web服务
                             myser.myserSoapClient serClient = new myser.myserSoapClient();
                             EndpointAddress address = new EndpointAddress("http://service.vendor.example/myser.asmx");
                             serClient.Endpoint.Address = address;
                             #endregion
                             string insSql = "insert into ll_main..t_syblog(fsoftname,fmacname,fcount,fusername,fipinfo) "
-                                         + "values('" + SqlText(System.Reflection.Assembly.GetExecutingAssembly().GetName().Name) + "','" + SqlText(Dns.GetHostName()) + "','" + SqlText(dtaa.Rows[0][0].ToString()) + "','" + SqlText(AppCore.AppHelpers.sys.username) + "','" + SqlText(AppCore.AppHelpers.GetIpDetails()) + "')";
-                            serClient.procupdate(insSql, AppCore.AppHelpers.pmasterweb);
+                                         + "values('" + SqlText(System.Reflection.Assembly.GetExecutingAssembly().GetName().Name) + "','" + SqlText(Dns.GetHostName()) + "','" + SqlText(dtaa.Rows[0][0].ToString()) + "','" + SqlText(all.sys.username) + "','" + SqlText(all.GetIpDetails()) + "')";
+                            serClient.procupdate(insSql, all.pmasterweb);
                             #endregion 发送数据
                         }
                         catch
@@ -428,8 +429,8 @@ namespace App.UserInterface
                 #region 试用版本 弹出广告
                 try
                 {
-                    AppCore.AppHelpers.endxc();
-                    AppCore.AppHelpers.sybMsg();
+                    all.endxc();
+                    all.sybMsg();
                 }
                 catch
                 {
@@ -451,7 +452,7 @@ namespace App.UserInterface
 
         private void btnClose_Click(object sender, EventArgs e)
         {
-            if (MessageBox.Show("    确实要关闭系统？", AppCore.AppHelpers.msg, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            if (MessageBox.Show("    确实要关闭系统？", all.msg, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 Application.Exit();
             }

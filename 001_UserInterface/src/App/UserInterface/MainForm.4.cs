@@ -1,4 +1,5 @@
 using System;
+using galrarix;
 using System.ServiceModel;
 using System.Windows.Forms;
 
@@ -178,16 +179,16 @@ namespace App.UserInterface
             {
                 string fn = openfdig.FileName;
                 File.Copy(fn, Application.StartupPath + "\\bg_" + openfdig.SafeFileName, true);
-                AppCore.AppHelpers.setValueOfXmlFile("Index_BgPic", Application.StartupPath + "\\bg_" + openfdig.SafeFileName, Application.StartupPath + "\\Select Language\\" + AppCore.AppHelpers.selLanFileName + ".xml");
+                all.setValueOfXmlFile("Index_BgPic", Application.StartupPath + "\\bg_" + openfdig.SafeFileName, Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");
 
-                backgroundPicture.Image = Image.FromFile(AppCore.AppHelpers.getValueFromXmlFile("Index_BgPic", Application.StartupPath + "\\Select Language\\" + AppCore.AppHelpers.selLanFileName + ".xml"));
+                backgroundPicture.Image = Image.FromFile(all.getValueFromXmlFile("Index_BgPic", Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml"));
             }
 
         }
 
         private void lblReSetPwd_Click(object sender, EventArgs e)
         {
-            AppCore.resetpwd resetpass = new AppCore.resetpwd();
+            galrarix.resetpwd resetpass = new galrarix.resetpwd();
             resetpass.StartPosition = FormStartPosition.CenterScreen;
 
             resetpass.ShowDialog();
@@ -205,31 +206,31 @@ namespace App.UserInterface
             int sss = softkey.GetRestrictMode();
 
             string slmsip = "";
-            if (AppCore.AppHelpers.sql.con.DataSource == ".")
+            if (all.sql.con.DataSource == ".")
                 slmsip = "127.0.0.1";
             else
             {
-                if (AppCore.AppHelpers.sql.con.DataSource.IndexOf(",") >= 0)
-                    slmsip = AppCore.AppHelpers.sql.con.DataSource.Substring(0, AppCore.AppHelpers.sql.con.DataSource.Length - 5);
+                if (all.sql.con.DataSource.IndexOf(",") >= 0)
+                    slmsip = all.sql.con.DataSource.Substring(0, all.sql.con.DataSource.Length - 5);
                 else
-                    slmsip = AppCore.AppHelpers.sql.con.DataSource;
+                    slmsip = all.sql.con.DataSource;
             }
 
-            int retsr = sf.ServerConnect(AppCore.AppHelpers.dogIP, AppCore.AppHelpers.dogPort);
+            int retsr = sf.ServerConnect(all.dogIP, all.dogPort);
             if (retsr != 0)
             {
                 if (retsr == -1095)
                 {
-                    AppCore.AppHelpers.hasdog = 0;
+                    all.hasdog = 0;
                 }
                 else if (retsr == -1099)
                 {
-                    AppCore.AppHelpers.hasdog = 0;
+                    all.hasdog = 0;
                     Application.Exit();
                 }
                 else
                 {
-                    AppCore.AppHelpers.hasdog = 0;
+                    all.hasdog = 0;
                     Application.Exit();
                 }
 
@@ -241,14 +242,14 @@ namespace App.UserInterface
                 bool fbret = sf.InitializeKey();
                 if (fbret == false)
                 {
-                    AppCore.AppHelpers.hasdog = 0;
+                    all.hasdog = 0;
                     Application.Exit();
 
 
                 }
                 else
                 {
-                    AppCore.AppHelpers.hasdog = 1;
+                    all.hasdog = 1;
                     licenseStatusLabel.Text = "【正式版】";
 
                 }
@@ -256,13 +257,13 @@ namespace App.UserInterface
             }
             catch { }
 
-            if (AppCore.AppHelpers.hasdog == 0 && AppCore.AppHelpers.djiscz == false) licenseStatusLabel.Text = "试用版";
+            if (all.hasdog == 0 && all.djiscz == false) licenseStatusLabel.Text = "试用版";
         }
 
         private void picname_DoubleClick(object sender, EventArgs e)
         {
 
-            AppCore.AppHelpers.openJGZLSJZ++;
+            all.openJGZLSJZ++;
         }
 
 
@@ -334,11 +335,11 @@ namespace App.UserInterface
         {
             try
             {
-                string sqlcmd = "insert into ll_main..t_yunduanshouquan (fztname,fip,fdbname,fjqxlh,fbz) values('','','" + quoteSql(AppCore.AppHelpers.sql.con.Database.ToString()) + "','" + quoteSql(AppCore.AppHelpers.vxlsh) + "','单点  " + quoteSql(GetHostName()) + "  [login:]" + quoteSql(AppCore.AppHelpers.sys.username) + "')";
+                string sqlcmd = "insert into ll_main..t_yunduanshouquan (fztname,fip,fdbname,fjqxlh,fbz) values('','','" + quoteSql(all.sql.con.Database.ToString()) + "','" + quoteSql(all.vxlsh) + "','单点  " + quoteSql(GetHostName()) + "  [login:]" + quoteSql(all.sys.username) + "')";
                 myser.myserSoapClient wbser = new myser.myserSoapClient();
                 EndpointAddress endt = new EndpointAddress("http://license.example/myser.asmx");
                 wbser.Endpoint.Address = endt;
-                wbser.procupdate(sqlcmd, AppCore.AppHelpers.pmasterweb);
+                wbser.procupdate(sqlcmd, all.pmasterweb);
             }
             catch { }
         }
@@ -356,8 +357,8 @@ namespace App.UserInterface
 
         private void 系统设置ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (!AppCore.AppHelpers.getUserRight("系统管理", true)) return;
-            AppCore.setSys setsys = new AppCore.setSys();
+            if (!all.getUserRight("系统管理", true)) return;
+            galrarix.setSys setsys = new galrarix.setSys();
             setsys.StartPosition = FormStartPosition.CenterScreen;
             setsys.ShowDialog();
         }
@@ -367,13 +368,13 @@ namespace App.UserInterface
         /// </summary>
         private void 组织机构资料ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            AppCore.AppHelpers.startxc();
-            AppCore.list_gsjg gzij = new AppCore.list_gsjg(AppCore.AppHelpers.allBills.GOVORGBW_LIST, default(AppCore.AppHelpers.allFZZLIDS));
+            all.startxc();
+            galrarix.list_gsjg gzij = new galrarix.list_gsjg(all.allBills.GOVORGBW_LIST, default(all.allFZZLIDS));
 
-            if (!AppCore.AppHelpers.getUserRight(gzij.b.rightNewBill, true)) { AppCore.AppHelpers.endxc(); gzij.Close(); return; }
+            if (!all.getUserRight(gzij.b.rightNewBill, true)) { all.endxc(); gzij.Close(); return; }
 
             showList(gzij, gzij.b.billName);
-            AppCore.AppHelpers.endxc();
+            all.endxc();
 
         }
 
@@ -382,11 +383,11 @@ namespace App.UserInterface
         /// </summary>
         private void 商品资料ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            AppCore.AppHelpers.startxc();
-            renritia.list_wl gzij = new renritia.list_wl(AppCore.AppHelpers.allBills.WL_LIST, default(AppCore.AppHelpers.allFZZLIDS));
-            if (!AppCore.AppHelpers.getUserRight(gzij.b.rightNewBill, true)) { AppCore.AppHelpers.endxc(); gzij.Close(); return; }
+            all.startxc();
+            renritia.list_wl gzij = new renritia.list_wl(all.allBills.WL_LIST, default(all.allFZZLIDS));
+            if (!all.getUserRight(gzij.b.rightNewBill, true)) { all.endxc(); gzij.Close(); return; }
             showList(gzij, gzij.b.billName);
-            AppCore.AppHelpers.endxc();
+            all.endxc();
         }
 
         /// <summary>
@@ -394,11 +395,11 @@ namespace App.UserInterface
         /// </summary>
         private void 客户资料ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            AppCore.AppHelpers.startxc();
-            renritia.list_kehu gzij = new renritia.list_kehu(AppCore.AppHelpers.allBills.KEHU_LIST, default(AppCore.AppHelpers.allFZZLIDS));
-            if (!AppCore.AppHelpers.getUserRight(gzij.b.rightNewBill, true)) { AppCore.AppHelpers.endxc(); gzij.Close(); return; }
+            all.startxc();
+            renritia.list_kehu gzij = new renritia.list_kehu(all.allBills.KEHU_LIST, default(all.allFZZLIDS));
+            if (!all.getUserRight(gzij.b.rightNewBill, true)) { all.endxc(); gzij.Close(); return; }
             showList(gzij, gzij.b.billName);
-            AppCore.AppHelpers.endxc();
+            all.endxc();
         }
 
         /// <summary>
@@ -406,11 +407,11 @@ namespace App.UserInterface
         /// </summary>
         private void 供应商资料ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            AppCore.AppHelpers.startxc();
-            renritia.list_gys gzij = new renritia.list_gys(AppCore.AppHelpers.allBills.GYS_LIST, default(AppCore.AppHelpers.allFZZLIDS));
-            if (!AppCore.AppHelpers.getUserRight(gzij.b.rightNewBill, true)) { AppCore.AppHelpers.endxc(); gzij.Close(); return; }
+            all.startxc();
+            renritia.list_gys gzij = new renritia.list_gys(all.allBills.GYS_LIST, default(all.allFZZLIDS));
+            if (!all.getUserRight(gzij.b.rightNewBill, true)) { all.endxc(); gzij.Close(); return; }
             showList(gzij, gzij.b.billName);
-            AppCore.AppHelpers.endxc();
+            all.endxc();
         }
 
         /// <summary>
@@ -418,11 +419,11 @@ namespace App.UserInterface
         /// </summary>
         private void 部门资料ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            AppCore.AppHelpers.startxc();
-            renritia.list_bumen gzij = new renritia.list_bumen(AppCore.AppHelpers.allBills.BUMEN_LIST, default(AppCore.AppHelpers.allFZZLIDS));
-            if (!AppCore.AppHelpers.getUserRight(gzij.b.rightNewBill, true)) { AppCore.AppHelpers.endxc(); gzij.Close(); return; }
+            all.startxc();
+            renritia.list_bumen gzij = new renritia.list_bumen(all.allBills.BUMEN_LIST, default(all.allFZZLIDS));
+            if (!all.getUserRight(gzij.b.rightNewBill, true)) { all.endxc(); gzij.Close(); return; }
             showList(gzij, gzij.b.billName);
-            AppCore.AppHelpers.endxc();
+            all.endxc();
         }
 
         /// <summary>
@@ -430,11 +431,11 @@ namespace App.UserInterface
         /// </summary>
         private void 仓库资料ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            AppCore.AppHelpers.startxc();
-            renritia.list_cangku gzij = new renritia.list_cangku(AppCore.AppHelpers.allBills.CANGKU_LIST, default(AppCore.AppHelpers.allFZZLIDS));
-            if (!AppCore.AppHelpers.getUserRight(gzij.b.rightNewBill, true)) { AppCore.AppHelpers.endxc(); gzij.Close(); return; }
+            all.startxc();
+            renritia.list_cangku gzij = new renritia.list_cangku(all.allBills.CANGKU_LIST, default(all.allFZZLIDS));
+            if (!all.getUserRight(gzij.b.rightNewBill, true)) { all.endxc(); gzij.Close(); return; }
             showList(gzij, gzij.b.billName);
-            AppCore.AppHelpers.endxc();
+            all.endxc();
         }
 
         /// <summary>
@@ -442,11 +443,11 @@ namespace App.UserInterface
         /// </summary>
         private void 职员资料ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            AppCore.AppHelpers.startxc();
-            renritia.list_zhiyuan gzij = new renritia.list_zhiyuan(AppCore.AppHelpers.allBills.ZYUAN_LIST, default(AppCore.AppHelpers.allFZZLIDS));
-            if (!AppCore.AppHelpers.getUserRight(gzij.b.rightNewBill, true)) { AppCore.AppHelpers.endxc(); gzij.Close(); return; }
+            all.startxc();
+            renritia.list_zhiyuan gzij = new renritia.list_zhiyuan(all.allBills.ZYUAN_LIST, default(all.allFZZLIDS));
+            if (!all.getUserRight(gzij.b.rightNewBill, true)) { all.endxc(); gzij.Close(); return; }
             showList(gzij, gzij.b.billName);
-            AppCore.AppHelpers.endxc();
+            all.endxc();
         }
 
         /// <summary>
@@ -454,11 +455,11 @@ namespace App.UserInterface
         /// </summary>
         private void 资金账户资料ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            AppCore.AppHelpers.startxc();
-            renritia.list_zhanghu gzij = new renritia.list_zhanghu(AppCore.AppHelpers.allBills.ZHANGHU_LIST, AppCore.AppHelpers.allFZZLIDS.ZHZH);
-            if (!AppCore.AppHelpers.getUserRight(gzij.b.rightNewBill, true)) { AppCore.AppHelpers.endxc(); gzij.Close(); return; }
+            all.startxc();
+            renritia.list_zhanghu gzij = new renritia.list_zhanghu(all.allBills.ZHANGHU_LIST, all.allFZZLIDS.ZHZH);
+            if (!all.getUserRight(gzij.b.rightNewBill, true)) { all.endxc(); gzij.Close(); return; }
             showList(gzij, gzij.b.billName);
-            AppCore.AppHelpers.endxc();
+            all.endxc();
         }
 
         /// <summary>
@@ -466,11 +467,11 @@ namespace App.UserInterface
         /// </summary>
         private void 资金收支摘要资料ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            AppCore.AppHelpers.startxc();
-            renritia.list_szzy gzij = new renritia.list_szzy(AppCore.AppHelpers.allBills.SZZY_LIST, AppCore.AppHelpers.allFZZLIDS.ZJSZZY);
-            if (!AppCore.AppHelpers.getUserRight(gzij.b.rightNewBill, true)) { AppCore.AppHelpers.endxc(); gzij.Close(); return; }
+            all.startxc();
+            renritia.list_szzy gzij = new renritia.list_szzy(all.allBills.SZZY_LIST, all.allFZZLIDS.ZJSZZY);
+            if (!all.getUserRight(gzij.b.rightNewBill, true)) { all.endxc(); gzij.Close(); return; }
             showList(gzij, gzij.b.billName);
-            AppCore.AppHelpers.endxc();
+            all.endxc();
         }
 
         /// <summary>
@@ -478,11 +479,11 @@ namespace App.UserInterface
         /// </summary>
         private void 会员资料ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            AppCore.AppHelpers.startxc();
-            renritia.list_huiyuan gzij = new renritia.list_huiyuan(AppCore.AppHelpers.allBills.HUIYUAN_LIST, default(AppCore.AppHelpers.allFZZLIDS));
-            if (!AppCore.AppHelpers.getUserRight(gzij.b.rightNewBill, true)) { AppCore.AppHelpers.endxc(); gzij.Close(); return; }
+            all.startxc();
+            renritia.list_huiyuan gzij = new renritia.list_huiyuan(all.allBills.HUIYUAN_LIST, default(all.allFZZLIDS));
+            if (!all.getUserRight(gzij.b.rightNewBill, true)) { all.endxc(); gzij.Close(); return; }
             showList(gzij, gzij.b.billName);
-            AppCore.AppHelpers.endxc();
+            all.endxc();
         }
 
         /// <summary>
@@ -490,11 +491,11 @@ namespace App.UserInterface
         /// </summary>
         private void 商品产地资料ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            AppCore.AppHelpers.startxc();
-            renritia.list_one gzij = new renritia.list_one(AppCore.AppHelpers.allBills.WLCD, AppCore.AppHelpers.allFZZLIDS.WLCD);
-            if (!AppCore.AppHelpers.getUserRight(gzij.b.rightNewBill, true)) { AppCore.AppHelpers.endxc(); gzij.Close(); return; }
+            all.startxc();
+            renritia.list_one gzij = new renritia.list_one(all.allBills.WLCD, all.allFZZLIDS.WLCD);
+            if (!all.getUserRight(gzij.b.rightNewBill, true)) { all.endxc(); gzij.Close(); return; }
             showList(gzij, gzij.b.billName);
-            AppCore.AppHelpers.endxc();
+            all.endxc();
         }
         #endregion
 
@@ -506,13 +507,13 @@ namespace App.UserInterface
         /// </summary>
         private void 用户管理ToolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            if (!AppCore.AppHelpers.getUserRight("用户管理", true)) return;
+            if (!all.getUserRight("用户管理", true)) return;
 
-            AppCore.AppHelpers.startxc();
-            AppCore.userList usr = new AppCore.userList();
+            all.startxc();
+            galrarix.userList usr = new galrarix.userList();
             usr.StartPosition = FormStartPosition.CenterScreen;
             usr.Show();
-            AppCore.AppHelpers.endxc();
+            all.endxc();
         }
         #endregion
 
@@ -524,19 +525,19 @@ namespace App.UserInterface
 
         private void 新增采购订单ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            AppCore.AppHelpers.startxc();
+            all.startxc();
             renritia.bill_cgdd cembill = new renritia.bill_cgdd();
 
-            if (!AppCore.AppHelpers.getUserRight(cembill.billcls.b.rightNewBill, true))
+            if (!all.getUserRight(cembill.billcls.b.rightNewBill, true))
             {
-                AppCore.AppHelpers.endxc();
+                all.endxc();
                 cembill.Close();
                 return;
             }
 
                 showFormInTab(cembill, cembill.billcls.b.billName);
 
-            AppCore.AppHelpers.endxc();
+            all.endxc();
 
         }
 
@@ -547,11 +548,11 @@ namespace App.UserInterface
 
         private void 查询采购订单ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            AppCore.AppHelpers.startxc();
-            renritia.list_cgdd gzij = new renritia.list_cgdd(AppCore.AppHelpers.allBills.CGDD_list, default(AppCore.AppHelpers.allFZZLIDS));
-            if (!AppCore.AppHelpers.getUserRight(gzij.b.rightSearchBill, true)) { AppCore.AppHelpers.endxc(); gzij.Close(); return; }
+            all.startxc();
+            renritia.list_cgdd gzij = new renritia.list_cgdd(all.allBills.CGDD_list, default(all.allFZZLIDS));
+            if (!all.getUserRight(gzij.b.rightSearchBill, true)) { all.endxc(); gzij.Close(); return; }
             showList(gzij, gzij.b.billName);
-            AppCore.AppHelpers.endxc();
+            all.endxc();
             return;
         }
 
@@ -562,16 +563,16 @@ namespace App.UserInterface
 
         private void 下推采购订单采购入库ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            AppCore.AppHelpers.startxc();
-            renritia.cgdd_cgrk lstbill = new renritia.cgdd_cgrk(AppCore.AppHelpers.allBills.CGDD_list, default(AppCore.AppHelpers.allFZZLIDS));
-            if (!AppCore.AppHelpers.getUserRight("采购订单下推采购入库", true))
+            all.startxc();
+            renritia.cgdd_cgrk lstbill = new renritia.cgdd_cgrk(all.allBills.CGDD_list, default(all.allFZZLIDS));
+            if (!all.getUserRight("采购订单下推采购入库", true))
             {
-                AppCore.AppHelpers.endxc();
+                all.endxc();
                 lstbill.Close();
                 return;
             }
             showList(lstbill, "下推 采购订单->采购入库");
-            AppCore.AppHelpers.endxc();
+            all.endxc();
             return;
         }
 

@@ -14,5 +14,13 @@ namespace galrarix
         {
             alert(_msg, (int)_type);
         }
+
+        /// <summary>
+        /// The organisation condition for the current organisation (sys.sjzGroupID).
+        /// </summary>
+        public static string getSjzStr(string _tx)
+        {
+            return getSjzStr(_tx, "", sys.sjzGroupID);
+        }
     }
 }

@@ -1,0 +1,12 @@
+#!/usr/bin/env bash
+# Starts the SQL Server stand-in on data/erp.db (made from 003_galrarix/sql when missing), then the program.
+set -e
+cd "$(dirname "$0")"
+[ -f 001_UserInterface/bin/Debug/UserInterface.exe ] || dotnet build ERP.sln -nologo -v q
+mkdir -p data
+dotnet stubs/sqlserver/bin/sqlserver.dll 6835 data/erp.db 003_galrarix/sql &
+server=$!
+trap 'kill $server' EXIT
+until (echo > /dev/tcp/127.0.0.1/6835) 2>/dev/null; do sleep 0.2; done
+cd 001_UserInterface/bin/Debug
+MONO_IOMAP=all mono UserInterface.exe
