@@ -106,12 +106,4 @@ namespace renritia
     {
         public cls_cuxiao billcls = new cls_cuxiao();
     }
-
-    public class base_huiyuan : frmBase
-    {
-    }
-
-    public class StocktakeStartForm : System.Windows.Forms.Form
-    {
-    }
 }

@@ -10,6 +10,11 @@ namespace renritia
         public void infoBill(dynamic _thisBill, all.allBills _allBill) { }
     }
 
+    public class list_posck : frmList
+    {
+        public list_posck(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { }
+    }
+
     public class pos_shoukuan : Form
     {
         public bool isok;

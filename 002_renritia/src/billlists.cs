@@ -2,61 +2,6 @@ using galrarix;
 
 namespace renritia
 {
-    public class list_wl : frmList
-    {
-        public list_wl(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { }
-    }
-
-    public class list_kehu : frmList
-    {
-        public list_kehu(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { }
-    }
-
-    public class list_gys : frmList
-    {
-        public list_gys(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { }
-    }
-
-    public class list_bumen : frmList
-    {
-        public list_bumen(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { }
-    }
-
-    public class list_cangku : frmList
-    {
-        public list_cangku(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { }
-    }
-
-    public class list_zhiyuan : frmList
-    {
-        public list_zhiyuan(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { }
-    }
-
-    public class list_zhanghu : frmList
-    {
-        public list_zhanghu(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { }
-    }
-
-    public class list_szzy : frmList
-    {
-        public list_szzy(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { }
-    }
-
-    public class list_huiyuan : frmList
-    {
-        public list_huiyuan(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { }
-    }
-
-    public class list_one : frmList
-    {
-        public list_one(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { }
-    }
-
-    public class list_two : frmList
-    {
-        public list_two(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { }
-    }
-
     public class list_cgdd : frmList
     {
         public list_cgdd(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { }
@@ -70,11 +15,6 @@ namespace renritia
     public class list_cgfk : frmList
     {
         public list_cgfk(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { }
-    }
-
-    public class list_posck : frmList
-    {
-        public list_posck(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { }
     }
 
     public class list_cuxiao_manjian : frmList
@@ -165,15 +105,5 @@ namespace renritia
     public class list_scpf : frmList
     {
         public list_scpf(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { }
-    }
-
-    public class cgdd_cgrk : frmList
-    {
-        public cgdd_cgrk(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { }
-    }
-
-    public class SalesOrderPushToOutbound : frmList
-    {
-        public SalesOrderPushToOutbound(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { }
     }
 }
