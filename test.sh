@@ -2,9 +2,9 @@
 # Installs what the build and the tests need, builds everything and runs the tests under Mono.
 set -eo pipefail
 cd "$(dirname "$0")"
-if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! fc-list | grep -qi zenhei; then
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command -v xdotool >/dev/null || ! command -v xwininfo >/dev/null || ! fc-list | grep -qi zenhei; then
   apt-get update -qq
-  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-devel xvfb xauth fonts-wqy-zenhei >/dev/null
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-devel xvfb xauth fonts-wqy-zenhei xdotool x11-utils >/dev/null
 fi
 dotnet build ERP.sln -nologo -v q
 # the tests start the SQL Server stand-in (stubs/sqlserver) themselves, on a fresh database

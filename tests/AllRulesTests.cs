@@ -11,11 +11,12 @@ namespace ERP.Tests
         [Fact]
         public void ConnectionStringRoundTrip()
         {
-            string enc = all.Mima.setjiamiconstr("localhost", "", "", "", "erp");
+            string strcon = all.sql.strcon, enc = all.Mima.setjiamiconstr("localhost", "", "", "", "erp");
             Assert.DoesNotContain("127.0.0.1", enc);
             Assert.Equal("server=127.0.0.1,6835;database=erp;uid=sa;pwd=<default-db-password>;", all.Mima.getjiemiconstr(enc));
             Assert.Equal("erp", all.sys.dbstname);
             Assert.Equal("server=dbhost,1433;database=d;uid=u;pwd=p;", all.Mima.getjiemiconstr(all.Mima.setjiamiconstr("dbhost", "1433", "u", "p", "d")));
+            all.sql.strcon = strcon;
         }
 
         [Fact]

@@ -16,11 +16,17 @@ namespace ERP.Tests
 
         public static void Start()
         {
+            all.sys.groupID = all.sys.sjzGroupID = 1000;
+            all.sys.userid = 1001;
+            all.sys.username = "管理员";
             if (server != null) return;
-            int port = 16835;
+            var free = new TcpListener(System.Net.IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((System.Net.IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
             string file = Path.Combine(Path.GetTempPath(), "erp-tests-" + Process.GetCurrentProcess().Id + ".db");
             server = Process.Start(new ProcessStartInfo("dotnet", $"\"{Root}/stubs/sqlserver/bin/sqlserver.dll\" {port} \"{file}\" \"{Root}/003_galrarix/sql\"")
-            { UseShellExecute = false, RedirectStandardOutput = true });
+            { UseShellExecute = false });
             EventHandler stop = (s, e) => { try { server.Kill(); server.WaitForExit(); } catch { } foreach (var f in Directory.GetFiles(Path.GetTempPath(), Path.GetFileName(file) + "*")) File.Delete(f); };
             AppDomain.CurrentDomain.DomainUnload += stop;
             AppDomain.CurrentDomain.ProcessExit += stop;
@@ -30,9 +36,11 @@ namespace ERP.Tests
                 catch (SocketException) { Thread.Sleep(100); }
             }
             all.sql.strcon = $"server=127.0.0.1,{port};database=erp;uid=sa;pwd=x;";
-            all.sys.groupID = all.sys.sjzGroupID = 1000;
-            all.sys.userid = 1001;
-            all.sys.username = "管理员";
+            // the program's own start reads the connection from info.xml beside it
+            var info = new System.Xml.XmlDocument();
+            info.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "info.xml"));
+            info.SelectSingleNode("//CStr").InnerText = all.Mima.setjiamiconstr("127.0.0.1", port.ToString(), "sa", "", "erp");
+            info.Save(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "info.xml"));
         }
     }
 }

@@ -12,11 +12,15 @@ namespace ERP.Tests
     // The action runs on a thread of its own, since Application.Exit ends every later message loop of its thread.
     public static class Dialogs
     {
-        public static List<string> Close(Action action)
+        public static List<string> Close(Action action) { return Run(action, null); }
+
+        // As Close; a template picker takes its first template; every other form that shows is handed to onForm
+    // until it returns true.
+        public static List<string> Run(Action action, Func<Form, bool> onForm)
         {
             List<string> texts = null;
             Exception error = null;
-            var thread = new Thread(() => { try { texts = CloseHere(action); } catch (Exception e) { error = e; } });
+            var thread = new Thread(() => { try { texts = RunHere(action, onForm); } catch (Exception e) { error = e; } });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             thread.Join();
@@ -24,18 +28,24 @@ namespace ERP.Tests
             return texts;
         }
 
-        static List<string> CloseHere(Action action)
+        static List<string> RunHere(Action action, Func<Form, bool> onForm)
         {
             var texts = new List<string>();
+            var handled = new HashSet<Form>();
             var field = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)
                 .GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
             var timer = new System.Windows.Forms.Timer { Interval = 30 };
             timer.Tick += (s, e) =>
             {
-                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                foreach (var f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    texts.Add(((string)field.GetValue(f)).Trim());
-                    f.Close();
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        texts.Add(((string)field.GetValue(f)).Trim());
+                        f.Close();
+                    }
+                    else if (f is galrarix.showrptlist && f.Visible && handled.Add(f)) f.Controls.OfType<Button>().First().PerformClick(); // the first template
+                    else if (onForm != null && !handled.Contains(f) && onForm(f)) handled.Add(f);
                 }
             };
             timer.Start();

@@ -363,7 +363,7 @@ namespace renritia
             {
                 if (Convert.ToBoolean(view1.GetRowCellValue(i, "选择")))
                 {
-                    sqlaction += " insert into t_iostockentry (ftype,fid,fshzt,frq,fxsy,ftxm,fwl,fys,fcm,fdw,fckc,fsl,fdj,fzk,fvipzk,fzkje,fje,fms,fio,fshow) select " + (int)galrarix.all.allBills.POS单 + ",'" + b.billFID + "',1,convert(varchar(20),getdate(),23),fxsy,ftxm,fwl,fys,fcm,fdw,fckc,-fsl,fdj,1,1,0,-fje,'退货商品[" + sqlText(fydh.Text) + "]',-1,1 from t_iostockentry where fentryid=" + view1.GetRowCellValue(i, "分录索引");
+                    sqlaction += " insert into t_iostockentry (ftype,fid,fshzt,frq,fxsy,ftxm,fwl,fsx1,fsx2,fdw,fckc,fsl,fdj,fzk,fvipzk,fzkje,fje,fms,fio,fshow) select " + (int)galrarix.all.allBills.POS单 + ",'" + b.billFID + "',1,convert(varchar(20),getdate(),23),fxsy,ftxm,fwl,fsx1,fsx2,fdw,fckc,-fsl,fdj,1,1,0,-fje,'退货商品[" + sqlText(fydh.Text) + "]',-1,1 from t_iostockentry where fentryid=" + view1.GetRowCellValue(i, "分录索引");
                 }
             }
 
@@ -489,7 +489,7 @@ namespace renritia
                     {
                         if (Convert.ToBoolean(view1.GetRowCellValue(i, "选择")))
                         {
-                            sqlaction += " insert into t_iostockentry (ftype,fid,fshzt,frq,fxsy,ftxm,fwl,fys,fcm,fdw,fckc,fsl,fdj,fzk,fvipzk,fzkje,fje,fms,fio,fshow) select " + (int)galrarix.all.allBills.POS单 + ",'" + b.billFID + "',1,convert(varchar(20),getdate(),23),fxsy,ftxm,fwl,fys,fcm,fdw,fckc,-fsl,0,1,1,0,0,'退货商品[" + sqlText(fydh.Text) + "]',-1,1 from t_iostockentry where fentryid=" + view1.GetRowCellValue(i, "分录索引");
+                            sqlaction += " insert into t_iostockentry (ftype,fid,fshzt,frq,fxsy,ftxm,fwl,fsx1,fsx2,fdw,fckc,fsl,fdj,fzk,fvipzk,fzkje,fje,fms,fio,fshow) select " + (int)galrarix.all.allBills.POS单 + ",'" + b.billFID + "',1,convert(varchar(20),getdate(),23),fxsy,ftxm,fwl,fsx1,fsx2,fdw,fckc,-fsl,0,1,1,0,0,'退货商品[" + sqlText(fydh.Text) + "]',-1,1 from t_iostockentry where fentryid=" + view1.GetRowCellValue(i, "分录索引");
                         }
                     }
                     //添加进货单
@@ -498,7 +498,7 @@ namespace renritia
                     for (int i = 0; i < view2.DataRowCount; i++)
                     {
                        
-                        sqlaction += " insert into t_iostockentry (ftype,fid,fshzt,frq,fxsy,ftxm,fwl,fys,fcm,fdw,fckc,fsl,fdj,fzk,fvipzk,fzkje,fje,fms,fio,fshow) select " + (int)galrarix.all.allBills.POS单 + ",'" + b.billFID + "',1,convert(varchar(20),getdate(),23)," + fjbr.EditValue + ",'" + sqlText(view2.GetRowCellValue(i, "品名/条形码")) + "'," + view2.GetRowCellValue(i, "商品内码") + "," + view2.GetRowCellValue(i, "颜色") + "," + view2.GetRowCellValue(i, "尺码") + "," + view2.GetRowCellValue(i, "单位") + "," + fckc.EditValue + "," + view2.GetRowCellValue(i, "数量") + ",0,1,1,0,0,'退货商品[" + sqlText(fydh.Text) + "]',-1,1 from t_iostockentry where fentryid=" + view1.GetRowCellValue(i, "分录索引");
+                        sqlaction += " insert into t_iostockentry (ftype,fid,fshzt,frq,fxsy,ftxm,fwl,fsx1,fsx2,fdw,fckc,fsl,fdj,fzk,fvipzk,fzkje,fje,fms,fio,fshow) select " + (int)galrarix.all.allBills.POS单 + ",'" + b.billFID + "',1,convert(varchar(20),getdate(),23)," + fjbr.EditValue + ",'" + sqlText(view2.GetRowCellValue(i, "品名/条形码")) + "'," + view2.GetRowCellValue(i, "商品内码") + "," + view2.GetRowCellValue(i, "颜色") + "," + view2.GetRowCellValue(i, "尺码") + "," + view2.GetRowCellValue(i, "单位") + "," + fckc.EditValue + "," + view2.GetRowCellValue(i, "数量") + ",0,1,1,0,0,'退货商品[" + sqlText(fydh.Text) + "]',-1,1";
                     }
 
                     galrarix.all.sql.procUpdate(sqlaction);
@@ -625,7 +625,7 @@ namespace renritia
 
                 //过滤小数点
                 if (tkje.ToString().IndexOf(".") >= 0)
-                    tkje = Convert.ToDouble(tkje.ToString().Substring(frm.molingNumBit, tkje.ToString().TrimEnd(new char[] { }).IndexOf(".")));
+                    tkje = Math.Floor(tkje * Math.Pow(10, frm.molingNumBit)) / Math.Pow(10, frm.molingNumBit);
 
                 fthje.EditValue = tkje;
                       

@@ -2,108 +2,124 @@ using galrarix;
 
 namespace renritia
 {
+    // The grid bills: each its bill class, bill id and own header fields (named as t_iostock / t_iocw / t_cuxiao
+    // columns: fwldw supplier or customer, fckc/frkc warehouses out/in, fjbr handler, fqssj/fjzsj promotion period).
     public class bill_cgdd : frmBill
     {
         public cls_iowl billcls = new cls_iowl();
+        public bill_cgdd() { lookup("fwldw", "供应商", "供应商资料", true); lookup("frkc", "入库仓", "仓库资料", true); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.采购订单); }
     }
 
     public class bill_cgrk : frmBill
     {
         public cls_iowl billcls = new cls_iowl();
+        public bill_cgrk() { lookup("fwldw", "供应商", "供应商资料", true); lookup("frkc", "入库仓", "仓库资料", true); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.采购入库); }
     }
 
     public class bill_xsdd : frmBill
     {
         public cls_iowl billcls = new cls_iowl();
+        public bill_xsdd() { lookup("fwldw", "客户", "客户资料", true); lookup("fckc", "出库仓", "仓库资料", true); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.销售订单); }
     }
 
     public class bill_xsck : frmBill
     {
         public cls_iowl billcls = new cls_iowl();
+        public bill_xsck() { lookup("fwldw", "客户", "客户资料", true); lookup("fckc", "出库仓", "仓库资料", true); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.销售出库); }
     }
 
     public class bill_pjdb : frmBill
     {
         public cls_iowl billcls = new cls_iowl();
+        public bill_pjdb() { lookup("fckc", "调出仓", "仓库资料", true); lookup("frkc", "调入仓", "仓库资料", true); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.平价调拨); }
     }
 
     public class bill_qtrk : frmBill
     {
         public cls_iowl billcls = new cls_iowl();
+        public bill_qtrk() { lookup("frkc", "入库仓", "仓库资料", true); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.其它入库); }
     }
 
     public class bill_qtck : frmBill
     {
         public cls_iowl billcls = new cls_iowl();
+        public bill_qtck() { lookup("fckc", "出库仓", "仓库资料", true); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.其它出库); }
     }
 
     public class bill_pdfa : frmBill
     {
         public cls_iowl billcls = new cls_iowl();
+        public bill_pdfa() { lookup("fckc", "盘点仓", "仓库资料", true); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.盘点方案); }
     }
 
     public class bill_pyrk : frmBill
     {
         public cls_iowl billcls = new cls_iowl();
+        public bill_pyrk() { lookup("frkc", "入库仓", "仓库资料", true); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.盘盈入库); }
     }
 
     public class bill_pkck : frmBill
     {
         public cls_iowl billcls = new cls_iowl();
+        public bill_pkck() { lookup("fckc", "出库仓", "仓库资料", true); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.盘亏出库); }
     }
 
+    /// <summary>生产配方: a named recipe (fname, its initials fzjm) and its goods lines.</summary>
     public class bill_scpf : frmBill
     {
         public cls_iowl billcls = new cls_iowl();
+        public DevExpress.XtraEditors.TextEdit fname, fzjm;
+        public bill_scpf() { fname = text("fname", "配方名称", true); fzjm = text("fzjm", "助记码"); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.生产配方); }
     }
 
     public class bill_cgfk : frmBill
     {
         public cls_iocw billcls = new cls_iocw();
+        public bill_cgfk() { lookup("fwldw", "供应商", "供应商资料", true); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.采购付款); }
     }
 
     public class bill_xssk : frmBill
     {
         public cls_iocw billcls = new cls_iocw();
+        public bill_xssk() { lookup("fwldw", "客户", "客户资料", true); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.销售收款); }
     }
 
     public class bill_qtsk : frmBill
     {
         public cls_iocw billcls = new cls_iocw();
+        public bill_qtsk() { lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.其他收款); }
     }
 
     public class bill_qtfk : frmBill
     {
         public cls_iocw billcls = new cls_iocw();
+        public bill_qtfk() { lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.其他付款); }
     }
 
     public class bill_nbzk : frmBill
     {
         public cls_iocw billcls = new cls_iocw();
+        public bill_nbzk() { lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.内部转款); }
     }
 
     public class bill_zjtz : frmBill
     {
         public cls_iocw billcls = new cls_iocw();
+        public bill_zjtz() { lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.资金调整); }
     }
 
-    public class bill_cuxiao_manjian : frmBill
+    /// <summary>A promotion: its period, the warehouse it holds in (empty = all), its goods or amount lines.</summary>
+    public class bill_cuxiao : frmBill
     {
-        public cls_cuxiao billcls = new cls_cuxiao();
+        public cls_cuxiao billcls = new cls_cuxiao { rightNameStr = "促销管理" };
+        public bill_cuxiao(all.allBills _allBill) { date("fqssj", "开始时间", true); date("fjzsj", "结束时间", true); lookup("fckc", "仓库", "仓库资料"); init(billcls, _allBill); }
     }
 
-    public class bill_cuxiao_xsdz : frmBill
-    {
-        public cls_cuxiao billcls = new cls_cuxiao();
-    }
+    public class bill_cuxiao_manjian : bill_cuxiao { public bill_cuxiao_manjian() : base(all.allBills.满就减) { } }
 
-    public class bill_cuxiao_kbxs : frmBill
-    {
-        public cls_cuxiao billcls = new cls_cuxiao();
-    }
+    public class bill_cuxiao_xsdz : bill_cuxiao { public bill_cuxiao_xsdz() : base(all.allBills.限时打折) { } }
 
-    public class bill_cuxiao_tjsp : frmBill
-    {
-        public cls_cuxiao billcls = new cls_cuxiao();
-    }
+    public class bill_cuxiao_kbxs : bill_cuxiao { public bill_cuxiao_kbxs() : base(all.allBills.捆绑销售) { } }
+
+    public class bill_cuxiao_tjsp : bill_cuxiao { public bill_cuxiao_tjsp() : base(all.allBills.特价商品) { } }
 }

@@ -255,7 +255,7 @@ namespace galrarix
             圆角缝1 = 商品季节,
             CFT = 面料成分,
             麻绳拆法 = 面料成分,
-            SPFZ = 1,
+            SPFZ = Null,
         }
     }
 }

@@ -432,12 +432,12 @@ namespace galrarix
 
 		private static string getSpell(string cn)
 		{
-			byte[] arrCN = System.Text.Encoding.Default.GetBytes(cn);
+			byte[] arrCN = System.Text.Encoding.GetEncoding(936).GetBytes(cn);
 			if (arrCN.Length > 1)
 			{
 				int area = (short)arrCN[0];
 				int pos = (short)arrCN[1];
-				// The two bytes of the character in the default encoding are joined into one
+				// The two GB2312 bytes of the character are joined into one
 				// number, high byte first. For example, bytes 200 and 10 give 200*256+10 = 51210.
 				int areacode = (area << 8) + pos;
 

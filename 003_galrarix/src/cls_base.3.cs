@@ -94,7 +94,7 @@ namespace galrarix
                     }
                     else
                     {
-                        Image nophoto = Image.FromFile(Application.StartupPath + "\\nopic.png");
+                        Image nophoto = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "nopic.png"));
                         // Copying into a new Bitmap lets the file image be disposed, which
                         // releases the lock on nopic.png while the copy stays on screen.
                         Image thephoto = new Bitmap(nophoto);

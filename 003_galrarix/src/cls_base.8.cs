@@ -113,7 +113,7 @@ namespace galrarix
                 // The first four characters of the short date serve as the year, e.g. "2024-05-01"
                 // gives "2024".
                 b.thisBill.fhpnf.Text = sql.getSqlShortDate().Substring(0, 4);
-                Image image = Image.FromFile(Application.StartupPath + @"\nopic.png");
+                Image image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "nopic.png"));
                 // The picture is copied into a new Bitmap so the file-loaded image can be disposed
                 // afterwards; if nopic.png is missing, FromFile throws.
                 Bitmap bitmap = new Bitmap(image);

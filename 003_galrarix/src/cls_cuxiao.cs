@@ -12,8 +12,6 @@ namespace galrarix
         /// </summary>
         private DataTable dtjg;
         private DataTable dt;
-        public all.allBills allBill;
-        public all.allFZZLIDS allFZZLID;
 
 
 

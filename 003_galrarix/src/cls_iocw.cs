@@ -8,14 +8,6 @@ namespace galrarix
 {
     public partial class cls_iocw : cls_gridbill
     {
-        ///<summary>
-        ///操作员当前单据
-        ///</summary>
-        public all.allBills allBill;
-        ///<summary>
-        ///操作员当前单据发送者，账号，流水ID组
-        ///</summary>
-        public all.allFZZLIDS allFZZLID;
         /// <summary>
         /// 检查多行字段值是否相同
         /// </summary>

@@ -2,7 +2,7 @@ using System;
 
 namespace galrarix
 {
-    public partial class cls_iowl
+    public partial class cls_gridbill
     {
         /// <summary>
         /// Starts a blank bill: only Save stays enabled until the bill is stored. Each button is

@@ -24,12 +24,6 @@ namespace galrarix
 {
     public partial class cls_iowl : cls_gridbill
     {
-        /// <summary>
-        /// Public with no default value; code creating this object must set these references before
-        /// use.
-        /// </summary>
-        public all.allBills allBill;
-        public all.allFZZLIDS allFZZLID;
 
 
         /// <summary>

@@ -43,10 +43,26 @@ namespace galrarix
             b.infoBills(_allBill);
             bList.b = b;
             Text = b.billName;
+            build(true);
+            btnNewBill.Click += (s, e) => { if (all.getUserRight(b.rightNewBill, true)) openEditor(0); };
+            btnOpenBill.Click += (s, e) => openFocused();
+            view1.DoubleClick += (s, e) => openFocused();
+            bList.loadBillList(this);
+            search();
+        }
+
+        /// <summary>
+        /// The panels, buttons, menus, dates and grid that all.billList and all.reportList reach; _editors adds 新增/打开.
+        /// </summary>
+        protected void build(bool _editors)
+        {
             Width = 900; Height = 600;
             btnSearch = button("btnSearch", "查询");
-            btnNewBill = button("btnNewBill", "新增");
-            btnOpenBill = button("btnOpenBill", "打开");
+            if (_editors)
+            {
+                btnNewBill = button("btnNewBill", "新增");
+                btnOpenBill = button("btnOpenBill", "打开");
+            }
             btnShowOrCloseTJ = button("btnShowOrCloseTJ", "隐藏条件");
             btnOrther = button("btnOrther", "其他功能");
             btnExpOrClose = button("btnExpOrClose", "分组");
@@ -81,15 +97,10 @@ namespace galrarix
             Controls.Add(pnlTJ);
             Controls.Add(pnlBtns);
             btnSearch.Click += (s, e) => search();
-            btnNewBill.Click += (s, e) => { if (all.getUserRight(b.rightNewBill, true)) openEditor(0); };
-            btnOpenBill.Click += (s, e) => openFocused();
-            view1.DoubleClick += (s, e) => openFocused();
             Load += (s, e) => { if (dateField == "") pnlTJ.Visible = btnShowOrCloseTJ.Visible = false; };
-            bList.loadBillList(this);
-            search();
         }
 
-        SimpleButton button(string _name, string _text)
+        protected SimpleButton button(string _name, string _text)
         {
             SimpleButton btn = new SimpleButton { Name = _name, Text = _text, Width = 84, Location = new Point(pnlBtns.Controls.Count * 90 + 6, 6) };
             pnlBtns.Controls.Add(btn);
@@ -110,8 +121,9 @@ namespace galrarix
         {
             string sql = "select * from " + b.billView1 + " where " + all.getSjzStr("fgroupid");
             if (dateField == "") return all.sql.getParamDt(sql);
+            // The dates go as text yyyy-MM-dd: a view's 日期 (convert(varchar(10),…,23)) compares with them as text.
             return all.sql.getParamDt(sql + " and " + dateField + ">=@p0 and " + dateField + "<@p1",
-                Convert.ToDateTime(fqsrq.Text), Convert.ToDateTime(fjzrq.Text).AddDays(1));
+                Convert.ToDateTime(fqsrq.Text).ToString("yyyy-MM-dd"), Convert.ToDateTime(fjzrq.Text).AddDays(1).ToString("yyyy-MM-dd"));
         }
 
         public void search()

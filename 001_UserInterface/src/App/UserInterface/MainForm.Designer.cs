@@ -674,6 +674,9 @@ namespace App.UserInterface
             this.toolStripMenuItem17,
             this.新增盘亏出库ToolStripMenuItem,
             this.查询盘亏出库ToolStripMenuItem,
+            new System.Windows.Forms.ToolStripSeparator(),
+            new System.Windows.Forms.ToolStripMenuItem("新增 生产配方", null, this.新增生产配方ToolStripMenuItem_Click, "新增生产配方ToolStripMenuItem"),
+            new System.Windows.Forms.ToolStripMenuItem("查询 生产配方", null, this.查询生产配方ToolStripMenuItem_Click, "查询生产配方ToolStripMenuItem"),
             this.toolStripMenuItem5,
             this.查询即时库存ToolStripMenuItem,
             this.查询商品收发统计表ToolStripMenuItem});

@@ -1,0 +1,208 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using galrarix;
+using renritia;
+using Xunit;
+using Timer = System.Windows.Forms.Timer;
+using AB = galrarix.all.allBills;
+using AF = galrarix.all.allFZZLIDS;
+
+namespace ERP.Tests
+{
+    // 基础资料 and 会员资料: each list as MainForm opens it, a record added, changed, stepped through and deleted in its editor.
+    public class RecordsTests
+    {
+        public RecordsTests() { Db.Start(); all.selLanFileName = "Chinese"; }
+
+        static object Scalar(string sql, params object[] v) { var dt = all.sql.getParamDt(sql, v); return dt.Rows.Count > 0 ? dt.Rows[0][0] : null; }
+
+        static T Shown<T>(T f) where T : Form { f.Show(); return f; }
+
+        // 新增 in the list opens the editor; the fields are filled and saved; returns the editor.
+        static frmBase AddThrough(frmList list, string name, params (string field, object value)[] more)
+        {
+            Shown(list).btnNewBill.PerformClick();
+            var f = Application.OpenForms.OfType<frmBase>().Last();
+            f.fname.EditValue = name;
+            foreach (var (field, value) in more) ((dynamic)f.pnlMain.Controls.Find(field, false)[0]).EditValue = value;
+            f.btnSaveBill.PerformClick();
+            return f;
+        }
+
+        // Opens the record in its editor and deletes it, answering the question with Yes (on a thread of its own:
+        // Dialogs would close the question unanswered).
+        static void DeleteThrough(Func<frmBase> editor, int fid)
+        {
+            var thread = new Thread(() =>
+            {
+                var timer = new Timer { Interval = 20 };
+                timer.Tick += (s, e) => { foreach (var m in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList()) m.Controls.OfType<Button>().First(b => b.Text == "Yes").PerformClick(); };
+                timer.Start();
+                var f = editor();
+                f.billcls.b.billFID = fid;
+                f.Show();
+                f.btnDelBill.PerformClick();
+                timer.Stop();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+        }
+
+        [Fact]
+        public void CustomersAreAddedEditedAndDeleted()
+        {
+            int fid = 0;
+            var shown = Dialogs.Close(() =>
+            {
+                var list = new list_kehu(AB.KEHU_LIST, default(AF));
+                var f = AddThrough(list, "甲客户", ("fdh", "123"));
+                fid = f.billcls.b.billFID;
+                Assert.Equal("客户", Scalar("select fzllx from t_wldw where fid=@p0", fid));
+                Assert.Equal("批发价1", Scalar("select fsyjg from t_wldw where fid=@p0", fid));
+                list.search();
+                Assert.Contains("甲客户", Enumerable.Range(0, list.view1.DataRowCount).Select(i => list.view1.GetRowCellValue(i, "名称")));
+                f.fname.EditValue = "乙客户";
+                f.btnEditBill.PerformClick();
+                Assert.Equal("乙客户", Scalar("select 名称 from v_kehu where 内码=@p0", fid));
+            });
+            Assert.Equal(new[] { "保存成功！", "修改成功！" }, shown);
+            DeleteThrough(() => new base_wldw(AB.客户资料), fid);
+            Assert.Null(Scalar("select fid from t_wldw where fid=@p0", fid));
+        }
+
+        [Fact]
+        public void NextAndPreviousFollowTheList()
+        {
+            Dialogs.Close(() =>
+            {
+                var list = new list_gys(AB.GYS_LIST, default(AF));
+                AddThrough(list, "供应商一").Close();
+                AddThrough(list, "供应商二").Close();
+                list.search();
+                list.view1.FocusedRowHandle = 0;
+                list.btnOpenBill.PerformClick();
+                var f = Application.OpenForms.OfType<frmBase>().Last();
+                string first = f.fname.Text;
+                f.btnNextBill.PerformClick();
+                Assert.Equal(list.view1.GetRowCellValue(1, "名称"), f.fname.Text);
+                f.btnPreBill.PerformClick();
+                Assert.Equal(first, f.fname.Text);
+            });
+        }
+
+        [Fact]
+        public void EveryRecordListOpensAndSavesInItsEditor()
+        {
+            Dialogs.Close(() =>
+            {
+                foreach (var (list, table) in new (frmList, string)[] {
+                    (new list_bumen(AB.BUMEN_LIST, default(AF)), "t_gsjg"), (new list_cangku(AB.CANGKU_LIST, default(AF)), "t_gsjg"),
+                    (new list_zhiyuan(AB.ZYUAN_LIST, default(AF)), "t_zhiyuan"), (new list_zhanghu(AB.ZHANGHU_LIST, AF.ZHZH), "t_fzzl"),
+                    (new list_szzy(AB.SZZY_LIST, AF.ZJSZZY), "t_fzzl"), (new list_one(AB.WLCD, AF.WLCD), "t_fzzl") })
+                {
+                    int before = list.view1.DataRowCount;
+                    int fid = AddThrough(list, list.GetType().Name).billcls.b.billFID;
+                    Assert.Equal(list.GetType().Name, Scalar("select fname from " + table + " where fid=@p0", fid));
+                    list.search();
+                    Assert.Equal(before + 1, list.view1.DataRowCount);
+                }
+                Assert.Equal("仓库", Scalar("select fzllx from t_gsjg where fname='list_cangku'"));
+                Assert.Equal(1764, Convert.ToInt32(Scalar("select fsjz from t_fzzl where fname='list_one'")));
+            });
+        }
+
+        [Fact]
+        public void ColoursTakeTheNextCode()
+        {
+            Dialogs.Close(() =>
+            {
+                var list = new list_two(AB.物料信息_维护颜色, AF.颜色);
+                Assert.Equal(5, list.view1.DataRowCount);
+                var f = AddThrough(list, "紫色");
+                Assert.Equal("商品颜色", f.Text);
+                Assert.Equal("006", Scalar("select fstr1 from t_fzzl where fid=@p0", f.billcls.b.billFID));
+            });
+        }
+
+        [Fact]
+        public void MembersAreAddedFromTheMenuAndListed()
+        {
+            Dialogs.Close(() =>
+            {
+                var f = new base_huiyuan();
+                f.Show();
+                ((dynamic)f.pnlMain.Controls.Find("fkh", false)[0]).EditValue = "VIP001";
+                f.fname.EditValue = "张三";
+                f.btnSaveBill.PerformClick();
+                Assert.Equal(1m, Convert.ToDecimal(Scalar("select fdjzk from t_huiyuan where fkh='VIP001'")));
+                Assert.Equal("A等会员", Scalar("select fhydj from t_huiyuan where fkh='VIP001'"));
+                var list = new list_huiyuan(AB.会员_会员资料_查询, AF.不属于某分组);
+                Assert.Equal("张三", list.view1.GetRowCellValue(0, "姓名"));
+                f.btnNewBill.PerformClick();
+                ((dynamic)f.pnlMain.Controls.Find("fkh", false)[0]).EditValue = "VIP001";
+                f.fname.EditValue = "李四";
+                var shown = Dialogs.Close(() => f.btnSaveBill.PerformClick());
+                Assert.Contains("资料重复了！", shown);
+            });
+        }
+
+        [Fact]
+        public void GoodsAreSavedWithABarcodePerColourAndSize()
+        {
+            Dialogs.Close(() =>
+            {
+                all.sql.paramUpdate("insert into t_wl (fid,fname,fsjz,fdetails,fgroupid) values (9001,'服装',0,0,1000)");
+                var list = Shown(new list_wl(AB.WL_LIST, default(AF)));
+                list.btnNewBill.PerformClick();
+                var f = Application.OpenForms.OfType<base_wl>().Last();
+                f.fsjz.EditValue = 9001;
+                f.fname.EditValue = "衬衫";
+                f.fks.EditValue = 25; f.fsyxb.EditValue = 37; f.fsyjj.EditValue = 32; f.fjbdw.EditValue = 52;
+                f.fsx1.EditValue = "41,42"; f.fsx2.EditValue = "47";
+                f.btnSaveBill.PerformClick();
+                int fid = f.billcls.b.billFID;
+                Assert.Equal("衬衫", Scalar("select 品名 from v_wl where 内码=@p0", fid));
+                string code = DateTime.Today.Year % 10 + "11001" + Scalar("select fnumber from t_wl where fid=@p0", fid) + "002";
+                Assert.Equal(new object[] { code + "001", code + "002" }, all.sql.getParamDt("select ftxm from t_wlsx where fwl=@p0 order by ftxm", fid).Rows.Cast<DataRow>().Select(r => r[0]));
+            });
+        }
+
+        [Fact]
+        public void OrganisationsAreAddedThroughTheGroupEditor()
+        {
+            Dialogs.Run(() =>
+            {
+                var list = Shown(new list_gsjg(AB.GOVORGBW_LIST, default(AF)));
+                Assert.Equal("总部", list.view1.GetRowCellValue(0, "名称"));
+                int before = list.view1.DataRowCount;
+                list.btnNewBill.PerformClick();
+                Assert.Equal(before + 1, list.view1.DataRowCount);
+            }, f =>
+            {
+                if (!(f is baseGroup)) return false;
+                f.Controls.Find("FName", true)[0].Text = "一分店";
+                ((Button)f.Controls.Find("btnEdit", true)[0]).PerformClick();
+                f.Close();
+                return true;
+            });
+            Assert.Equal(1000, Convert.ToInt32(Scalar("select fsjz from t_gsjg where fname='一分店' and fzllx='机构'")));
+        }
+
+        [Fact]
+        public void RecordsInUseAreNotDeleted()
+        {
+            all.sql.paramUpdate("insert into t_iostock (fid,fbm) values (@p0,@p1)", 99001, 99002);
+            Assert.Single(Dialogs.Close(() => Assert.False(all.checkCanDeleteZiLiao("t_gsjg", 99002))));
+            // every where-used row names a table and column that exist
+            Assert.Empty(Dialogs.Close(() =>
+            {
+                foreach (System.Data.DataRow r in all.sql.getProcDt("select fstr1,fstr2,fstr3 from t_fzzl where fsjz=1001").Rows)
+                    all.sql.getProcDt("select t." + r[1] + " from " + r[0] + " t, " + r[2] + " m where 1=0");
+            }));
+        }
+    }
+}

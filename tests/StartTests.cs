@@ -1,0 +1,68 @@
+using System;
+using System.Linq;
+using galrarix;
+using Xunit;
+
+namespace ERP.Tests
+{
+    // The program as its user starts it: login, the checks at start, the main window.
+    public class StartTests
+    {
+        // the main window's status bar says so, in a label of its own
+        const string trial = "试用版";
+
+        static void SetHosting(int days) { Db.Start(); all.sql.paramUpdate("update t_gsjg set fstoprq=@p0 where fid=1000", DateTime.Now.AddDays(days)); }
+
+        [Fact]
+        public void AdministratorReachesTheMainWindowAsTrial()
+        {
+            SetHosting(365);
+            using (var x = new X())
+            {
+                x.Login("001", "");
+                x.Answer();
+                Assert.True(x.Shown(trial));
+            }
+        }
+
+        [Fact]
+        public void WrongPasswordIsRefusedAndCancelExits()
+        {
+            SetHosting(365);
+            using (var x = new X())
+            {
+                x.Login("001", "x");
+                x.Answer();
+                Assert.True(x.Shown("用户登录"));
+                x.Keys("Escape");
+                Assert.True(x.Ends());
+                Assert.False(x.Shown(trial));
+            }
+        }
+
+        [Fact]
+        public void ExpiredHostingAndUsedUpTrialEndTheStart()
+        {
+            SetHosting(-1);
+            using (var x = new X())
+            {
+                x.Login("001", "");
+                x.Answer();
+                Assert.True(x.Ends());
+            }
+            SetHosting(365);
+            int used = Convert.ToInt32(all.sql.getProcDt("select (select count(*) from t_iostock)+(select count(*) from t_iocw)").Rows[0][0]);
+            all.sql.procUpdate(string.Concat(Enumerable.Range(0, Math.Max(0, 100 - used)).Select(i => " insert into t_iostock (fid,ftype) values (" + (800000 + i) + ",0)")));
+            try
+            {
+                using (var x = new X())
+                {
+                    x.Login("001", "");
+                    x.Answer();
+                    Assert.True(x.Ends());
+                }
+            }
+            finally { all.sql.procUpdate("delete from t_iostock where fid>=800000 and ftype=0"); }
+        }
+    }
+}

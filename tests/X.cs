@@ -1,0 +1,62 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+
+namespace ERP.Tests
+{
+    // Starts the program (UserInterface.exe beside the tests, its info.xml pointed at the tests' database) as a
+    // process of its own and plays its user at the X server: xwininfo finds the windows by their titles, xdotool
+    // types. The program's labels are windows of their own, so their texts show in the window tree too.
+    public class X : IDisposable
+    {
+        readonly Process program;
+
+        public X()
+        {
+            Db.Start();
+            program = Process.Start(new ProcessStartInfo("mono", "UserInterface.exe") { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory });
+        }
+
+        static string Tool(string exe, string args)
+        {
+            var p = Process.Start(new ProcessStartInfo(exe, args) { UseShellExecute = false, RedirectStandardOutput = true });
+            string o = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            return o;
+        }
+
+        string Window(string title) { return Tool("xwininfo", "-root -tree").Split('\n').FirstOrDefault(l => l.Contains("\"" + title + "\"")); }
+
+        // Whether a window with this title is mapped on screen, waiting up to 30 s for it.
+        public bool Shown(string title)
+        {
+            for (int i = 0; i < 150 && !program.HasExited; i++)
+            {
+                var line = Window(title);
+                if (line != null && Tool("xwininfo", "-id " + line.Trim().Split(' ')[0]).Contains("IsViewable")) { Thread.Sleep(1500); return true; }
+                Thread.Sleep(200);
+            }
+            return false;
+        }
+
+        public void Keys(string keys) { Tool("xdotool", "key " + keys); }
+
+        public void Login(string no, string pwd)
+        {
+            if (!Shown("用户登录")) throw new TimeoutException("no login");
+            Tool("xdotool", "type --delay 50 " + no);
+            if (pwd != "") { Keys("Tab"); Tool("xdotool", "type --delay 50 " + pwd); }
+            Keys("Return");
+        }
+
+        // Answers the next message box.
+        public void Answer() { if (!Shown("系统提示")) throw new TimeoutException("no message"); Keys("Return"); }
+
+        // Whether the program ends by itself within 30 s.
+        public bool Ends() { return program.WaitForExit(30000); }
+
+        public void Dispose() { if (!program.HasExited) program.Kill(); }
+    }
+}
