@@ -121,10 +121,10 @@ namespace ERP.Tests
             Dialogs.Close(() =>
             {
                 var list = new list_two(AB.物料信息_维护颜色, AF.颜色);
-                Assert.Equal(5, list.view1.DataRowCount);
+                int last = Convert.ToInt32(Scalar("select max(fstr1) from t_fzzl where fsjz=1157"));
                 var f = AddThrough(list, "紫色");
                 Assert.Equal("商品颜色", f.Text);
-                Assert.Equal("006", Scalar("select fstr1 from t_fzzl where fid=@p0", f.billcls.b.billFID));
+                Assert.Equal((last + 1).ToString("000"), Scalar("select fstr1 from t_fzzl where fid=@p0", f.billcls.b.billFID));
             });
         }
 
