@@ -26,6 +26,26 @@ namespace ERP.Tests
         }
 
         [Fact]
+        public void MenusFollowTheUsersRights()
+        {
+            SetHosting(365);
+            all.sql.paramUpdate("delete from t_user where fid=1002");
+            all.sql.paramUpdate("insert into t_user (fid,fname,fno,fgroupid,fpwd,fright,fused) values (1002,'收银员','002',1000,@p0,'.前台POS销售菜单.|',1)", all.Mima.customEn("", "1002" + all.Mima.mingwen));
+            using (var x = new X())
+            {
+                x.Login("002", "");
+                x.Answer();
+                Assert.True(x.Shown(trial));
+                // only 前台POS销售 is left in the menu bar: its drop-down opens at the first place, nothing at the fifth
+                int windows = x.TopWindows();
+                x.Click("menuStrip1", 300, 20);
+                Assert.Equal(windows, x.TopWindows());
+                x.Click("menuStrip1", 40, 20);
+                Assert.Equal(windows + 1, x.TopWindows());
+            }
+        }
+
+        [Fact]
         public void WrongPasswordIsRefusedAndCancelExits()
         {
             SetHosting(365);

@@ -43,6 +43,24 @@ namespace ERP.Tests
 
         public void Keys(string keys) { Tool("xdotool", "key " + keys); }
 
+        // The number of windows mapped on the screen's top level (a menu's drop-down is one).
+        public int TopWindows()
+        {
+            return Tool("xwininfo", "-root -children").Split('\n').Where(l => l.Trim().StartsWith("0x"))
+                .Count(l => Tool("xwininfo", "-id " + l.Trim().Split(' ')[0]).Contains("IsViewable"));
+        }
+
+        // Clicks at a point of the window with this title, measured from its top left corner.
+        public void Click(string title, int x, int y)
+        {
+            var w = Window(title).Trim().Split(' ')[0];
+            var geo = Tool("xwininfo", "-id " + w).Split('\n');
+            int left = int.Parse(geo.First(l => l.Contains("Absolute upper-left X")).Split(':')[1]);
+            int top = int.Parse(geo.First(l => l.Contains("Absolute upper-left Y")).Split(':')[1]);
+            Tool("xdotool", $"mousemove {left + x} {top + y} click 1");
+            Thread.Sleep(1000);
+        }
+
         public void Login(string no, string pwd)
         {
             if (!Shown("用户登录")) throw new TimeoutException("no login");
