@@ -14,13 +14,13 @@ namespace ERP.Tests
     {
         public static List<string> Close(Action action) { return Run(action, null); }
 
-        // As Close; a template picker takes its first template; every other form that shows is handed to onForm
-    // until it returns true.
-        public static List<string> Run(Action action, Func<Form, bool> onForm)
+        // As Close, but questions are answered Yes when yes is set; a template picker takes its first template; every
+    // other form that shows is handed to onForm until it returns true.
+        public static List<string> Run(Action action, Func<Form, bool> onForm, bool yes = false)
         {
             List<string> texts = null;
             Exception error = null;
-            var thread = new Thread(() => { try { texts = RunHere(action, onForm); } catch (Exception e) { error = e; } });
+            var thread = new Thread(() => { try { texts = RunHere(action, onForm, yes); } catch (Exception e) { error = e; } });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             thread.Join();
@@ -28,7 +28,7 @@ namespace ERP.Tests
             return texts;
         }
 
-        static List<string> RunHere(Action action, Func<Form, bool> onForm)
+        static List<string> RunHere(Action action, Func<Form, bool> onForm, bool yes)
         {
             var texts = new List<string>();
             var handled = new HashSet<Form>();
@@ -42,7 +42,8 @@ namespace ERP.Tests
                     if (f.GetType().Name == "MessageBoxForm")
                     {
                         texts.Add(((string)field.GetValue(f)).Trim());
-                        f.Close();
+                        var answer = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Yes");
+                        if (yes && answer != null) answer.PerformClick(); else f.Close();
                     }
                     else if (f is galrarix.showrptlist && f.Visible && handled.Add(f)) f.Controls.OfType<Button>().First().PerformClick(); // the first template
                     else if (onForm != null && !handled.Contains(f) && onForm(f)) handled.Add(f);

@@ -32,24 +32,16 @@ namespace ERP.Tests
             return f;
         }
 
-        // Opens the record in its editor and deletes it, answering the question with Yes (on a thread of its own:
-        // Dialogs would close the question unanswered).
+        // Opens the record in its editor and deletes it, answering the question with Yes.
         static void DeleteThrough(Func<frmBase> editor, int fid)
         {
-            var thread = new Thread(() =>
+            Dialogs.Run(() =>
             {
-                var timer = new Timer { Interval = 20 };
-                timer.Tick += (s, e) => { foreach (var m in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList()) m.Controls.OfType<Button>().First(b => b.Text == "Yes").PerformClick(); };
-                timer.Start();
                 var f = editor();
                 f.billcls.b.billFID = fid;
                 f.Show();
                 f.btnDelBill.PerformClick();
-                timer.Stop();
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
+            }, null, true);
         }
 
         [Fact]
@@ -190,6 +182,13 @@ namespace ERP.Tests
                 return true;
             });
             Assert.Equal(1000, Convert.ToInt32(Scalar("select fsjz from t_gsjg where fname='一分店' and fzllx='机构'")));
+            Dialogs.Run(() =>
+            {
+                var list = Shown(new list_gsjg(AB.GOVORGBW_LIST, default(AF)));
+                list.view1.FocusedRowHandle = list.view1.DataRowCount - 1;
+                list.Controls.Find("btnDelBill", true).OfType<Button>().First().PerformClick();
+            }, null, true);
+            Assert.Null(Scalar("select fid from t_gsjg where fname='一分店' and fzllx='机构'"));
         }
 
         [Fact]

@@ -6,7 +6,8 @@ namespace galrarix
 {
     /// <summary>
     /// 组织机构资料: the organisations (t_gsjg group rows, fzllx 机构); 新增 and 打开 go to baseGroup, which calls back
-    /// canRefreshList and dataBindingsToTreeList when it has saved.
+    /// canRefreshList and dataBindingsToTreeList when it has saved; 删除 removes one that nothing uses
+    /// (all.checkCanDeleteZiLiao).
     /// </summary>
     public class list_gsjg : frmList
     {
@@ -17,6 +18,17 @@ namespace galrarix
             btnNewBill.Click += (s, e) => { if (all.getUserRight(b.rightNewBill, false)) openGroup(0); };
             btnOpenBill.Click += (s, e) => openFocused();
             view1.DoubleClick += (s, e) => openFocused();
+            button("btnDelBill", "删除").Click += (s, e) => deleteFocused();
+        }
+
+        void deleteFocused()
+        {
+            if (view1.FocusedRowHandle < 0 || !all.getUserRight("机构资料-删除", true)) return;
+            int fid = Convert.ToInt32(view1.GetRowCellValue(view1.FocusedRowHandle, "内码"));
+            if (!all.checkCanDeleteZiLiao("t_gsjg", fid)) return;
+            if (MessageBox.Show("确定删除【" + view1.GetRowCellValue(view1.FocusedRowHandle, "名称") + "】吗？", all.msg, MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+            new all.Group { tableName = b.billTable1, id = fid }.Delete();
+            search();
         }
 
         public void dataBindingsToTreeList()

@@ -390,7 +390,7 @@ namespace galrarix
 
             edituser editUser = new edituser();
             editUser.type = "修改用户";
-            editUser.id = Convert.ToInt32(view1.GetFocusedRowCellValue("fid"));
+            editUser.id = Convert.ToInt32(view1.GetFocusedRowCellValue("内码"));
             editUser.StartPosition = FormStartPosition.CenterScreen;
             editUser.ShowDialog();
             getUserList();

@@ -1,0 +1,192 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using galrarix;
+using Xunit;
+using Timer = System.Windows.Forms.Timer;
+
+namespace ERP.Tests
+{
+    // 用户管理, 修改密码 and 系统设置 as MainForm opens them; the rights rules they rest on.
+    public class SystemTests
+    {
+        public SystemTests() { Db.Start(); all.selLanFileName = "Chinese"; }
+
+        static object Scalar(string sql, params object[] v) { var dt = all.sql.getParamDt(sql, v); return dt.Rows.Count > 0 ? dt.Rows[0][0] : null; }
+
+        static dynamic C(Form f, string name) { return f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(f); }
+
+        static void Click(Form f, string button) { ((SimpleButton)C(f, button)).PerformClick(); }
+
+        // Runs the action on an STA thread of its own; message boxes are answered Yes (or closed) and their texts
+        // kept; every other new form is handed to onForm, later, from the message loop.
+        static List<string> Answer(Action action, Action<Form> onForm = null)
+        {
+            var texts = new List<string>();
+            Exception error = null;
+            var field = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic).GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            var thread = new Thread(() =>
+            {
+                var seen = new HashSet<Form>();
+                var timer = new Timer { Interval = 20 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && seen.Add(x)).ToList())
+                        if (f.GetType().Name != "MessageBoxForm") { if (onForm != null) f.BeginInvoke(onForm, f); }
+                        else
+                        {
+                            texts.Add(((string)field.GetValue(f)).Trim());
+                            var yes = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Yes");
+                            if (yes != null) yes.PerformClick(); else f.Close();
+                        }
+                };
+                timer.Start();
+                try { action(); } catch (Exception e) { error = e; }
+                timer.Stop();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null) throw new Exception("in the form", error);
+            return texts;
+        }
+
+        static void Focus(userList f, int fid)
+        {
+            var view = C(f, "view1");
+            for (int i = 0; i < view.RowCount; i++) if (Convert.ToInt32(view.GetRowCellValue(i, "内码")) == fid) { view.FocusedRowHandle = -1; view.FocusedRowHandle = i; }
+        }
+
+        [Fact]
+        public void UsersAreAddedEditedLockedClearedAndDeleted()
+        {
+            int fid = 0;
+            string no = (Convert.ToInt32(Scalar("select max(fno) from t_user where fgroupid=1000")) + 1).ToString("000");
+            var shown = Answer(() =>
+            {
+                var f = new userList();
+                f.Show();
+                Click(f, "btnAddUser");
+                fid = Convert.ToInt32(Scalar("select fid from t_user where fname='张三'"));
+                Assert.Equal(no, Scalar("select fno from t_user where fid=@p0", fid));
+                Assert.Equal(1000, Convert.ToInt32(Scalar("select fgroupid from t_user where fid=@p0", fid)));
+                Assert.Equal(all.Mima.customEn("abc", fid + all.Mima.mingwen), Scalar("select fpwd from t_user where fid=@p0", fid));
+                Focus(f, fid);
+                Click(f, "btnEditUser");
+                Assert.Equal("李四", Scalar("select fname from t_user where fid=@p0", fid));
+                Focus(f, fid);
+                Click(f, "btnLockUser");
+                Assert.Equal(0, Convert.ToInt32(Scalar("select fused from t_user where fid=@p0", fid)));
+                Focus(f, fid);
+                Click(f, "btnUnLockUser");
+                Assert.Equal(1, Convert.ToInt32(Scalar("select fused from t_user where fid=@p0", fid)));
+                Click(f, "btnclearpwd");
+                Assert.Equal(all.Mima.customEn("", fid + all.Mima.mingwen), Scalar("select fpwd from t_user where fid=@p0", fid));
+                all.sql.paramUpdate("insert into t_iostock (fid,fzdr) values (@p0,@p1)", 990001, fid);
+                Click(f, "btnDeleteUser");
+                Assert.NotNull(Scalar("select fid from t_user where fid=@p0", fid));
+                all.sql.paramUpdate("delete from t_iostock where fid=990001");
+                Click(f, "btnDeleteUser");
+            }, form =>
+            {
+                if (!(form is edituser)) return;
+                if (C(form, "id") == 0) { C(form, "fname").EditValue = "张三"; C(form, "fpwd").EditValue = "abc"; }
+                else C(form, "fname").EditValue = "李四";
+                Click(form, "btnedit");
+                if (!form.IsDisposed) form.Close();
+            });
+            Assert.Null(Scalar("select fid from t_user where fid=@p0", fid));
+            Assert.Contains("添加成功了！", shown);
+            Assert.Contains("修改成功了！", shown);
+            Assert.Contains(shown, t => t.StartsWith("此资料在"));
+        }
+
+        [Fact]
+        public void RightsAreTickedSavedAndCopied()
+        {
+            all.sql.paramUpdate("insert into t_user (fid,fname,fno,fpwd,fgroupid,fright,fused) values (2101,'甲','101','',1000,'',1),(2102,'乙','102','',1000,'.x.|',1)");
+            Answer(() =>
+            {
+                var f = new userList();
+                f.Show();
+                Focus(f, 2101);
+                var boxes = ((Control)C(f, "pnlMain")).Controls.OfType<GroupBox>().SelectMany(g => g.Controls.OfType<CheckEdit>()).Where(c => c.Enabled).ToList();
+                boxes[0].Checked = true;
+                boxes[1].Checked = true;
+                Click(f, "btnCheckRight");
+                Assert.Equal("." + boxes[0].Tag + ".|." + boxes[1].Tag + ".|", Scalar("select fright from t_user where fid=2101"));
+                C(f, "fnewusername").EditValue = 2102;
+                C(f, "fsameuser").EditValue = 2101;
+                Click(f, "btnsetsameqx");
+                Assert.Equal(Scalar("select fright from t_user where fid=2101"), Scalar("select fright from t_user where fid=2102"));
+            });
+        }
+
+        [Fact]
+        public void PasswordChangesOnlyWithTheOldOne()
+        {
+            all.sql.paramUpdate("insert into t_user (fid,fname,fno,fpwd,fgroupid,fused) values (2201,'丙','201',@p0,1000,1)", all.Mima.customEn("old", 2201 + all.Mima.mingwen));
+            all.sys.userid = 2201;
+            all.sys.username = "丙";
+            try
+            {
+                var shown = Answer(() =>
+                {
+                    foreach (var (old, pwd) in new[] { ("bad", "n1"), ("old", "n2") })
+                    {
+                        var f = new resetpwd();
+                        f.Show();
+                        C(f, "foldpwd").EditValue = old; C(f, "fnewpwd").EditValue = pwd; C(f, "fqrpwd").EditValue = pwd;
+                        Click(f, "btnedit");
+                    }
+                });
+                Assert.Equal(new[] { "旧密码不正确，无法修改密码！", "修改密码成功了！" }, shown);
+                Assert.Equal(all.Mima.customEn("n2", 2201 + all.Mima.mingwen), Scalar("select fpwd from t_user where fid=2201"));
+            }
+            finally { Db.Start(); }
+        }
+
+        [Fact]
+        public void SettingsAreSavedAndReadBack()
+        {
+            Answer(() =>
+            {
+                var f = new setSys();
+                f.Show();
+                C(f, "fnotOut").Checked = true;
+                C(f, "fxtxskz").Checked = true;
+                C(f, "fbxsone").Checked = false;
+                f.btnOk_Click(null, EventArgs.Empty);
+                f = new setSys();
+                Assert.True(C(f, "fnotOut").Checked);
+                Assert.True(C(f, "fxtxskz").Checked);
+                Assert.False(C(f, "fbxsone").Checked);
+            });
+            Assert.Equal("1", all.sys.sysobj[0]);
+            Assert.Equal(18, Convert.ToInt32(Scalar("select count(*) from t_fzzl where fsjz=99 and fgroupid=1000")));
+        }
+
+        [Fact]
+        public void AdministratorHasEveryRightButTheOwnBillOnes()
+        {
+            Assert.True(all.getUserRight("系统管理", false));
+            Assert.False(all.getUserRight("采购单价", false));
+            Assert.False(all.getUserRight("销售订单自制", false));
+            all.sql.paramUpdate("insert into t_user (fid,fname,fno,fpwd,fgroupid,fright,fused) values (2301,'丁','301','',1000,'.采购单价.|.销售管理菜单.|',1)");
+            all.sys.userid = 2301;
+            all.sys.username = "丁";
+            try
+            {
+                Assert.True(all.getUserRight("采购单价", false));
+                Assert.False(all.getUserRight("销售", false));
+                Assert.False(all.getUserRight("系统管理", false));
+            }
+            finally { Db.Start(); }
+        }
+    }
+}
