@@ -61,7 +61,7 @@ namespace ERP.Tests
         [Fact]
         public void BalancesFollowApprovedEntries()
         {
-            all.sql.procUpdate("insert into t_wlmxb (fwldw) values (97001) insert into t_yemxb (fzh) values (98001)");
+            all.sql.procUpdate("insert into t_wldw (fid,fname,fzllx,fgroupid) values (97001,'丙供应商','供应商',1000) insert into t_fzzl (fid,fsjz,fname,fgroupid) values (98001,109,'银行',1000)");
             all.sql.procUpdate("insert into t_iocwentry (fid,ftype,fshzt,fwldw,fje,fmlje,fio,frzh) values (1,2050,1,97001,10,2,1,98001)"
                 + " insert into t_iocwentry (fid,ftype,fshzt,fwldw,fje,fmlje,fio,fczh) values (2,2150,1,97001,5,0,-1,98001)"
                 + " insert into t_iocwentry (fid,ftype,fshzt,fwldw,fje,fio,frzh) values (3,2050,0,97001,100,1,98001)"

@@ -74,6 +74,9 @@ namespace galrarix
 		#endregion
 		#region  -----系统中功能
 		public static void bug_mxb() { //修改这个版本才有效
+			// every partner and every account has its balance row
+			all.sql.procUpdate("insert into t_wlmxb (fwldw) select fid from t_wldw where fid not in (select fwldw from t_wlmxb)");
+			all.sql.procUpdate("insert into t_yemxb (fzh) select fid from t_fzzl where fsjz=109 and fid not in (select fzh from t_yemxb)");
 
 			all.sql.procUpdate("update t_wlmxb set fszje=t1.fszje,fmlje=t1.fmlje from (select fwldw,isnull(sum(fje),0) fszje,isnull(sum(fmlje),0) fmlje from t_iocwentry where fshzt=1 and ftype in (2050,2150) group by fwldw) t1 where t1.fwldw=t_wlmxb.fwldw");
 			all.sql.procUpdate("update t_wlmxb set fywje=t1.fywje from (select fwldw,isnull(sum(fje),0) fywje from t_iostockentry where fshzt=1 and ftype in (2040,2140) group by fwldw) t1 where t1.fwldw=t_wlmxb.fwldw");
