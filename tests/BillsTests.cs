@@ -124,6 +124,7 @@ namespace ERP.Tests
                 g.view1.SetRowCellValue(0, "fsl", 4m);
                 g.btnEditBill.PerformClick();
                 Assert.Equal(460m, Convert.ToDecimal(Scalar("select sum(fje) from t_iostockentry where fid=@p0", fid)));
+                Assert.Equal(460m, Convert.ToDecimal(Scalar("select fjehj from t_iostock where fid=@p0", fid)));
                 g.btnCheckBill.PerformClick();
                 Assert.Equal(1001, Convert.ToInt32(Scalar("select fshr from t_iostock where fid=@p0", fid)));
                 Assert.Equal(4m, Convert.ToDecimal(Scalar("select sum(fsl) from t_kcmxb where fwl=94021 and fck=94001")));

@@ -184,6 +184,10 @@ namespace galrarix
             foreach (DataRow r in rows)
                 sql += " insert into " + b.billTable2 + " (" + string.Join(",", gridCols.Concat(copied.Select(c => c.Name))) + fixedCols + ") values ("
                     + string.Join(",", gridCols.Select(c => p(r[c])).Concat(copied.Select(c => p(ev(c))))) + fixedVals + ")";
+            // the bill's total of its lines' amounts
+            string total = b.billTable1 == "t_iostock" ? "fjehj" : b.billTable1 == "t_iocw" ? "fje" : "";
+            if (total != "" && entryCols.Contains("fje"))
+                sql += " update " + b.billTable1 + " set " + total + "=(select isnull(sum(fje),0) from " + b.billTable2 + " where fid=" + p(b.billFID) + ") where fid=" + p(b.billFID);
             all.sql.paramUpdate(sql, ps.ToArray());
             reload();
             if (_new)
