@@ -185,7 +185,7 @@ namespace ERP.Tests
             Dialogs.Run(() =>
             {
                 var list = Shown(new list_gsjg(AB.GOVORGBW_LIST, default(AF)));
-                list.view1.FocusedRowHandle = list.view1.DataRowCount - 1;
+                list.view1.FocusedRowHandle = Enumerable.Range(0, list.view1.DataRowCount).First(i => (string)list.view1.GetRowCellValue(i, "名称") == "一分店");
                 list.Controls.Find("btnDelBill", true).OfType<Button>().First().PerformClick();
             }, null, true);
             Assert.Null(Scalar("select fid from t_gsjg where fname='一分店' and fzllx='机构'"));

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -24,7 +23,7 @@ namespace ERP.Tests
         static void Click(Form f, string button) { ((SimpleButton)C(f, button)).PerformClick(); }
 
         // Runs the action on an STA thread of its own; message boxes are answered Yes (or closed) and their texts
-        // kept; every other new form is handed to onForm, later, from the message loop.
+        // kept; each edituser dialog is handed to onForm, later, from the message loop.
         static List<string> Answer(Action action, Action<Form> onForm = null)
         {
             var texts = new List<string>();
@@ -37,7 +36,7 @@ namespace ERP.Tests
                 timer.Tick += (s, e) =>
                 {
                     foreach (var f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && seen.Add(x)).ToList())
-                        if (f.GetType().Name != "MessageBoxForm") { if (onForm != null) f.BeginInvoke(onForm, f); }
+                        if (f.GetType().Name != "MessageBoxForm") { if (onForm != null && f is edituser) f.BeginInvoke(onForm, f); }
                         else
                         {
                             texts.Add(((string)field.GetValue(f)).Trim());
@@ -56,16 +55,19 @@ namespace ERP.Tests
             return texts;
         }
 
+        // Focuses the user's row in the list (through another row: the list reacts to a change of focus only).
         static void Focus(userList f, int fid)
         {
             var view = C(f, "view1");
-            for (int i = 0; i < view.RowCount; i++) if (Convert.ToInt32(view.GetRowCellValue(i, "内码")) == fid) { view.FocusedRowHandle = -1; view.FocusedRowHandle = i; }
+            for (int i = 0; i < view.RowCount; i++) if (Convert.ToInt32(view.GetRowCellValue(i, "内码")) == fid) { view.FocusedRowHandle = i == 0 ? 1 : 0; view.FocusedRowHandle = i; }
         }
 
         [Fact]
         public void UsersAreAddedEditedLockedClearedAndDeleted()
         {
             int fid = 0;
+            all.sql.paramUpdate("update t_fzzl set fint1=(select max(fid) from t_user) where fsjz=106 and fstr1='t_user'"); // past users other tests insert directly
+            var editors = new List<Form>(); // closed dialogs stay undisposed: disposed here, on their thread
             string no = (Convert.ToInt32(Scalar("select max(fno) from t_user where fgroupid=1000")) + 1).ToString("000");
             var shown = Answer(() =>
             {
@@ -92,9 +94,11 @@ namespace ERP.Tests
                 Assert.NotNull(Scalar("select fid from t_user where fid=@p0", fid));
                 all.sql.paramUpdate("delete from t_iostock where fid=990001");
                 Click(f, "btnDeleteUser");
+                editors.ForEach(e => e.Dispose());
+                f.Close();
             }, form =>
             {
-                if (!(form is edituser)) return;
+                editors.Add(form);
                 if (C(form, "id") == 0) { C(form, "fname").EditValue = "张三"; C(form, "fpwd").EditValue = "abc"; }
                 else C(form, "fname").EditValue = "李四";
                 Click(form, "btnedit");
@@ -109,29 +113,30 @@ namespace ERP.Tests
         [Fact]
         public void RightsAreTickedSavedAndCopied()
         {
-            all.sql.paramUpdate("insert into t_user (fid,fname,fno,fpwd,fgroupid,fright,fused) values (2101,'甲','101','',1000,'',1),(2102,'乙','102','',1000,'.x.|',1)");
+            all.sql.paramUpdate("insert into t_user (fid,fname,fno,fpwd,fgroupid,fright,fused) values (92101,'甲','101','',1000,'',1),(92102,'乙','102','',1000,'.x.|',1)");
             Answer(() =>
             {
                 var f = new userList();
                 f.Show();
-                Focus(f, 2101);
+                Focus(f, 92101);
                 var boxes = ((Control)C(f, "pnlMain")).Controls.OfType<GroupBox>().SelectMany(g => g.Controls.OfType<CheckEdit>()).Where(c => c.Enabled).ToList();
                 boxes[0].Checked = true;
                 boxes[1].Checked = true;
                 Click(f, "btnCheckRight");
-                Assert.Equal("." + boxes[0].Tag + ".|." + boxes[1].Tag + ".|", Scalar("select fright from t_user where fid=2101"));
-                C(f, "fnewusername").EditValue = 2102;
-                C(f, "fsameuser").EditValue = 2101;
+                Assert.Equal("." + boxes[0].Tag + ".|." + boxes[1].Tag + ".|", Scalar("select fright from t_user where fid=92101"));
+                C(f, "fnewusername").EditValue = 92102;
+                C(f, "fsameuser").EditValue = 92101;
                 Click(f, "btnsetsameqx");
-                Assert.Equal(Scalar("select fright from t_user where fid=2101"), Scalar("select fright from t_user where fid=2102"));
+                Assert.Equal(Scalar("select fright from t_user where fid=92101"), Scalar("select fright from t_user where fid=92102"));
+                f.Close();
             });
         }
 
         [Fact]
         public void PasswordChangesOnlyWithTheOldOne()
         {
-            all.sql.paramUpdate("insert into t_user (fid,fname,fno,fpwd,fgroupid,fused) values (2201,'丙','201',@p0,1000,1)", all.Mima.customEn("old", 2201 + all.Mima.mingwen));
-            all.sys.userid = 2201;
+            all.sql.paramUpdate("insert into t_user (fid,fname,fno,fpwd,fgroupid,fused) values (92201,'丙','201',@p0,1000,1)", all.Mima.customEn("old", 92201 + all.Mima.mingwen));
+            all.sys.userid = 92201;
             all.sys.username = "丙";
             try
             {
@@ -143,10 +148,11 @@ namespace ERP.Tests
                         f.Show();
                         C(f, "foldpwd").EditValue = old; C(f, "fnewpwd").EditValue = pwd; C(f, "fqrpwd").EditValue = pwd;
                         Click(f, "btnedit");
+                        f.Dispose();
                     }
                 });
                 Assert.Equal(new[] { "旧密码不正确，无法修改密码！", "修改密码成功了！" }, shown);
-                Assert.Equal(all.Mima.customEn("n2", 2201 + all.Mima.mingwen), Scalar("select fpwd from t_user where fid=2201"));
+                Assert.Equal(all.Mima.customEn("n2", 92201 + all.Mima.mingwen), Scalar("select fpwd from t_user where fid=92201"));
             }
             finally { Db.Start(); }
         }
@@ -166,6 +172,7 @@ namespace ERP.Tests
                 Assert.True(C(f, "fnotOut").Checked);
                 Assert.True(C(f, "fxtxskz").Checked);
                 Assert.False(C(f, "fbxsone").Checked);
+                f.Dispose();
             });
             Assert.Equal("1", all.sys.sysobj[0]);
             Assert.Equal(18, Convert.ToInt32(Scalar("select count(*) from t_fzzl where fsjz=99 and fgroupid=1000")));
@@ -177,8 +184,8 @@ namespace ERP.Tests
             Assert.True(all.getUserRight("系统管理", false));
             Assert.False(all.getUserRight("采购单价", false));
             Assert.False(all.getUserRight("销售订单自制", false));
-            all.sql.paramUpdate("insert into t_user (fid,fname,fno,fpwd,fgroupid,fright,fused) values (2301,'丁','301','',1000,'.采购单价.|.销售管理菜单.|',1)");
-            all.sys.userid = 2301;
+            all.sql.paramUpdate("insert into t_user (fid,fname,fno,fpwd,fgroupid,fright,fused) values (92301,'丁','301','',1000,'.采购单价.|.销售管理菜单.|',1)");
+            all.sys.userid = 92301;
             all.sys.username = "丁";
             try
             {

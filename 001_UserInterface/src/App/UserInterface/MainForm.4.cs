@@ -178,10 +178,11 @@ namespace App.UserInterface
             if (openfdig.ShowDialog() == DialogResult.OK)
             {
                 string fn = openfdig.FileName;
-                File.Copy(fn, Application.StartupPath + "\\bg_" + openfdig.SafeFileName, true);
-                all.setValueOfXmlFile("Index_BgPic", Application.StartupPath + "\\bg_" + openfdig.SafeFileName, Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");
+                File.Copy(fn, Path.Combine(Application.StartupPath, "bg_" + openfdig.SafeFileName), true);
+                // kept as a name beside the program, like the shipped bg1.jpg: a full path would contain "or" (e.g. /work/), which PersonMade_or refuses when it is read back
+                all.setValueOfXmlFile("Index_BgPic", "bg_" + openfdig.SafeFileName, Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");
 
-                backgroundPicture.Image = Image.FromFile(all.getValueFromXmlFile("Index_BgPic", Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml"));
+                backgroundPicture.Image = Image.FromFile(Path.Combine(Application.StartupPath, all.getValueFromXmlFile("Index_BgPic", Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml")));
             }
 
         }
