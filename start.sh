@@ -10,5 +10,7 @@ trap 'kill $server' EXIT
 until (echo > /dev/tcp/127.0.0.1/6835) 2>/dev/null; do sleep 0.2; done
 # the designers' Windows fonts are mapped to the installed CJK font
 export FONTCONFIG_FILE=$PWD/001_UserInterface/config/fonts.conf
+# the program takes its download folder from Temp, as on Windows
+export Temp=${TMPDIR:-/tmp}
 cd 001_UserInterface/bin/Debug
 MONO_IOMAP=all mono UserInterface.exe

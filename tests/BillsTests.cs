@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -27,6 +28,25 @@ namespace ERP.Tests
                 "insert into t_wl (fid,fname,fnumber,fhpnf,fgroupid,fdetails,fjhj,flsj) values (94022,'帽子','M1','2024',1000,1,20,39) " +
                 "insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (94021,0,0,'BILLA1','') " +
                 "insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (94022,0,0,'BILLB1','')");
+            // 96xxx: warehouses 96001 (out), 96002 (in), 96005, customer 96003, unit 96004 件, goods 96011/96012
+            all.sql.procUpdate("insert into t_gsjg (fid,fname,fnumber,fsjz,fgroupid,fdetails,fzllx) values (96001,'出仓','B96A',1000,1000,1,'仓库') " +
+                "insert into t_gsjg (fid,fname,fnumber,fsjz,fgroupid,fdetails,fzllx) values (96002,'入仓','B96B',1000,1000,1,'仓库') " +
+                "insert into t_wldw (fid,fname,fnumber,fgroupid,fdetails,fzllx) values (96003,'丙客户','K96',1000,1,'客户') " +
+                "insert into t_fzzl (fid,fsjz,fname,fgroupid,fdetails) values (96004,1023,'件',1000,1) " +
+                "insert into t_gsjg (fid,fname,fnumber,fsjz,fgroupid,fdetails,fzllx) values (96005,'收货仓','B96C',1000,1000,1,'仓库') " +
+                "insert into t_wl (fid,fname,fnumber,fhpnf,fgroupid,fdetails,fjhj,flsj,fpfj1,fjbdw) values (96011,'裤子','K1','2024',1000,1,50,99,80,96004) " +
+                "insert into t_wl (fid,fname,fnumber,fhpnf,fgroupid,fdetails,fjhj,flsj,fpfj1,fjbdw) values (96012,'袜子','K2','2024',1000,1,5,9,8,96004) " +
+                "insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (96011,0,0,'T96A','') " +
+                "insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (96012,0,0,'T96B','')");
+        }
+
+        static decimal Stock(int ck) { return Convert.ToDecimal(Scalar("select isnull(sum(fsl),0) from t_kcmxb where fck=@p0 and fwl in (96011,96012)", ck)); }
+
+        // Fills the header fields the bill has: warehouses out 96001 / in 96002, partner, recipe name.
+        static void Heads(frmBill f)
+        {
+            foreach (var (n, v) in new (string, object)[] { ("fckc", 96001), ("frkc", 96002), ("fwldw", f.Text.Contains("销售") || f is bill_xsck || f is bill_xsdd ? 96003 : 94002), ("fname", "奶茶配方") })
+                if (f.pnlMain_Top.Controls.Find(n, false).Length > 0) Header(f, n, v);
         }
 
         static object Scalar(string sql, params object[] v) { var dt = all.sql.getParamDt(sql, v); return dt.Rows.Count > 0 ? dt.Rows[0][0] : null; }
@@ -99,7 +119,7 @@ namespace ERP.Tests
         }
 
         // Jobs 26, 62: a 采购入库 with two scanned lines is saved, listed, opened from the list, edited, approved
-        // (stock counts it), unapproved and deleted.
+        // (stock counts it; an approved bill can be neither edited nor deleted), unapproved and deleted.
         [Fact]
         public void GoodsBillIsSavedListedEditedApprovedAndDeleted()
         {
@@ -126,13 +146,15 @@ namespace ERP.Tests
                 Assert.Equal(460m, Convert.ToDecimal(Scalar("select sum(fje) from t_iostockentry where fid=@p0", fid)));
                 Assert.Equal(460m, Convert.ToDecimal(Scalar("select fjehj from t_iostock where fid=@p0", fid)));
                 g.btnCheckBill.PerformClick();
+                g.btnEditBill.PerformClick();
+                g.btnDelBill.PerformClick();
                 Assert.Equal(1001, Convert.ToInt32(Scalar("select fshr from t_iostock where fid=@p0", fid)));
                 Assert.Equal(4m, Convert.ToDecimal(Scalar("select sum(fsl) from t_kcmxb where fwl=94021 and fck=94001")));
                 Assert.False(g.btnCheckBill.Enabled);
                 g.btnUnCheckBill.PerformClick();
                 Assert.Equal(0, Convert.ToInt32(Scalar("select fshr from t_iostock where fid=@p0", fid)));
             });
-            Assert.Equal(new[] { "保存成功！", "修改成功！", "审核成功！", "反审核成功！" }, shown);
+            Assert.Equal(new[] { "保存成功！", "修改成功！", "审核成功！", "单据已审核，不能修改！", "单据已审核，不能删除！", "反审核成功！" }, shown);
             AnsweringYes(() => { var f = new bill_cgrk(); f.billcls.b.billFID = fid; f.Show(); f.btnDelBill.PerformClick(); });
             Assert.Null(Scalar("select fid from t_iostock where fid=@p0", fid));
             Assert.Null(Scalar("select fid from t_iostockentry where fid=@p0", fid));
@@ -152,7 +174,7 @@ namespace ERP.Tests
                 var p = Shown(new bill_cuxiao_manjian());
                 Header(p, "fqssj", DateTime.Today);
                 Header(p, "fjzsj", DateTime.Today.AddDays(7));
-                Lines(p, new object[] { "fstart", 100m, "fend", 200m, "fsje", 10m }, new object[] { "fstart", 200m, "fend", 99999m, "fsje", 30m });
+                Lines(p, new object[] { "fstart", 1000m, "fend", 2000m, "fsje", 10m }, new object[] { "fstart", 2000m, "fend", 9999m, "fsje", 30m });
                 p.btnSaveBill.PerformClick();
                 cx = p.billcls.b.billFID;
             });
@@ -181,6 +203,145 @@ namespace ERP.Tests
             Assert.Equal("请录入单据分录！", shown[1]);
             Assert.Equal(3, shown.Count);
             Assert.Equal(before, Convert.ToInt64(Scalar("select count(*) from t_iostock")));
+        }
+
+        // Jobs 24, 35-36, 46-52: each goods bill entered with two lines moves the stock of its warehouses once approved
+        // (out of fckc, into frkc, both for a 平价调拨; orders and plans none), gives it back when unapproved, and is deleted.
+        [Theory]
+        [InlineData(typeof(bill_pjdb), -5, 5)]
+        [InlineData(typeof(bill_qtck), -5, 0)]
+        [InlineData(typeof(bill_xsck), -5, 0)]
+        [InlineData(typeof(bill_pkck), -5, 0)]
+        [InlineData(typeof(bill_qtrk), 0, 5)]
+        [InlineData(typeof(bill_pyrk), 0, 5)]
+        [InlineData(typeof(bill_cgdd), 0, 0)]
+        [InlineData(typeof(bill_xsdd), 0, 0)]
+        [InlineData(typeof(bill_pdfa), 0, 0)]
+        public void GoodsBillMovesStockWhenApproved(Type bill, int outDelta, int inDelta)
+        {
+            decimal out0 = Stock(96001), in0 = Stock(96002);
+            decimal[] after = null, back = null;
+            int fid = 0;
+            var shown = Dialogs.Run(() =>
+            {
+                var f = Shown((frmBill)Activator.CreateInstance(bill));
+                Heads(f);
+                Lines(f, A2, B3);
+                f.btnSaveBill.PerformClick();
+                f.btnCheckBill.PerformClick();
+                after = new[] { Stock(96001) - out0, Stock(96002) - in0 };
+                f.btnUnCheckBill.PerformClick();
+                back = new[] { Stock(96001) - out0, Stock(96002) - in0 };
+                fid = ((dynamic)f).billcls.b.billFID;
+                f.btnDelBill.PerformClick();
+            }, null, true);
+            Assert.Equal(new[] { "保存成功！", "审核成功！", "反审核成功！", "确定要删除此单据吗？" }, shown);
+            Assert.Null(Scalar("select fid from t_iostockentry where fid=@p0", fid));
+            Assert.Equal(new decimal[] { outDelta, inDelta }, after);
+            Assert.Equal(new decimal[] { 0, 0 }, back);
+        }
+
+        static readonly object[] A2 = { "ftxm", "T96A", "fsl", 2m }, B3 = { "ftxm", "T96B", "fsl", 3m };
+
+        static string Cells(DevExpress.XtraGrid.Views.Grid.GridView v, int row, params string[] cols)
+        {
+            return string.Join(" ", cols.Select(c => v.GetRowCellValue(row, c) is decimal d ? d.ToString("0.##") : Convert.ToString(v.GetRowCellValue(row, c))));
+        }
+
+        // Every goods bill's lines: a picked barcode fills goods, unit and price (进货价 for a 其它入库) with quantity 1,
+        // amount = quantity × price; the footer totals quantity and amount.
+        [Fact]
+        public void PickedGoodsFillTheLineAndTheFooterTotals()
+        {
+            Dialogs.Close(() =>
+            {
+                var f = Shown(new bill_qtrk());
+                Lines(f, new object[] { "ftxm", "T96A" }, new object[] { "ftxm", "T96B", "fsl", 4m });
+                var v = f.view1;
+                Assert.Equal("96011 裤子 件 96004 1 50 50", Cells(v, 0, "fwl", "品名", "单位", "fdw", "fsl", "fdj", "fje"));
+                Assert.Equal("4 5 20", Cells(v, 1, "fsl", "fdj", "fje"));
+                var sum = typeof(DevExpress.XtraGrid.Views.Grid.GridView).GetMethod("Summarize", BindingFlags.NonPublic | BindingFlags.Instance);
+                Assert.Equal(new object[] { 5m, 70m }, new[] { "fsl", "fje" }.Select(c => sum.Invoke(v, new object[] { v.Columns[c].Summary.Single(), c })));
+            });
+        }
+
+        // Saving rules: a new bill is saved under the number it shows (t_fzzl 107) and the next takes the next number; a
+        // second 保存 of the same bill adds nothing; 上一单/下一单 go between the bills.
+        [Fact]
+        public void BillsAreNumberedSavedOnceAndBrowsed()
+        {
+            long before = Convert.ToInt64(Scalar("select count(*) from t_iostock where ftype=2420"));
+            Dialogs.Close(() =>
+            {
+                var f = Shown(new bill_qtrk());
+                string first = f.fbillno.Text;
+                Heads(f);
+                Lines(f, A2);
+                f.btnSaveBill.PerformClick();
+                f.btnSaveBill.PerformClick();
+                Assert.Equal(first, Scalar("select fbillno from t_iostock where fid=@p0", f.billcls.b.billFID));
+                f.btnNewBill.PerformClick();
+                string second = f.fbillno.Text;
+                Assert.Equal(int.Parse(first.Split('-')[1]) + 1, int.Parse(second.Split('-')[1]));
+                Heads(f);
+                Lines(f, B3);
+                f.btnSaveBill.PerformClick();
+                f.btnPreBill.PerformClick();
+                Assert.Equal(first, f.fbillno.Text);
+                Assert.Equal("T96A", f.view1.GetRowCellValue(0, "ftxm"));
+                f.btnNextBill.PerformClick();
+                Assert.Equal(second, f.fbillno.Text);
+            });
+            Assert.Equal(before + 2, Convert.ToInt64(Scalar("select count(*) from t_iostock where ftype=2420")));
+        }
+
+        // Job 53: a 生产配方 is named (its initials go to 助记码), saved with two lines and listed.
+        [Fact]
+        public void RecipeIsSavedAndListed()
+        {
+            Dialogs.Close(() =>
+            {
+                var f = Shown(new bill_scpf());
+                f.fname.EditValue = "奶茶配方";
+                Assert.Equal("NCPF", f.fzjm.Text);
+                Lines(f, A2, B3);
+                f.btnSaveBill.PerformClick();
+                var l = Shown(new list_scpf(AB.库存管理_加工配方单_查询, all.allFZZLIDS.不属于某分组));
+                var rows = Enumerable.Range(0, l.view1.DataRowCount).Where(i => Convert.ToInt32(l.view1.GetRowCellValue(i, "内码")) == f.billcls.b.billFID).ToList();
+                Assert.Equal(new[] { "奶茶配方 2", "奶茶配方 3" }, rows.Select(i => Cells(l.view1, i, "名称", "数量")));
+            });
+        }
+
+        // Jobs 24-26, 54: a 采购订单 entered with two lines and approved is pushed down (下推) to a 采购入库 with its lines,
+        // which stays its receipt when edited; approved, the receipt's goods show in 即时库存.
+        [Fact]
+        public void EnteredOrderIsPushedDownWithItsLines()
+        {
+            Dialogs.Close(() =>
+            {
+                var o = Shown(new bill_cgdd());
+                Heads(o);
+                Header(o, "frkc", 96005);
+                Lines(o, A2, B3);
+                o.btnSaveBill.PerformClick();
+                o.btnCheckBill.PerformClick();
+                var l = Shown(new cgdd_cgrk(AB.CGDD_list, default(all.allFZZLIDS)));
+                l.view1.FocusedRowHandle = Enumerable.Range(0, l.view1.DataRowCount).First(i => (string)l.view1.GetRowCellValue(i, "单号") == o.fbillno.Text);
+                ((DevExpress.XtraEditors.SimpleButton)l.pnlBtns.Controls["btnPush"]).PerformClick();
+                var r = new bill_cgrk();
+                r.billcls.b.billFID = Convert.ToInt32(Scalar("select fid from t_iostock where ftype=2040 and fsrcno=@p0", o.fbillno.Text));
+                Shown(r);
+                Assert.Equal(new[] { "T96A 2 100", "T96B 3 15" }, Enumerable.Range(0, r.view1.DataRowCount).Select(i => Cells(r.view1, i, "ftxm", "fsl", "fje")));
+                Assert.Equal(96005, Convert.ToInt32(((dynamic)r.pnlMain_Top.Controls.Find("frkc", false)[0]).EditValue));
+                // edited, the receipt still stands for the order's lines: the order is not offered again
+                r.view1.SetRowCellValue(1, "fms", "改");
+                r.btnEditBill.PerformClick();
+                l.search();
+                Assert.DoesNotContain(o.fbillno.Text, Enumerable.Range(0, l.view1.DataRowCount).Select(i => (string)l.view1.GetRowCellValue(i, "单号")));
+                r.btnCheckBill.PerformClick();
+                var kc = (System.Data.DataTable)Shown(new list_jskc(AB.库存管理_即时库存_查询)).grid1.DataSource;
+                Assert.Equal(new[] { "裤子 件 2", "袜子 件 3" }, kc.Select("仓库='收货仓'", "库存数量").Select(x => $"{x["品名"]} {x["单位"]} {x["库存数量"]:0.##}"));
+            });
         }
     }
 }

@@ -11,7 +11,8 @@ using Xunit;
 namespace ERP.Tests
 {
     // 前台POS销售: the terminal set up through setPos, a sale scanned and paid with change, its receipt, the sale in
-    // 查询 POS销售单, a return, the goods picker's column chooser and label printing.
+    // 查询 POS销售单, a sale to a member, promotions, salesperson code and coupon, rounding-off, previous/next bill,
+    // the POS in its own window, a return and an exchange, the goods picker's column chooser and label printing.
     public class PosTests
     {
         public PosTests()
@@ -29,6 +30,24 @@ namespace ERP.Tests
                 "insert into t_wl (fid,fname,fnumber,fhpnf,fgroupid,fdetails,flsj) values (93022,'长裤','K1','2024',1000,1,80) " +
                 "insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (93021,93011,93012,'POSA1','') " +
                 "insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (93022,0,0,'POSB1','')");
+            // A C-level member whose birthday is today; goods on each kind of promotion (满就减 for a total of 180) and one priced 10.57.
+            all.sql.paramUpdate("insert into t_huiyuan (fid,fname,fkh,fgroupid,fdetails,fhydj,fdjzk,fjifenval,fsrjifenval,fsr) select 83001,'李四','VIP83',1000,1,fname,fdec3,1,2,@p0 from t_fzzl where fsjz=105 and fname='C等会员'", DateTime.Today.AddYears(-30));
+            all.sql.procUpdate("insert into t_zhiyuan (fid,fname,fnumber,fgroupid,fdetails) values (83002,'王五','831',1000,1) " +
+                "insert into t_wl (fid,fname,fnumber,fhpnf,fgroupid,fdetails,flsj) values (83021,'限时款','X1','2024',1000,1,100) " +
+                "insert into t_wl (fid,fname,fnumber,fhpnf,fgroupid,fdetails,flsj) values (83022,'捆绑甲','B1','2024',1000,1,50) " +
+                "insert into t_wl (fid,fname,fnumber,fhpnf,fgroupid,fdetails,flsj) values (83023,'捆绑乙','B2','2024',1000,1,60) " +
+                "insert into t_wl (fid,fname,fnumber,fhpnf,fgroupid,fdetails,flsj) values (83024,'特价款','T1','2024',1000,1,30) " +
+                "insert into t_wl (fid,fname,fnumber,fhpnf,fgroupid,fdetails,flsj) values (83025,'零头款','R1','2024',1000,1,10.57) " +
+                "insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (83021,0,0,'POSX1','') insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (83022,0,0,'POSC1','') " +
+                "insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (83023,0,0,'POSC2','') insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (83024,0,0,'POST1','') " +
+                "insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (83025,0,0,'POSR1','') " +
+                "insert into t_cuxiao (fid,ftype,fqssj,fjzsj,fshr,fckc,fzdjg,fjg1,fjg2) values (83101,'限时打折','2000-01-01','2099-12-31',1001,0,1000,0,0) " +
+                "insert into t_cuxiao (fid,ftype,fqssj,fjzsj,fshr,fckc,fzdjg,fjg1,fjg2) values (83102,'捆绑销售','2000-01-01','2099-12-31',1001,0,1000,50,40) " +
+                "insert into t_cuxiao (fid,ftype,fqssj,fjzsj,fshr,fckc,fzdjg,fjg1,fjg2) values (83103,'特价商品','2000-01-01','2099-12-31',1001,0,1000,0,0) " +
+                "insert into t_cuxiao (fid,ftype,fqssj,fjzsj,fshr,fckc,fzdjg,fjg1,fjg2) values (83104,'满就减','2000-01-01','2099-12-31',1001,0,1000,0,0) " +
+                "insert into t_cuxiaoentry (fid,fsp,fxlsj,fzk) values (83101,83021,80,0.8) insert into t_cuxiaoentry (fid,fsp) values (83102,83022) " +
+                "insert into t_cuxiaoentry (fid,fsp) values (83102,83023) insert into t_cuxiaoentry (fid,fsp,fxlsj) values (83103,83024,20) " +
+                "insert into t_cuxiaoentry (fid,fstart,fend,fsje) values (83104,180,181,15)");
         }
 
         static object Scalar(string sql, params object[] v) { var dt = all.sql.getParamDt(sql, v); return dt.Rows.Count > 0 ? dt.Rows[0][0] : null; }
@@ -60,24 +79,55 @@ namespace ERP.Tests
             return timer;
         }
 
+        // Stock in the terminal's warehouse (another class may have set the terminal up).
+        static decimal Stock(int wl) => Convert.ToDecimal(Scalar("select isnull(sum(fsl),0) from t_kcmxb where fwl=@p0 and fck=(select max(fint1) from t_fzzl where fsjz=104)", wl));
+        static object LastSale(string field) => Scalar("select " + field + " from t_iostock where fid=(select max(fid) from t_iostock where ftype=2130 and fsrcno is null)");
+
         static void Scan(b_possy f, string text)
         {
             f.ftxm.Text = text;
             Call(f, "ftxm_KeyPress", f.ftxm, new KeyPressEventArgs('\r'));
         }
 
-        // The POS as MainForm opens it, two goods scanned and paid; returns the form.
-        static b_possy Sell(decimal tendered)
+        // The POS as MainForm opens it, the codes (by default two goods) scanned and paid; returns the form.
+        static b_possy Sell(decimal tendered, params string[] codes)
         {
-            var timer = Answer(tendered);
-            var f = new b_possy();
+            var f = Open();
             Assert.True(all.getUserRight(f.billcls.b.rightNewBill, true));
             f.Show();
-            Scan(f, "POSA1");
-            Scan(f, "POSB1");
+            return Pay(f, tendered, codes.Length > 0 ? codes : new[] { "POSA1", "POSB1" });
+        }
+
+        static b_possy Open()
+        {
+            var timer = Answer(0);
+            var f = new b_possy();
+            timer.Stop();
+            return f;
+        }
+
+        static b_possy Pay(b_possy f, decimal tendered, params string[] codes)
+        {
+            var timer = Answer(tendered);
+            foreach (string c in codes) Scan(f, c);
             Scan(f, "");
             timer.Stop();
             return f;
+        }
+
+        static b_posTuiHuo FindSale(b_possy f, string no)
+        {
+            var th = new b_posTuiHuo(f);
+            th.Show();
+            Field<TextEdit>(th, "fsrcno").EditValue = no;
+            Field<SimpleButton>(th, "btnsearch").PerformClick();
+            return th;
+        }
+
+        static void Tick(b_posTuiHuo th, string txm)
+        {
+            var v = Field<DevExpress.XtraGrid.Views.Grid.GridView>(th, "view1");
+            v.SetRowCellValue(Enumerable.Range(0, v.DataRowCount).First(i => (string)v.GetRowCellValue(i, "条形码") == txm), "选择", true);
         }
 
         [Fact]
@@ -86,9 +136,7 @@ namespace ERP.Tests
             Dialogs.Close(() =>
             {
                 all.sql.procUpdate("delete from t_fzzl where fsjz=104");
-                var timer = Answer(0);
-                var f = new b_possy();
-                timer.Stop();
+                var f = Open();
                 Assert.Equal(all.GetNetwork(), Scalar("select fstr1 from t_fzzl where fsjz=104"));
                 Assert.Equal(93001, Convert.ToInt32(Scalar("select fint1 from t_fzzl where fid=@p0", f.setid)));
                 Assert.Equal(93002, f.mrjbr);
@@ -129,24 +177,162 @@ namespace ERP.Tests
         }
 
         [Fact]
-        public void ReturnedGoodsKeepColourAndSize()
+        public void AReturnKeepsColourAndSizeRestoresStockAndPointsAndIsRefusedTwice()
         {
-            Dialogs.Close(() =>
+            var texts = Dialogs.Close(() =>
             {
-                var f = Sell(139.5m);
-                string no = (string)Scalar("select fbillno from t_iostock where fid=(select max(fid) from t_iostock where ftype=2130)");
-                var th = new b_posTuiHuo(f);
-                th.Show();
-                Field<TextEdit>(th, "fsrcno").EditValue = no;
-                Field<SimpleButton>(th, "btnsearch").PerformClick();
-                var v = Field<DevExpress.XtraGrid.Views.Grid.GridView>(th, "view1");
-                int row = Enumerable.Range(0, v.DataRowCount).First(i => (string)v.GetRowCellValue(i, "条形码") == "POSA1");
-                v.SetRowCellValue(row, "选择", true);
+                decimal stock = Stock(93021);
+                var f = Sell(139.5m, "VIP83", "POSA1", "POSB1");
+                string no = (string)LastSale("fbillno");
+                Assert.Equal(stock - 1, Stock(93021));
+                decimal points = Convert.ToDecimal(Scalar("select fzxjf from t_huiyuan where fid=83001"));
+                var th = FindSale(f, no);
+                Tick(th, "POSA1");
                 Field<SimpleButton>(th, "btnTH").PerformClick();
                 var fid = Scalar("select fid from t_iostock where fsrcno=@p0", no);
                 Assert.Equal(-59.5m, Convert.ToDecimal(Scalar("select fssje from t_iostock where fid=@p0", fid)));
                 Assert.Equal(93011, Convert.ToInt32(Scalar("select fsx1 from t_iostockentry where fid=@p0", fid)));
                 Assert.Equal(-1m, Convert.ToDecimal(Scalar("select fsl from t_iostockentry where fid=@p0", fid)));
+                Assert.Equal(stock, Stock(93021));
+                Assert.Equal(points - 119, Convert.ToDecimal(Scalar("select fzxjf from t_huiyuan where fid=83001"))); // 59.5 of 139.5's 279 points
+                FindSale(f, no);
+                Assert.Equal(1, Convert.ToInt32(Scalar("select count(*) from t_iostock where fsrcno=@p0", no)));
+            });
+            Assert.Contains("此单号已经进行过退货或换货业务，不能再次进行了！", texts);
+        }
+
+        [Fact]
+        public void AnExchangeTakesBackOneGoodAndGivesAnother()
+        {
+            Dialogs.Close(() =>
+            {
+                var f = Sell(139.5m);
+                string no = (string)LastSale("fbillno");
+                decimal a = Stock(93021), b = Stock(93022);
+                var th = FindSale(f, no);
+                Tick(th, "POSA1");
+                var v2 = Field<DevExpress.XtraGrid.Views.Grid.GridView>(th, "view2");
+                ((DataGridView)v2.GridControl).AllowUserToAddRows = false; // the stand-in grid's own new row would add an empty line
+                v2.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, "品名/条形码", "POSB1");
+                Field<SimpleButton>(th, "btnHH").PerformClick();
+                Assert.Equal("换货套打", Scalar("select fdyfs from t_iostock where fsrcno=@p0", no));
+                Assert.Equal(a + 1, Stock(93021));
+                Assert.Equal(b - 1, Stock(93022));
+            });
+        }
+
+        [Fact]
+        public void ASaleToAMemberRecordsTheLevelDiscountAndAddsSpendingAndBirthdayPoints()
+        {
+            Dialogs.Close(() =>
+            {
+                var before = all.sql.getParamDt("select fljxf,fljjf,fzxjf from t_huiyuan where fid=83001").Rows[0];
+                Sell(139.5m, "VIP83", "POSA1", "POSB1");
+                var fid = LastSale("fid");
+                Assert.Equal(83001, Convert.ToInt32(LastSale("fhyid")));
+                Assert.Equal(new[] { 0.95m, 0.95m }, all.sql.getParamDt("select fvipzk from t_iostockentry where fid=@p0", fid).Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToDecimal(r[0])));
+                // b_possy keeps the member discount on the lines (fvipzk); its sums() take the amount due from the prices, not from fvipzk.
+                Assert.Equal(139.5m, Convert.ToDecimal(LastSale("fssje")));
+                Assert.Equal(279m, Convert.ToDecimal(LastSale("fbcjf")));
+                var after = all.sql.getParamDt("select fljxf,fljjf,fzxjf from t_huiyuan where fid=83001").Rows[0];
+                Assert.Equal(new[] { 139.5m, 279m, 279m }, Enumerable.Range(0, 3).Select(i => Convert.ToDecimal(after[i]) - Convert.ToDecimal(before[i])));
+            });
+        }
+
+        [Fact]
+        public void EachKindOfPromotionSetsThePrices()
+        {
+            Dialogs.Close(() =>
+            {
+                var f = Open();
+                f.Show();
+                foreach (string c in new[] { "POSX1", "POST1", "POSC1" }) Scan(f, c);
+                Assert.Equal(50m, Convert.ToDecimal(f.view1.GetRowCellValue(2, "fdj"))); // one of the bundle: fjg1
+                Scan(f, "POSC2");
+                var rows = Enumerable.Range(0, f.view1.DataRowCount).ToDictionary(i => (string)f.view1.GetRowCellValue(i, "ftxm"), i => Convert.ToDouble(f.view1.GetRowCellValue(i, "fdj")) + " " + f.view1.GetRowCellValue(i, "fcxtype"));
+                Assert.Equal("80 限时打折", rows["POSX1"]);
+                Assert.Equal("20 特价商品", rows["POST1"]);
+                Assert.Equal("40 捆绑销售", rows["POSC1"]);
+                Assert.Equal("40 捆绑销售", rows["POSC2"]);
+                Assert.Equal("-1 ", rows[""]); // 满减金额 15 off a total of 180
+                Assert.Equal(15, f.mjje);
+                Assert.Equal(165, f.ssje);
+                f.Close();
+            });
+        }
+
+        [Fact]
+        public void ASalespersonCodeAndACouponGoIntoTheSale()
+        {
+            var texts = Dialogs.Close(() =>
+            {
+                var f = Open();
+                f.Show();
+                Scan(f, "999");
+                Pay(f, 70, "831", "POSB1", "-10");
+                Assert.Equal(83002, Convert.ToInt32(LastSale("fjbr")));
+                Assert.Equal(10m, Convert.ToDecimal(LastSale("fyouhuiquan")));
+                Assert.Equal(70m, Convert.ToDecimal(LastSale("fssje")));
+                Assert.Equal(83002, Convert.ToInt32(Scalar("select max(fxsy) from t_iostockentry where fid=@p0", LastSale("fid"))));
+            });
+            Assert.Contains("未能获取销售人员信息！", texts);
+        }
+
+        [Fact]
+        public void RoundingOffAndChange()
+        {
+            var texts = Dialogs.Close(() =>
+            {
+                var f = Open();
+                f.Show();
+                Scan(f, "POSR1");
+                Assert.Equal(0.07, f.mlje);
+                Assert.Equal(10.5, f.ssje);
+                var sk = new pos_shoukuan(f);
+                sk.Show();
+                sk.fsk.EditValue = 10m;
+                sk.btnOk.PerformClick();
+                Assert.False(sk.isok);
+                sk.fsk.EditValue = 20m;
+                Assert.Equal("找零：9.50", sk.lblzl.Text);
+                sk.btnOk.PerformClick();
+                Assert.True(sk.isok);
+            });
+            Assert.Contains("实收金额不足！", texts);
+        }
+
+        [Fact]
+        public void PreviousAndNextBillReprintAndANewBill()
+        {
+            Dialogs.Close(() =>
+            {
+                var f = Pay(Sell(59.5m, "POSA1"), 80, "POSB1");
+                string second = (string)LastSale("fbillno");
+                string first = (string)Scalar("select fbillno from t_iostock where fid=(select max(fid) from t_iostock where ftype=2130 and fsrcno is null and fbillno<>@p0)", second);
+                Call(f, "ftxm_KeyUp", f.ftxm, new KeyEventArgs(Keys.F3));
+                Call(f, "ftxm_KeyUp", f.ftxm, new KeyEventArgs(Keys.F3));
+                Assert.Equal(first, f.billcls.b.billNo);
+                Call(f, "ftxm_KeyUp", f.ftxm, new KeyEventArgs(Keys.F4));
+                Assert.Equal(second, f.billcls.b.billNo);
+                int printed = File.ReadAllText("printer.txt").Split(new[] { second }, StringSplitOptions.None).Length;
+                Call(f, "ftxm_KeyUp", f.ftxm, new KeyEventArgs(Keys.F2));
+                Assert.True(File.ReadAllText("printer.txt").Split(new[] { second }, StringSplitOptions.None).Length > printed);
+                Call(f, "ftxm_KeyUp", f.ftxm, new KeyEventArgs(Keys.F5));
+                Assert.Equal("开单", f.djzt);
+                Assert.Equal(0, f.view1.DataRowCount);
+            });
+        }
+
+        [Fact]
+        public void ThePosSellsInItsOwnWindow()
+        {
+            Dialogs.Close(() =>
+            {
+                var f = Open();
+                f.WindowState = FormWindowState.Maximized;
+                f.Shown += (s, e) => f.BeginInvoke((Action)(() => { Pay(f, 80, "POSB1"); f.Close(); }));
+                f.ShowDialog();
+                Assert.Equal(80m, Convert.ToDecimal(LastSale("fssje")));
             });
         }
 

@@ -133,13 +133,35 @@ namespace ERP.Tests
                 Assert.Equal(1m, Convert.ToDecimal(Scalar("select fdjzk from t_huiyuan where fkh='VIP001'")));
                 Assert.Equal("A等会员", Scalar("select fhydj from t_huiyuan where fkh='VIP001'"));
                 var list = new list_huiyuan(AB.会员_会员资料_查询, AF.不属于某分组);
-                Assert.Equal("张三", list.view1.GetRowCellValue(0, "姓名"));
+                Assert.Contains("张三", Enumerable.Range(0, list.view1.DataRowCount).Select(i => list.view1.GetRowCellValue(i, "姓名")));
                 f.btnNewBill.PerformClick();
                 ((dynamic)f.pnlMain.Controls.Find("fkh", false)[0]).EditValue = "VIP001";
                 f.fname.EditValue = "李四";
                 var shown = Dialogs.Close(() => f.btnSaveBill.PerformClick());
                 Assert.Contains("资料重复了！", shown);
             });
+        }
+
+        [Fact]
+        public void TierDiscountsAreSavedReadBackAndGivenToMembers()
+        {
+            Func<Form, string, dynamic> field = (f, name) => f.Controls.Find(name, true)[0];
+            var shown = Dialogs.Close(() =>
+            {
+                var f = Shown(new hy_dengjizhekou());
+                Assert.Equal(0.98m, Convert.ToDecimal(field(f, "fdjzk2").EditValue));
+                field(f, "fstart2").EditValue = "1500"; field(f, "fdjzk2").EditValue = "0.93"; field(f, "fsrjf6").EditValue = 3m;
+                field(f, "simpleButton1").PerformClick();
+                f = Shown(new hy_dengjizhekou());
+                Assert.Equal(new[] { 1000m, 1500m, 0.93m, 3m }, new[] { "fend1", "fstart2", "fdjzk2", "fsrjf6" }.Select(n => (decimal)Convert.ToDecimal(field(f, n).EditValue)));
+                var m = Shown(new base_huiyuan());
+                field(m, "fkh").EditValue = "VIP95000";
+                m.fname.EditValue = "王五";
+                field(m, "fhydj").EditValue = "B等会员";
+                m.btnSaveBill.PerformClick();
+            });
+            Assert.Equal("设置成功了！", shown[0]);
+            Assert.Equal(0.93m, Convert.ToDecimal(Scalar("select fdjzk from t_huiyuan where fkh='VIP95000'")));
         }
 
         [Fact]
@@ -160,6 +182,20 @@ namespace ERP.Tests
                 Assert.Equal("衬衫", Scalar("select 品名 from v_wl where 内码=@p0", fid));
                 string code = DateTime.Today.Year % 10 + "11001" + Scalar("select fnumber from t_wl where fid=@p0", fid) + "002";
                 Assert.Equal(new object[] { code + "001", code + "002" }, all.sql.getParamDt("select ftxm from t_wlsx where fwl=@p0 order by ftxm", fid).Rows.Cast<DataRow>().Select(r => r[0]));
+                f.fname.EditValue = "衬衫二";
+                f.btnEditBill.PerformClick();
+                Assert.Equal("衬衫二", Scalar("select 品名 from v_wl where 内码=@p0", fid));
+                list.search();
+                list.view1.FocusedRowHandle = 0;
+                list.btnOpenBill.PerformClick();
+                var g = Application.OpenForms.OfType<base_wl>().Last();
+                g.btnNextBill.PerformClick();
+                Assert.Equal(list.view1.GetRowCellValue(1, "品名"), g.fname.Text);
+                g.btnPreBill.PerformClick();
+                Assert.Equal(list.view1.GetRowCellValue(0, "品名"), g.fname.Text);
+                Dialogs.Run(() => f.btnDelBill.PerformClick(), null, true);
+                Assert.Null(Scalar("select fid from t_wl where fid=@p0", fid));
+                Assert.Null(Scalar("select fwl from t_wlsx where fwl=@p0", fid));
             });
         }
 
@@ -182,13 +218,23 @@ namespace ERP.Tests
                 return true;
             });
             Assert.Equal(1000, Convert.ToInt32(Scalar("select fsjz from t_gsjg where fname='一分店' and fzllx='机构'")));
+            Assert.Equal(6L, Convert.ToInt64(Scalar("select count(*) from t_fzzl where fsjz=105 and fgroupid=(select fid from t_gsjg where fname='一分店' and fzllx='机构')")));
+            Func<list_gsjg, string, int> focus = (list, name) => list.view1.FocusedRowHandle = Enumerable.Range(0, list.view1.DataRowCount).First(i => (string)list.view1.GetRowCellValue(i, "名称") == name);
             Dialogs.Run(() =>
             {
                 var list = Shown(new list_gsjg(AB.GOVORGBW_LIST, default(AF)));
-                list.view1.FocusedRowHandle = Enumerable.Range(0, list.view1.DataRowCount).First(i => (string)list.view1.GetRowCellValue(i, "名称") == "一分店");
+                focus(list, "一分店");
+                list.btnOpenBill.PerformClick();
+                focus(list, "二分店");
                 list.Controls.Find("btnDelBill", true).OfType<Button>().First().PerformClick();
-            }, null, true);
-            Assert.Null(Scalar("select fid from t_gsjg where fname='一分店' and fzllx='机构'"));
+            }, f =>
+            {
+                if (!(f is baseGroup)) return false;
+                f.Controls.Find("FName", true)[0].Text = "二分店";
+                ((Button)f.Controls.Find("btnEdit", true)[0]).PerformClick();
+                return true;
+            }, true);
+            Assert.Null(Scalar("select fid from t_gsjg where fname in ('一分店','二分店') and fzllx='机构'"));
         }
 
         [Fact]

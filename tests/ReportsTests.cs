@@ -53,7 +53,7 @@ namespace ERP.Tests
         }
 
         // Builds the report as MainForm does, shows it and returns its rows.
-        static DataTable Open(Func<frmReport> make)
+        internal static DataTable Open(Func<frmReport> make)
         {
             DataTable dt = null;
             var shown = Dialogs.Close(() =>

@@ -1,5 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using App.UserInterface;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -176,6 +180,57 @@ namespace ERP.Tests
             });
             Assert.Equal("1", all.sys.sysobj[0]);
             Assert.Equal(18, Convert.ToInt32(Scalar("select count(*) from t_fzzl where fsjz=99 and fgroupid=1000")));
+        }
+
+        [Fact]
+        public void BackgroundPictureIsChosenAndShownAtTheNextStart()
+        {
+            string lang = Path.Combine(Application.StartupPath, "Select Language", "Chinese.xml"), pic = Path.Combine(Path.GetTempPath(), "pic95000.png");
+            var kept = File.ReadAllBytes(lang);
+            var time = File.GetLastWriteTimeUtc(lang);
+            using (var b = new Bitmap(7, 3)) { using (var g = Graphics.FromImage(b)) g.Clear(Color.FromArgb(250, 0, 250)); b.Save(pic, ImageFormat.Png); }
+            all.sql.paramUpdate("update t_gsjg set fstoprq=@p0 where fid=1000", DateTime.Now.AddDays(365));
+            try
+            {
+                Dialogs.Run(() =>
+                {
+                    var m = new MainForm();
+                    m.GetType().GetMethod("lblReSetBgPic_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(m, new object[] { null, EventArgs.Empty });
+                    Assert.Equal(new Size(7, 3), ((PictureBox)C(m, "backgroundPicture")).Image.Size);
+                    m.Dispose();
+                }, f =>
+                {
+                    if (f.Text != "Open") return false;
+                    var later = new Timer { Interval = 2000 }; // after the dialog's thumbnails are made: closing while it makes them deadlocks Mono's dialog
+                    later.Tick += (s, e) =>
+                    {
+                        later.Dispose();
+                        f.Controls.OfType<ComboBox>().Single(c => c.Text == "").Text = pic;
+                        f.Controls.OfType<Button>().Single(c => c.Text == "Open").PerformClick();
+                    };
+                    later.Start();
+                    return true;
+                });
+                Assert.Equal("bg_pic95000.png", all.getValueFromXmlFile("Index_BgPic", lang));
+                using (var x = new X())
+                {
+                    x.Login("001", "");
+                    x.Answer();
+                    Assert.True(x.Shown("试用版"));
+                    // the middle of the screen, in the main window's background, has the picture's colour
+                    using (var b = new Bitmap(1, 1))
+                    {
+                        using (var g = Graphics.FromImage(b)) g.CopyFromScreen(640, 300, 0, 0, b.Size);
+                        Assert.Equal(Color.FromArgb(250, 0, 250).ToArgb(), b.GetPixel(0, 0).ToArgb());
+                    }
+                }
+            }
+            finally
+            {
+                File.WriteAllBytes(lang, kept);
+                File.SetLastWriteTimeUtc(lang, time); // an older copy than the project's file keeps the build copying it
+                File.Delete(Path.Combine(Application.StartupPath, "bg_pic95000.png"));
+            }
         }
 
         [Fact]

@@ -498,7 +498,7 @@ namespace renritia
                     for (int i = 0; i < view2.DataRowCount; i++)
                     {
                        
-                        sqlaction += " insert into t_iostockentry (ftype,fid,fshzt,frq,fxsy,ftxm,fwl,fsx1,fsx2,fdw,fckc,fsl,fdj,fzk,fvipzk,fzkje,fje,fms,fio,fshow) select " + (int)galrarix.all.allBills.POS单 + ",'" + b.billFID + "',1,convert(varchar(20),getdate(),23)," + fjbr.EditValue + ",'" + sqlText(view2.GetRowCellValue(i, "品名/条形码")) + "'," + view2.GetRowCellValue(i, "商品内码") + "," + view2.GetRowCellValue(i, "颜色") + "," + view2.GetRowCellValue(i, "尺码") + "," + view2.GetRowCellValue(i, "单位") + "," + fckc.EditValue + "," + view2.GetRowCellValue(i, "数量") + ",0,1,1,0,0,'退货商品[" + sqlText(fydh.Text) + "]',-1,1";
+                        sqlaction += " insert into t_iostockentry (ftype,fid,fshzt,frq,fxsy,ftxm,fwl,fsx1,fsx2,fdw,fckc,fsl,fdj,fzk,fvipzk,fzkje,fje,fms,fio,fshow) select " + (int)galrarix.all.allBills.POS单 + ",'" + b.billFID + "',1,convert(varchar(20),getdate(),23)," + fjbr.EditValue + ",'" + sqlText(view2.GetRowCellValue(i, "品名/条形码")) + "','" + sqlText(view2.GetRowCellValue(i, "商品内码")) + "','" + sqlText(view2.GetRowCellValue(i, "颜色")) + "','" + sqlText(view2.GetRowCellValue(i, "尺码")) + "','" + sqlText(view2.GetRowCellValue(i, "单位")) + "'," + fckc.EditValue + "," + view2.GetRowCellValue(i, "数量") + ",0,1,1,0,0,'退货商品[" + sqlText(fydh.Text) + "]',-1,1";
                     }
 
                     galrarix.all.sql.procUpdate(sqlaction);

@@ -759,7 +759,7 @@ namespace renritia
                             billcls.b.billNo = billcls.b.getBillNo(1);
                             if (hyid > 0)
                             {
-                                dt = galrarix.all.sql.getProcDt("select case when convert(varchar(20),fsr,23)=convert(varchar(20),getdate(),23) then 1 else 0 end fsr,fjifenval,fsrjifenval from t_huiyuan where fid=" + hyid); 
+                                dt = galrarix.all.sql.getProcDt("select case when month(fsr)=month(getdate()) and day(fsr)=day(getdate()) then 1 else 0 end fsr,fjifenval,fsrjifenval from t_huiyuan where fid=" + hyid); 
                                 if (Convert.ToInt32(dt.Rows[0]["fsr"]) == 1)//当日程序会输入
                                 {
                                     jifenval = Convert.ToDouble(dt.Rows[0]["fsrjifenval"]);

@@ -23,6 +23,8 @@ namespace renritia {
             // infoBill runs after allBill, allFZZLID, sjzName, sjzGroupName and rightNameStr are
             // set, so it sees this form's values rather than the defaults of a new cls_base.
             this.billcls.infoBill(this, this.billcls.allBill);
+            // after cls_base's delete of the t_wl row: its barcodes (t_wlsx.fwl) go with it
+            this.btnDelBill.Click += (s, e) => galrarix.all.sql.paramUpdate("delete from t_wlsx where fwl not in (select fid from t_wl)");
             galrarix.all.bandSearchLookUpEdit(this.fgys, "供应商资料", galrarix.all.getSjzStr("fgroupid", "", galrarix.all.sys.sjzGroupID));
             galrarix.all.bandSearchLookUpEdit(this.fjbdw, galrarix.all.allFZZLIDS.DW, galrarix.all.getSjzStr("fgroupid", "", galrarix.all.sys.sjzGroupID));
             this.fjbdw.ButtonClick += new ButtonPressedEventHandler(this.base_ButtonClick);

@@ -108,18 +108,28 @@ namespace renritia
         public bill_zjtz() { lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.资金调整); }
     }
 
-    /// <summary>A promotion: its period, the warehouse it holds in (empty = all), its goods or amount lines.</summary>
+    /// <summary>
+    /// A promotion: its period, the warehouse it holds in (empty = all: the POS reads fckc 0), its goods or amount lines;
+    /// a bundle also its unit prices fjg1–fjg7 when 1…7 or more of its goods are bought.
+    /// </summary>
     public class bill_cuxiao : frmBill
     {
         public cls_cuxiao billcls = new cls_cuxiao { rightNameStr = "促销管理" };
-        public bill_cuxiao(all.allBills _allBill) { date("fqssj", "开始时间", true); date("fjzsj", "结束时间", true); lookup("fckc", "仓库", "仓库资料"); init(billcls, _allBill); }
+        public bill_cuxiao(all.allBills _allBill, int _prices = 0)
+        {
+            date("fqssj", "开始时间", true); date("fjzsj", "结束时间", true);
+            var ck = lookup("fckc", "仓库", "仓库资料");
+            ck.EditValueChanged += (s, e) => { if (System.Convert.ToString(ck.EditValue) == "") ck.EditValue = 0; };
+            for (int i = 1; i <= _prices; i++) field(new DevExpress.XtraEditors.SpinEdit(), "fjg" + i, i + (i < _prices ? "件单价" : "件起单价"));
+            init(billcls, _allBill);
+        }
     }
 
     public class bill_cuxiao_manjian : bill_cuxiao { public bill_cuxiao_manjian() : base(all.allBills.满就减) { } }
 
     public class bill_cuxiao_xsdz : bill_cuxiao { public bill_cuxiao_xsdz() : base(all.allBills.限时打折) { } }
 
-    public class bill_cuxiao_kbxs : bill_cuxiao { public bill_cuxiao_kbxs() : base(all.allBills.捆绑销售) { } }
+    public class bill_cuxiao_kbxs : bill_cuxiao { public bill_cuxiao_kbxs() : base(all.allBills.捆绑销售, 7) { } }
 
     public class bill_cuxiao_tjsp : bill_cuxiao { public bill_cuxiao_tjsp() : base(all.allBills.特价商品) { } }
 }

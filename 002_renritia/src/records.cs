@@ -145,7 +145,9 @@ namespace renritia
             field(new DateEdit(), "fsr", "生日");
             ComboBoxEdit fhydj = field(new ComboBoxEdit(), "fhydj", "会员等级", false, "A等会员");
             fhydj.Properties.Items.AddRange(new object[] { "A等会员", "B等会员", "C等会员", "D等会员", "E等会员", "F等会员" });
-            text("fdjzk", "折扣", true, 1m);
+            TextEdit fdjzk = text("fdjzk", "折扣", true, 1m);
+            // a tier brings its discount (设置 等级折扣, t_fzzl fsjz 105), which the POS gives the member
+            fhydj.EditValueChanged += (s, e) => { var dt = all.sql.getParamDt("select fdec3 from t_fzzl where fsjz=105 and fname=@p0 and fgroupid=@p1", fhydj.EditValue, all.sys.sjzGroupID); if (dt.Rows.Count > 0) fdjzk.EditValue = dt.Rows[0][0]; };
             field(new CheckEdit { Text = "" }, "fty", "停用");
             common();
             billcls.checkSameFileds = new object[] { fkh };

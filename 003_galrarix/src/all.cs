@@ -77,10 +77,14 @@ namespace galrarix
 			// every partner and every account has its balance row
 			all.sql.procUpdate("insert into t_wlmxb (fwldw) select fid from t_wldw where fid not in (select fwldw from t_wlmxb)");
 			all.sql.procUpdate("insert into t_yemxb (fzh) select fid from t_fzzl where fsjz=109 and fid not in (select fzh from t_yemxb)");
+			// a balance with no approved entries left (unapproved) is 0
+			all.sql.procUpdate("update t_wlmxb set fszje=0,fmlje=0,fywje=0 update t_yemxb set fje=0");
 
 			all.sql.procUpdate("update t_wlmxb set fszje=t1.fszje,fmlje=t1.fmlje from (select fwldw,isnull(sum(fje),0) fszje,isnull(sum(fmlje),0) fmlje from t_iocwentry where fshzt=1 and ftype in (2050,2150) group by fwldw) t1 where t1.fwldw=t_wlmxb.fwldw");
 			all.sql.procUpdate("update t_wlmxb set fywje=t1.fywje from (select fwldw,isnull(sum(fje),0) fywje from t_iostockentry where fshzt=1 and ftype in (2040,2140) group by fwldw) t1 where t1.fwldw=t_wlmxb.fwldw");
 			all.sql.procUpdate("update t_yemxb set fje=t1.fje from (select case when fio=1 then frzh else fczh end fzh,isnull(sum(case when fio=1 then fje else -fje end),0) fje from t_iocwentry where fshzt=1 and fio in (1,-1) group by case when fio=1 then frzh else fczh end) t1 where t_yemxb.fzh=t1.fzh");
+			// 内部转款 (2740, fio 0): out of fczh into frzh
+			all.sql.procUpdate("update t_yemxb set fje=t_yemxb.fje+t1.fje from (select fzh,sum(fje) fje from (select frzh fzh,fje from t_iocwentry where fshzt=1 and ftype=2740 union all select fczh,-fje from t_iocwentry where fshzt=1 and ftype=2740) t group by fzh) t1 where t_yemxb.fzh=t1.fzh");
 		}
 		public static bool chktuoguan()
 		{//检查是否托管到期！！

@@ -357,6 +357,12 @@ namespace galrarix {
                           _bill.getMaxID(1, "t_iprint") + ",fitemid,ffabu,fprinttype,fname,fmrprinter,forder,fbz,fmaxcount,ffile," + group.id + " from t_iprint where fid=" + _dt1.Rows[i][0].ToString());
                     }
 
+                    // 会员等级折扣: hy_dengjizhekou reads the branch's six tiers, copied from group 1000's rows.
+                    _dt1 = sql.getProcDt("select fid from t_fzzl where fsjz=105 and fgroupid=1000");
+                    for (int i = 0; i < _dt1.Rows.Count; i++)
+                        sql.paramUpdate("insert into t_fzzl (fid,fsjz,fname,fdec1,fdec2,fdec3,fdec4,fdec5,fdetails,fgroupid,fzdr) select @p0,fsjz,fname,fdec1,fdec2,fdec3,fdec4,fdec5,fdetails,@p1,fzdr from t_fzzl where fid=@p2",
+                          _bill.getMaxID(1, "t_fzzl"), group.id, _dt1.Rows[i][0]);
+
                     //辅助资料
                     _bill.billTable1 = "t_fzzl";
                     // Garment styles are fixed values. fstr1 holds a one-character code and fzjm

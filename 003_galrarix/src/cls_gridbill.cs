@@ -55,7 +55,12 @@ namespace galrarix
             GridView view = b.thisBill.view1;
             lines = new DataTable();
             foreach (string s in b.showViewCols) lines.Columns.Add(s.Split(':')[0], Type.GetType("System." + s.Split(':')[3]));
+            entryCols = all.sql.getParamDt("select * from " + b.billTable2 + " where 1=0").Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToList();
+            // the order or plan line a pushed-down line comes from (hidden) stays with it when the bill is edited
+            if (entryCols.Contains("fsrcentryid")) { lines.Columns.Add("fsrcno", typeof(string)); lines.Columns.Add("fsrcentryid", typeof(int)); }
             b.thisBill.grid1.DataSource = lines;
+            foreach (DataColumn c in lines.Columns) view.Columns[c.ColumnName].Visible = !c.ColumnName.StartsWith("fsrc");
+            view.OptionsView.ShowFooter = true;
             foreach (string s in b.showViewCols)
             {
                 string[] p = s.Split(':');
@@ -64,11 +69,12 @@ namespace galrarix
                 col.Visible = p[4] == "1";
                 col.OptionsColumn.AllowEdit = p[5] == "1";
                 if (p[6] != "") col.ColumnEdit = all.getViewColumnsSearchLookUpCellEdit(p[6], true, "");
+                // [8] summed: the column's total in the footer
+                if (p[8] == "1") col.Summary.Add(new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, p[0], "{0:n" + p[7] + "}"));
                 if (p[3] != "Decimal") continue;
                 col.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 col.DisplayFormat.FormatString = "n" + p[7];
             }
-            entryCols = all.sql.getParamDt("select * from " + b.billTable2 + " where 1=0").Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToList();
             view.CellValueChanged += bill_view1_CellValueChanged;
             if (b.checkHasField("fname") && b.checkHasField("fzjm")) b.thisBill.fname.EditValueChanged += new EventHandler(fname_EditValueChanged);
             b.thisBill.Load += new EventHandler((s, e) => { if (b.billFID == 0) newBill(s, e); else reload(); });
@@ -111,6 +117,11 @@ namespace galrarix
         void reload()
         {
             ((dynamic)this).loadData();
+            if (lines.Columns.Contains("fsrcentryid"))
+            {
+                DataTable src = all.sql.getParamDt("select fsrcno, fsrcentryid from " + b.billTable2 + " where fid=@p0 and fshow=1 order by fentryid", b.billFID);
+                for (int i = 0; i < src.Rows.Count && i < lines.Rows.Count; i++) { lines.Rows[i]["fsrcno"] = src.Rows[i][0]; lines.Rows[i]["fsrcentryid"] = src.Rows[i][1]; }
+            }
             b.thisBill.loadData();
         }
 
@@ -160,6 +171,11 @@ namespace galrarix
             List<string> gridCols = lines.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Where(entryCols.Contains).ToList();
             List<DataRow> rows = lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && gridCols.Any(c => r[c] != DBNull.Value)).ToList();
             if (rows.Count == 0) { all.alert("请录入单据分录！", 4); return; }
+            if (!bcq()) return;
+            // a cash line needs the accounts its grid shows; a transfer goes out of one account into another
+            foreach (string[] c in b.showViewCols.Select(s => s.Split(':')).Where(s => s[0] == "frzh" || s[0] == "fczh"))
+                if (rows.Any(r => r[c[0]] == DBNull.Value)) { all.alert(c[1] + "未录入！", 4); return; }
+            if (gridCols.Contains("frzh") && gridCols.Contains("fczh") && rows.Any(r => r["frzh"].Equals(r["fczh"]))) { all.alert("支出账户和收入账户不能相同！", 4); return; }
             if (_new && all.chkdogrs("t_iostock", "t_iocw")) return;
             if (_new)
             {
@@ -202,6 +218,9 @@ namespace galrarix
                 if (option("btnEditAndCheckBill")) check(true);
             }
         }
+
+        /// <summary>保存前: the duplicate check of a bill class that has one (cls_cuxiao).</summary>
+        protected virtual bool bcq() { return true; }
 
         int io()
         {
@@ -272,14 +291,15 @@ namespace galrarix
         /// <summary>
         /// A scanned or picked barcode (ftxm) fills the line's goods from v_wlsx: each grid field whose View1 column
         /// v_wlsx also has (商品内码 = its 内码), the price of View1_GetDJType into fdj/fylsj, quantity 1. A changed
-        /// quantity or price gives the line amount fje = fsl × fdj. The handler is detached while it writes, as
+        /// quantity or price gives the line amount fje = fsl × fdj, a promotion's discount fzk its price fxlsj = fylsj × fzk.
+        /// The handler is detached while it writes, as
         /// loadData detaches it.
         /// </summary>
         protected void bill_view1_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
             GridView view = (GridView)sender;
             string f = e.Column.FieldName;
-            if (f != "ftxm" && f != "fsl" && f != "fdj") return;
+            if (f != "ftxm" && f != "fsl" && f != "fdj" && f != "fzk") return;
             view.CellValueChanged -= bill_view1_CellValueChanged;
             if (f == "ftxm")
             {
@@ -297,6 +317,8 @@ namespace galrarix
                     if (number(view.GetRowCellValue(e.RowHandle, "fsl")) == 0) view.SetRowCellValue(e.RowHandle, "fsl", 1);
                 }
             }
+            if (f == "fzk" && all.checkViewHasFieldName(view, "fxlsj"))
+                view.SetRowCellValue(e.RowHandle, "fxlsj", number(view.GetRowCellValue(e.RowHandle, "fylsj")) * number(e.Value));
             if (all.checkViewHasFieldName(view, "fje"))
                 view.SetRowCellValue(e.RowHandle, "fje", number(view.GetRowCellValue(e.RowHandle, "fsl")) * number(view.GetRowCellValue(e.RowHandle, "fdj")));
             view.CellValueChanged += bill_view1_CellValueChanged;

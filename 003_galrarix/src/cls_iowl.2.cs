@@ -157,8 +157,9 @@ namespace galrarix
                     names += "[" + b.showViewCols[i].Split(':')[2] + "],";
             }
             // The trailing comma of the last name is followed by 内码, so the select list stays
-            // valid even when no column names were added.
-            names = "select " + names + "内码 from " + b.billView1 + " where 显示=1 and 内码=" + b.billFID;
+            // valid even when no column names were added. The lines come in entry order (cls_gridbill.reload
+            // gives them their source lines in that order).
+            names = "select " + names + "内码 from " + b.billView1 + " where 显示=1 and 内码=" + b.billFID + " order by 分录索引";
             dt = all.sql.getProcDt(names);
             for (int i = 0; i < dt.Rows.Count; i++)
             {

@@ -77,6 +77,7 @@ namespace galrarix
             fshr = bottom(new SearchLookUpEdit(), "fshr", "审核人", 490);
             fshrq = bottom(new DateEdit(), "fshrq", "审核日期", 730);
             all.bandSearchLookUpEdit(fshr, "用户", "");
+            all.bandSearchLookUpEdit(fzdr, "用户", "");
             pnlMain.Controls.Add(pnlMain_Center);
             pnlMain.Controls.Add(pnlMain_Bottom);
             pnlMain.Controls.Add(pnlMain_Top);

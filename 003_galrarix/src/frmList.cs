@@ -48,7 +48,10 @@ namespace galrarix
             btnOpenBill.Click += (s, e) => openFocused();
             view1.DoubleClick += (s, e) => openFocused();
             bList.loadBillList(this);
+            // setBillList's settings: the dates' defaults here, the hidden columns in search, the footer sums
+            bList.setSearchMrz();
             search();
+            all.setColSummary(b.billID, view1);
         }
 
         /// <summary>
@@ -132,6 +135,8 @@ namespace galrarix
             grid1.DataSource = dt;
             if (view1.Columns["内码"] != null) view1.Columns["内码"].Visible = false;
             if (view1.Columns["fgroupid"] != null) view1.Columns["fgroupid"].Visible = false;
+            foreach (string f in b.listView1HideFileds ?? new string[0])
+                if (view1.Columns[f] != null) view1.Columns[f].Visible = false;
             lblBillCount.Text = "共" + dt.Rows.Count + "条";
         }
 

@@ -28,11 +28,10 @@ namespace galrarix
                 String fieldListStr =all.getValueFromXmlFile("bill-" + b.billID + "-View1_ShowColsName",Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml").ToString();
                 string[] fieldListArr = fieldListStr.Split('|');
                 string sql = "";
-                // The row count comes from the bill's live grid, not from the saved list. The
-                // saved list must therefore hold at least that many entries, or fieldListArr[i]
-                // runs out of range. Grid row i is later written back to showViewCols[i], so both
-                // must keep the same column order.
-                for (int i = 0; i < b.thisBill.view1.Columns.Count; i++)
+                // One row per entry of the saved list (the bill's grid may hold hidden columns
+                // beyond it). Grid row i is later written back to showViewCols[i], so both keep
+                // the same column order.
+                for (int i = 0; i < fieldListArr.Length; i++)
                 {
                     // Each entry in the column list is colon-separated, with field 0 the inner
                     // column code, field 1 the display name and field 4 a shown flag (1 = shown).

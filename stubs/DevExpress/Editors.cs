@@ -151,7 +151,8 @@ namespace DevExpress.XtraEditors
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Box.Focus(); }
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
         {
-            if (props != null && props.AutoHeight) height = Font.Height + 8;
+            // Mono's finalizer lays out the owner of a dialog it collects, whose font may be finalized already
+            if (props != null && props.AutoHeight) try { height = Font.Height + 8; } catch (ArgumentException) { }
             base.SetBoundsCore(x, y, width, height, specified);
         }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); Height = Height; }
