@@ -47,7 +47,7 @@ namespace ERP.Tests
         }
 
         // Jobs 27, 28, 38, 43: a 采购付款 out of an account to a supplier (required) and a 销售收款 from a customer into
-        // one, saved, opened from its list, approved (account, partner and ledger follow) and unapproved (all undone).
+        // one, saved with a 抹零, opened from its list, approved (account, partner and ledger follow) and unapproved (all undone).
         [Fact]
         public void PaymentAndReceiptMoveAccountAndPartner()
         {
@@ -59,7 +59,7 @@ namespace ERP.Tests
                 string no = null;
                 var shown = Dialogs.Close(() =>
                 {
-                    var f = Enter(bill(), new object[] { "fszzy", 81021, zh, account, "fje", 30m }, new object[] { zh, account, "fje", 10m });
+                    var f = Enter(bill(), new object[] { "fszzy", 81021, zh, account, "fje", 30m }, new object[] { zh, account, "fje", 10m, "fmlje", 2m });
                     f.pnlMain_Top.Controls.Find("fwldw", false)[0].EditValue = partner;
                     f.btnSaveBill.PerformClick();
                     fid = f.billcls.b.billFID;
@@ -79,7 +79,9 @@ namespace ERP.Tests
                 Assert.Equal(40m, Convert.ToDecimal(Scalar("select fszje from t_wlmxb where fwldw=@p0", partner)));
                 var row = ReportsTests.Open(ledger).Select("单号='" + no + "'").Single();
                 Assert.Equal(40m, Convert.ToDecimal(row["减少金额"]));
-                Assert.Equal(-40m, Convert.ToDecimal(row["余额"]));
+                Assert.Equal(2m, Convert.ToDecimal(row["抹零金额"]));
+                Assert.Equal(-42m, Convert.ToDecimal(row["余额"]));
+                Assert.Equal(2m, Convert.ToDecimal(Scalar("select fmlje from t_wlmxb where fwldw=@p0", partner)));
                 Dialogs.Close(() => { dynamic g = bill(); g.billcls.b.billFID = fid; g.Show(); g.btnUnCheckBill.PerformClick(); });
                 Assert.Equal(0m, Ye(account));
                 Assert.Equal(0m, Convert.ToDecimal(Scalar("select fszje from t_wlmxb where fwldw=@p0", partner)));
