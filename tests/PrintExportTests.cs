@@ -271,6 +271,34 @@ namespace ERP.Tests
             });
         }
 
+        // 从摄像头抓取 (getpic) takes the goods' picture; saving keeps it in t_files and opening the goods shows it again.
+        [Fact]
+        public void GoodsPictureIsStoredAndShownAgain()
+        {
+            Dialogs.Run(() =>
+            {
+                all.sql.paramUpdate("insert into t_wl (fid,fname,fsjz,fdetails,fgroupid) values (84500,'图片类',0,0,1000)");
+                var list = Shown(new list_wl(AB.WL_LIST, default(AF)));
+                list.btnNewBill.PerformClick();
+                var f = Application.OpenForms.OfType<base_wl>().Last();
+                f.fsjz.EditValue = 84500; f.fname.EditValue = "拍照衬衫"; f.fjbdw.EditValue = 52; f.fks.EditValue = 25; f.fsyxb.EditValue = 37; f.fsyjj.EditValue = 32;
+                f.fsx1.EditValue = "41"; f.fsx2.EditValue = "47";
+                ((Button)Field(f, "button2")).PerformClick();
+                f.btnSaveBill.PerformClick();
+                int fid = f.billcls.b.billFID;
+                Assert.IsType<byte[]>(Scalar("select ffile from t_files where fbilltype=@p0 and fid=@p1", (int)AB.商品资料, fid));
+                list.search();
+                list.view1.FocusedRowHandle = Enumerable.Range(0, list.view1.DataRowCount).First(r => Convert.ToInt32(list.view1.GetRowCellValue(r, "内码")) == fid);
+                list.btnOpenBill.PerformClick();
+                Assert.Equal(new Size(640, 480), Application.OpenForms.OfType<base_wl>().Last().fpic.Image.Size);
+            }, f =>
+            {
+                if (!(f is getpic p && p.Visible)) return false;
+                p.btnPhoto.PerformClick();
+                return true;
+            });
+        }
+
         // AppUpdater finds the files of the fetched list that are newer (versions compared as numbers) or new; AutoUpdate.exe
         // puts those into the program's folder with the new list and starts the program again.
         [Fact]

@@ -114,7 +114,7 @@ namespace renritia
         private void button1_Click(object sender, EventArgs e)
         {
             OpenFileDialog openFileDialog1= new OpenFileDialog();
-            openFileDialog1.Filter = "*.bmp|*.jpg|*.png|";
+            openFileDialog1.Filter = "*.bmp;*.jpg;*.png|*.bmp;*.jpg;*.png";
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 fpic.Image = Image.FromFile(openFileDialog1.FileName);
