@@ -41,6 +41,9 @@ namespace ERP.Tests
                 "insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (83021,0,0,'POSX1','') insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (83022,0,0,'POSC1','') " +
                 "insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (83023,0,0,'POSC2','') insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (83024,0,0,'POST1','') " +
                 "insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (83025,0,0,'POSR1','') " +
+                "insert into t_wl (fid,fname,fnumber,fhpnf,fgroupid,fdetails,flsj,fjbtm) values (83031,'同码甲','D1','2024',1000,1,10,'POSDUP') " +
+                "insert into t_wl (fid,fname,fnumber,fhpnf,fgroupid,fdetails,flsj,fjbtm) values (83032,'同码乙','D2','2024',1000,1,20,'POSDUP') " +
+                "insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (83031,0,0,'POSD1','POSDUP') insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (83032,0,0,'POSD2','POSDUP') insert into t_huiyuan (fid,fname,fkh,fgroupid,fdetails) values (83033,'赵六','POSDUP',1000,1) " +
                 "insert into t_cuxiao (fid,ftype,fqssj,fjzsj,fshr,fckc,fzdjg,fjg1,fjg2) values (83101,'限时打折','2000-01-01','2099-12-31',1001,0,1000,0,0) " +
                 "insert into t_cuxiao (fid,ftype,fqssj,fjzsj,fshr,fckc,fzdjg,fjg1,fjg2) values (83102,'捆绑销售','2000-01-01','2099-12-31',1001,0,1000,50,40) " +
                 "insert into t_cuxiao (fid,ftype,fqssj,fjzsj,fshr,fckc,fzdjg,fjg1,fjg2) values (83103,'特价商品','2000-01-01','2099-12-31',1001,0,1000,0,0) " +
@@ -237,6 +240,27 @@ namespace ERP.Tests
                 var after = all.sql.getParamDt("select fljxf,fljjf,fzxjf from t_huiyuan where fid=83001").Rows[0];
                 Assert.Equal(new[] { 139.5m, 279m, 279m }, Enumerable.Range(0, 3).Select(i => Convert.ToDecimal(after[i]) - Convert.ToDecimal(before[i])));
             });
+        }
+
+        // Job 34: a code that is a member card and two goods' tag code: goods (Yes), then one of them in getOneFromMore.
+        [Fact]
+        public void ACodeOfSeveralGoodsIsChosenFrom()
+        {
+            Dialogs.Run(() =>
+            {
+                var f = Open();
+                f.Show();
+                Scan(f, "POSDUP");
+                Assert.Equal(83032, Convert.ToInt32(f.view1.GetRowCellValue(0, "fwl")));
+                Assert.Equal(20m, Convert.ToDecimal(f.view1.GetRowCellValue(0, "fdj")));
+                f.Close();
+            }, g =>
+            {
+                if (!(g is getOneFromMore m) || !m.Visible) return false;
+                m.view1.FocusedRowHandle = Enumerable.Range(0, m.view1.DataRowCount).First(i => Convert.ToInt32(m.view1.GetRowCellValue(i, "内码")) == 83032);
+                m.pick();
+                return true;
+            }, true);
         }
 
         [Fact]
