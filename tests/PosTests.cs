@@ -31,7 +31,7 @@ namespace ERP.Tests
                 "insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (93021,93011,93012,'POSA1','') " +
                 "insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (93022,0,0,'POSB1','')");
             // A C-level member whose birthday is today; goods on each kind of promotion (满就减 for a total of 180) and one priced 10.57.
-            all.sql.paramUpdate("insert into t_huiyuan (fid,fname,fkh,fgroupid,fdetails,fhydj,fdjzk,fjifenval,fsrjifenval,fsr) select 83001,'李四','VIP83',1000,1,fname,fdec3,1,2,@p0 from t_fzzl where fsjz=105 and fname='C等会员'", DateTime.Today.AddYears(-30));
+            all.sql.paramUpdate("insert into t_huiyuan (fid,fname,fkh,fgroupid,fdetails,fhydj,fdjzk,fjifenval,fsrjifenval,fsr) select 83001,'李四','VIP83',1000,1,fname,fdec3,1,2,@p0 from t_fzzl where fsjz=105 and fname='C等会员' and fgroupid=1000", DateTime.Today.AddYears(-30));
             all.sql.procUpdate("insert into t_zhiyuan (fid,fname,fnumber,fgroupid,fdetails) values (83002,'王五','831',1000,1) " +
                 "insert into t_wl (fid,fname,fnumber,fhpnf,fgroupid,fdetails,flsj) values (83021,'限时款','X1','2024',1000,1,100) " +
                 "insert into t_wl (fid,fname,fnumber,fhpnf,fgroupid,fdetails,flsj) values (83022,'捆绑甲','B1','2024',1000,1,50) " +
