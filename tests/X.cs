@@ -64,6 +64,7 @@ namespace ERP.Tests
         public void Login(string no, string pwd)
         {
             if (!Shown("用户登录")) throw new TimeoutException("no login");
+            Click("用户登录", 150, 30); // into the name box: a window the tests left on screen may hold the focus
             Tool("xdotool", "type --delay 50 " + no);
             if (pwd != "") { Keys("Tab"); Tool("xdotool", "type --delay 50 " + pwd); }
             Keys("Return");
