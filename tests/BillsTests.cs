@@ -1,13 +1,13 @@
 using System;
 using System.Reflection;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using galrarix;
 using renritia;
 using Xunit;
 using AB = galrarix.all.allBills;
-using Timer = System.Windows.Forms.Timer;
+using static ERP.Tests.Db;
+using static ERP.Tests.Dialogs;
 
 namespace ERP.Tests
 {
@@ -48,28 +48,6 @@ namespace ERP.Tests
             foreach (var (n, v) in new (string, object)[] { ("fckc", 96001), ("frkc", 96002), ("fwldw", f.Text.Contains("销售") || f is bill_xsck || f is bill_xsdd ? 96003 : 94002), ("fname", "奶茶配方") })
                 if (f.pnlMain_Top.Controls.Find(n, false).Length > 0) Header(f, n, v);
         }
-
-        static object Scalar(string sql, params object[] v) { var dt = all.sql.getParamDt(sql, v); return dt.Rows.Count > 0 ? dt.Rows[0][0] : null; }
-
-        static T Shown<T>(T f) where T : Form { f.Show(); return f; }
-
-        // Runs the action on a thread of its own, answering every question with Yes.
-        static void AnsweringYes(Action action)
-        {
-            var thread = new Thread(() =>
-            {
-                var timer = new Timer { Interval = 20 };
-                timer.Tick += (s, e) => { foreach (var m in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList()) m.Controls.OfType<Button>().First(b => b.Text == "Yes").PerformClick(); };
-                timer.Start();
-                action();
-                timer.Stop();
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-        }
-
-        static void Header(frmBill f, string field, object value) { ((dynamic)f.pnlMain_Top.Controls.Find(field, false)[0]).EditValue = value; }
 
         // Enters each line as a user does (增加行, then the cells in order).
         static void Lines(frmBill f, params object[][] lines)
@@ -155,7 +133,7 @@ namespace ERP.Tests
                 Assert.Equal(0, Convert.ToInt32(Scalar("select fshr from t_iostock where fid=@p0", fid)));
             });
             Assert.Equal(new[] { "保存成功！", "修改成功！", "审核成功！", "单据已审核，不能修改！", "单据已审核，不能删除！", "反审核成功！" }, shown);
-            AnsweringYes(() => { var f = new bill_cgrk(); f.billcls.b.billFID = fid; f.Show(); f.btnDelBill.PerformClick(); });
+            Dialogs.Run(() => { var f = new bill_cgrk(); f.billcls.b.billFID = fid; f.Show(); f.btnDelBill.PerformClick(); }, null, true);
             Assert.Null(Scalar("select fid from t_iostock where fid=@p0", fid));
             Assert.Null(Scalar("select fid from t_iostockentry where fid=@p0", fid));
         }

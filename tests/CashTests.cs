@@ -6,6 +6,7 @@ using galrarix;
 using renritia;
 using Xunit;
 using AB = galrarix.all.allBills;
+using static ERP.Tests.Db;
 
 namespace ERP.Tests
 {
@@ -28,8 +29,6 @@ namespace ERP.Tests
                 + "insert into t_wldw (fid,fname,fnumber,fgroupid,fdetails,fzllx) values (81011,'付款供应商','CG1',81000,1,'供应商') "
                 + "insert into t_wldw (fid,fname,fnumber,fgroupid,fdetails,fzllx) values (81012,'收款客户','CK1',81000,1,'客户')");
         }
-
-        static object Scalar(string sql, params object[] v) { var dt = all.sql.getParamDt(sql, v); return dt.Rows.Count > 0 ? dt.Rows[0][0] : null; }
 
         static decimal Ye(int zh) { return Convert.ToDecimal(Scalar("select fje from t_yemxb where fzh=@p0", zh)); }
 

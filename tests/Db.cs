@@ -14,6 +14,9 @@ namespace ERP.Tests
         public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", ".."));
         static Process server;
 
+        // The first column of the first row the statement gives, or null.
+        public static object Scalar(string sql, params object[] v) { var dt = all.sql.getParamDt(sql, v); return dt.Rows.Count > 0 ? dt.Rows[0][0] : null; }
+
         public static void Start()
         {
             all.sys.groupID = all.sys.sjzGroupID = 1000;

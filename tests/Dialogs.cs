@@ -14,6 +14,12 @@ namespace ERP.Tests
     {
         public static List<string> Close(Action action) { return Run(action, null); }
 
+        // Form helpers the tests share: show a form, reach a non-public field or method, set a bill's header field.
+        public static T Shown<T>(T f) where T : Form { f.Show(); return f; }
+        public static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        public static void Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
+        public static void Header(galrarix.frmBill f, string field, object value) { ((dynamic)f.pnlMain_Top.Controls.Find(field, false)[0]).EditValue = value; }
+
         // As Close, but questions are answered Yes when yes is set; a template picker takes its first template; every
     // other form that shows is handed to onForm until it returns true.
         public static List<string> Run(Action action, Func<Form, bool> onForm, bool yes = false)

@@ -1,12 +1,13 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using galrarix;
 using renritia;
 using Xunit;
+using static ERP.Tests.Db;
+using static ERP.Tests.Dialogs;
 
 namespace ERP.Tests
 {
@@ -52,10 +53,6 @@ namespace ERP.Tests
                 "insert into t_cuxiaoentry (fid,fsp) values (83102,83023) insert into t_cuxiaoentry (fid,fsp,fxlsj) values (83103,83024,20) " +
                 "insert into t_cuxiaoentry (fid,fstart,fend,fsje) values (83104,180,181,15)");
         }
-
-        static object Scalar(string sql, params object[] v) { var dt = all.sql.getParamDt(sql, v); return dt.Rows.Count > 0 ? dt.Rows[0][0] : null; }
-        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        static void Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
 
         // Answers the dialogs the POS opens: setPos (warehouse, salesperson, print after save) and pos_shoukuan (cash tendered).
         static string change;

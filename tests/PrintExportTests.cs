@@ -13,6 +13,8 @@ using renritia;
 using Xunit;
 using AB = galrarix.all.allBills;
 using AF = galrarix.all.allFZZLIDS;
+using static ERP.Tests.Db;
+using static ERP.Tests.Dialogs;
 
 namespace ERP.Tests
 {
@@ -38,10 +40,6 @@ namespace ERP.Tests
                 all.sql.procUpdate($"insert into t_iostock (fid,fbillno,ftype,frq,fshr,fwldw,fzdr,fzdjg,fgroupid) values ({fid},'B{fid}',{type},'{rq}',1001,84003,1001,1000,1000) " +
                     $"insert into t_iostockentry (fid,ftype,fshzt,frq,fwl,{ck},fsl,fdj,fje,fio,fwldw) values ({fid},{type},1,'{rq}',84005,84004,{sl},10,{sl * 10},{io},84003)");
         }
-
-        static object Scalar(string sql, params object[] v) { var dt = all.sql.getParamDt(sql, v); return dt.Rows.Count > 0 ? dt.Rows[0][0] : null; }
-
-        static T Shown<T>(T f) where T : Form { f.Show(); return f; }
 
         static dynamic Field(object o, string name) { return o.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o); }
 

@@ -8,6 +8,8 @@ using galrarix;
 using renritia;
 using Xunit;
 using AB = galrarix.all.allBills;
+using static ERP.Tests.Db;
+using static ERP.Tests.Dialogs;
 
 namespace ERP.Tests
 {
@@ -31,10 +33,6 @@ namespace ERP.Tests
             }
             all.sql.procUpdate(sql);
         }
-
-        static object Scalar(string sql, params object[] v) { var dt = all.sql.getParamDt(sql, v); return dt.Rows.Count > 0 ? dt.Rows[0][0] : null; }
-        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        static void Header(frmBill f, string field, object value) { ((dynamic)f.pnlMain_Top.Controls.Find(field, false)[0]).EditValue = value; }
 
         // 新增 as MainForm opens it: the period from yesterday to _days on, the header fields, the lines (增加行, then the
         // cells), 保存; 查询: the list as MainForm opens it, the scheme's row opened. Returns the opened form.

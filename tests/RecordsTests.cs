@@ -9,6 +9,8 @@ using Xunit;
 using Timer = System.Windows.Forms.Timer;
 using AB = galrarix.all.allBills;
 using AF = galrarix.all.allFZZLIDS;
+using static ERP.Tests.Db;
+using static ERP.Tests.Dialogs;
 
 namespace ERP.Tests
 {
@@ -16,10 +18,6 @@ namespace ERP.Tests
     public class RecordsTests
     {
         public RecordsTests() { Db.Start(); all.selLanFileName = "Chinese"; }
-
-        static object Scalar(string sql, params object[] v) { var dt = all.sql.getParamDt(sql, v); return dt.Rows.Count > 0 ? dt.Rows[0][0] : null; }
-
-        static T Shown<T>(T f) where T : Form { f.Show(); return f; }
 
         // 新增 in the list opens the editor; the fields are filled and saved; returns the editor.
         static frmBase AddThrough(frmList list, string name, params (string field, object value)[] more)

@@ -12,6 +12,7 @@ using DevExpress.XtraEditors;
 using galrarix;
 using Xunit;
 using Timer = System.Windows.Forms.Timer;
+using static ERP.Tests.Db;
 
 namespace ERP.Tests
 {
@@ -19,8 +20,6 @@ namespace ERP.Tests
     public class SystemTests
     {
         public SystemTests() { Db.Start(); all.selLanFileName = "Chinese"; }
-
-        static object Scalar(string sql, params object[] v) { var dt = all.sql.getParamDt(sql, v); return dt.Rows.Count > 0 ? dt.Rows[0][0] : null; }
 
         static dynamic C(Form f, string name) { return f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(f); }
 
