@@ -121,9 +121,11 @@ namespace ERP.Tests
                 Assert.Equal(2, g.view1.DataRowCount);
                 g.view1.SetRowCellValue(0, "fsl", 4m);
                 g.btnEditBill.PerformClick();
+                Assert.Equal("", g.fshr.Text); // 审核人 of a bill not approved
                 Assert.Equal(460m, Convert.ToDecimal(Scalar("select sum(fje) from t_iostockentry where fid=@p0", fid)));
                 Assert.Equal(460m, Convert.ToDecimal(Scalar("select fjehj from t_iostock where fid=@p0", fid)));
                 g.btnCheckBill.PerformClick();
+                Assert.Equal("管理员", g.fshr.Text);
                 g.btnEditBill.PerformClick();
                 g.btnDelBill.PerformClick();
                 Assert.Equal(1001, Convert.ToInt32(Scalar("select fshr from t_iostock where fid=@p0", fid)));

@@ -59,6 +59,8 @@ namespace ERP.Tests
             Assert.Equal(fid, g.billcls.b.billFID);
             Assert.Equal(f.fbillno.Text, g.fbillno.Text);
             Assert.Equal(lines.Length, g.view1.DataRowCount);
+            // each goods line shows its barcode again
+            Assert.Equal(lines.Where(l => (string)l[0] == "ftxm").Select(l => l[1]), Enumerable.Range(0, g.view1.DataRowCount).Where(i => g.view1.GetRowCellValue(i, "ftxm") != null).Select(i => g.view1.GetRowCellDisplayText(i, "ftxm")));
             return g;
         }
 

@@ -198,6 +198,18 @@ namespace ERP.Tests
         }
 
         [Fact]
+        public void ThePlusBesideUnitBrandAndOriginOpensItsListOnce()
+        {
+            int opened = 0;
+            Dialogs.Run(() =>
+            {
+                var f = Shown(new base_wl());
+                foreach (var e in new[] { f.fjbdw, f.fpp, f.fcd }) e.PerformClick(e.Properties.Buttons.First(b => b.Caption == "Plus"));
+            }, form => { if (!(form is list_fzzl) || !form.Modal) return false; opened++; form.Close(); return true; });
+            Assert.Equal(3, opened);
+        }
+
+        [Fact]
         public void OrganisationsAreAddedThroughTheGroupEditor()
         {
             Dialogs.Run(() =>
@@ -216,6 +228,7 @@ namespace ERP.Tests
                 return true;
             });
             Assert.Equal(1000, Convert.ToInt32(Scalar("select fsjz from t_gsjg where fname='一分店' and fzllx='机构'")));
+            Assert.NotEqual("001", Scalar("select fnumber from t_gsjg where fname='一分店' and fzllx='机构'")); // 总部's number
             Assert.Equal(6L, Convert.ToInt64(Scalar("select count(*) from t_fzzl where fsjz=105 and fgroupid=(select fid from t_gsjg where fname='一分店' and fzllx='机构')")));
             Func<list_gsjg, string, int> focus = (list, name) => list.view1.FocusedRowHandle = Enumerable.Range(0, list.view1.DataRowCount).First(i => (string)list.view1.GetRowCellValue(i, "名称") == name);
             Dialogs.Run(() =>

@@ -150,7 +150,7 @@ namespace ERP.Tests
         public void StocktakeMakesSurplusAndShortageBills()
         {
             // a 盘点方案 counting 衬衫 in 一号仓 twice: 9 and 5 against a book stock of 7
-            all.sql.procUpdate(bill(6301, 2440, "2020-03-01", 0, 9, 0, 0, "fckc") + " insert into t_iostockentry (fid,ftype,fshzt,fwl,fckc,fsl) values (6301,2440,1,5200,5100,5)");
+            all.sql.procUpdate(bill(6301, 2440, "2020-03-01", 0, 9, 0, 0, "fckc") + " insert into t_iostockentry (fid,ftype,fshzt,fwl,fckc,fsl) values (6301,2440,1,5200,5100,5) update t_iostockentry set ftxm='T5200' where fid=6301");
             var shown = Dialogs.Close(() =>
             {
                 var f = new StocktakeStartForm();
@@ -163,6 +163,7 @@ namespace ERP.Tests
             Assert.StartsWith("已生成", shown.Single());
             var made = all.sql.getProcDt("select t1.ftype, t2.fsl, t2.fje, t2.fio from t_iostock t1 inner join t_iostockentry t2 on t2.fid=t1.fid where t1.ftype in (2450,2460) order by t1.ftype");
             Assert.Equal("2450 2 10 1|2460 2 10 -1", string.Join("|", made.Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray.Select(v => Convert.ToDecimal(v).ToString("0"))))));
+            Assert.Equal(new object[] { "T5200", "T5200" }, all.sql.getProcDt("select t2.ftxm from t_iostock t1 inner join t_iostockentry t2 on t2.fid=t1.fid where t1.ftype in (2450,2460)").Rows.Cast<DataRow>().Select(r => r[0]));
             Assert.Equal(0, all.sql.getProcDt("select count(*) from v_pd_fa").Rows[0][0]);
         }
     }

@@ -232,6 +232,48 @@ namespace ERP.Tests
             }
         }
 
+        static void Menu(MainForm m, string handler) => m.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(m, new object[] { null, EventArgs.Empty });
+
+        [Fact]
+        public void ListsOpenWithTheRightsUserListGives()
+        {
+            all.sql.paramUpdate("insert into t_user (fid,fname,fno,fpwd,fgroupid,fright,fused) values (92302,'戊','302','',1000,'.商品资料-可进.|.资金账户-可进.|.机构资料-可进.|',1)");
+            all.sys.userid = 92302;
+            all.sys.username = "戊";
+            try
+            {
+                var shown = Dialogs.Close(() =>
+                {
+                    var m = new MainForm();
+                    foreach (var h in new[] { "商品资料ToolStripMenuItem_Click", "资金账户资料ToolStripMenuItem_Click", "组织机构资料ToolStripMenuItem_Click", "客户资料ToolStripMenuItem_Click" }) Menu(m, h);
+                    Assert.Equal(new[] { "我的工作台", "商品资料查询", "资金账户资料查询", "组织机构资料查询" }, ((DevExpress.XtraTab.XtraTabControl)C(m, "tabdetails")).TabPages.Cast<TabPage>().Select(p => p.Text));
+                    m.Dispose();
+                });
+                Assert.Equal(new[] { "没有：【客户资料-可进】权限！" }, shown);
+            }
+            finally { Db.Start(); }
+        }
+
+        [Fact]
+        public void TheCloseButtonClosesItsOwnTab()
+        {
+            Dialogs.Close(() =>
+            {
+                var m = new MainForm();
+                var tabs = (DevExpress.XtraTab.XtraTabControl)C(m, "tabdetails");
+                Menu(m, "客户资料ToolStripMenuItem_Click");
+                Menu(m, "供应商资料ToolStripMenuItem_Click");
+                var pages = tabs.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().ToList(); // 我的工作台, 客户, 供应商
+                var first = (Form)pages[1].Controls[0];
+                tabs.SelectedTabPage = pages[2];
+                m.GetType().GetMethod("tabdetails_CloseButtonClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(m, new object[] { tabs, new DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs(pages[1]) });
+                Assert.Equal(new[] { pages[0], pages[2] }, tabs.TabPages.Cast<TabPage>());
+                Assert.True(first.IsDisposed);
+                Assert.False(((Form)pages[2].Controls[0]).IsDisposed);
+                m.Dispose();
+            });
+        }
+
         [Fact]
         public void AdministratorHasEveryRightButTheOwnBillOnes()
         {

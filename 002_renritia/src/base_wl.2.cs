@@ -27,12 +27,9 @@ namespace renritia {
             this.btnDelBill.Click += (s, e) => galrarix.all.sql.paramUpdate("delete from t_wlsx where fwl not in (select fid from t_wl)");
             galrarix.all.bandSearchLookUpEdit(this.fgys, "供应商资料", galrarix.all.getSjzStr("fgroupid", "", galrarix.all.sys.sjzGroupID));
             galrarix.all.bandSearchLookUpEdit(this.fjbdw, galrarix.all.allFZZLIDS.DW, galrarix.all.getSjzStr("fgroupid", "", galrarix.all.sys.sjzGroupID));
-            this.fjbdw.ButtonClick += new ButtonPressedEventHandler(this.base_ButtonClick);
             galrarix.all.bandSearchLookUpEdit(this.fpp, galrarix.all.allFZZLIDS.PZ, galrarix.all.getSjzStr("fgroupid", "", galrarix.all.sys.sjzGroupID));
-            this.fpp.ButtonClick += new ButtonPressedEventHandler(this.base_ButtonClick);
             galrarix.all.bandSearchLookUpEdit(this.fgys, "供应商资料", galrarix.all.getSjzStr("fgroupid", "", galrarix.all.sys.sjzGroupID));
             galrarix.all.bandSearchLookUpEdit(this.fcd, galrarix.all.allFZZLIDS.CD, galrarix.all.getSjzStr("fgroupid", "", galrarix.all.sys.sjzGroupID));
-            this.fcd.ButtonClick += new ButtonPressedEventHandler(this.base_ButtonClick);
             galrarix.all.bandSearchLookUpEdit(this.fjbdw, galrarix.all.allFZZLIDS.DW, galrarix.all.getSjzStr("fgroupid", "", galrarix.all.sys.sjzGroupID));
             galrarix.all.bandSearchLookUpEdit(this.fks, galrarix.all.allFZZLIDS.KS, galrarix.all.getSjzStr("fgroupid", "", galrarix.all.sys.sjzGroupID));
             galrarix.all.bandSearchLookUpEdit(this.fsyxb, galrarix.all.allFZZLIDS.ZJ, galrarix.all.getSjzStr("fgroupid", "", galrarix.all.sys.sjzGroupID));
@@ -46,8 +43,7 @@ namespace renritia {
             // These three editors are handed to billcls as the fields whose values are checked
             // against existing records before saving.
             this.billcls.checkSameFileds = new object[] { this.fname, this.fnumber, this.fgroupid };
-            // Each editor's button goes to the same base_ButtonClick handler; fjbdw, fpp and fcd
-            // are subscribed twice, so one press reaches that handler twice for them.
+            // Each editor's button goes to the same base_ButtonClick handler.
             this.fsx1.ButtonClick += new ButtonPressedEventHandler(this.base_ButtonClick);
             this.fsx2.ButtonClick += new ButtonPressedEventHandler(this.base_ButtonClick);
             this.fks.ButtonClick += new ButtonPressedEventHandler(this.base_ButtonClick);

@@ -9,10 +9,8 @@ namespace renritia
     /// </summary>
     public class list_bill<T> : frmList where T : Form, new()
     {
-        public list_bill(all.allBills _allBill, all.allFZZLIDS _allFZZLID, string _rightName = null) : base(_allBill, _allFZZLID)
+        public list_bill(all.allBills _allBill, all.allFZZLIDS _allFZZLID, string _rightName = null) : base(_allBill, _allFZZLID, _rightName)
         {
-            b.rightNameStr = _rightName ?? b.billName;
-            b.getBillVarInfo(b.billID);
             dateField = "日期";
             search();
         }

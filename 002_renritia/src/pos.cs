@@ -56,10 +56,8 @@ namespace renritia
     /// </summary>
     public class list_posck : frmList
     {
-        public list_posck(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID)
+        public list_posck(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID, "POS销售")
         {
-            b.rightNameStr = "POS销售";
-            b.getBillVarInfo(b.billID);
             dateField = "日期";
             search();
         }

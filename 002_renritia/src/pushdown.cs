@@ -133,8 +133,8 @@ namespace renritia
                 foreach (DataRow r in rows)
                 {
                     decimal sl = Math.Abs(Convert.ToDecimal(r["实盘数量"]) - Convert.ToDecimal(r["账面数量"])), dj = Convert.ToDecimal(r["成本价"]);
-                    all.sql.paramUpdate("insert into t_iostockentry (fid,ftype,fshzt,frq,fwl,fsx1,fsx2,fdw," + ck + ",fsl,fydj,fdj,fje,fio,fshow,fsrcno,fsrcentryid) values (@p0,@p1,0,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p9,@p10,@p11,1,@p12,@p13)",
-                        fid, nb.billID, DateTime.Today, r["商品内码"], r["fsx1"], r["fsx2"], r["fdw"], r["仓库内码"], sl, dj, sl * dj, io, r["方案单号"], r["分录内码"]);
+                    all.sql.paramUpdate("insert into t_iostockentry (fid,ftype,fshzt,frq,fwl,ftxm,fsx1,fsx2,fdw," + ck + ",fsl,fydj,fdj,fje,fio,fshow,fsrcno,fsrcentryid) values (@p0,@p1,0,@p2,@p3,@p14,@p4,@p5,@p6,@p7,@p8,@p9,@p9,@p10,@p11,1,@p12,@p13)",
+                        fid, nb.billID, DateTime.Today, r["商品内码"], r["fsx1"], r["fsx2"], r["fdw"], r["仓库内码"], sl, dj, sl * dj, io, r["方案单号"], r["分录内码"], r["ftxm"]);
                 }
                 made += "\n" + nb.billName + "：" + no;
             }

@@ -56,7 +56,7 @@ namespace renritia
     /// </summary>
     public class list_fzzl : frmList
     {
-        public list_fzzl(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { Text = base_fzzl.kindName(_allFZZLID); }
+        public list_fzzl(all.allBills _allBill, all.allFZZLIDS _allFZZLID, string _rightName = null) : base(_allBill, _allFZZLID, _rightName) { Text = base_fzzl.kindName(_allFZZLID); }
         protected override DataTable query()
         {
             return all.sql.getParamDt("select 内码,编号,代码,名称,助记码,备注,建档人,建档日期,fgroupid from " + b.billView1 + " where fsjz=@p0 and " + all.getSjzStr("fgroupid"), (int)allFZZLID);
@@ -64,8 +64,8 @@ namespace renritia
         protected override Form newEditor() { return new base_fzzl((all.allBills)b.billID, allFZZLID, this is list_two); }
     }
 
-    public class list_zhanghu : list_fzzl { public list_zhanghu(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { } }
-    public class list_szzy : list_fzzl { public list_szzy(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { } }
+    public class list_zhanghu : list_fzzl { public list_zhanghu(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID, "资金账户") { } }
+    public class list_szzy : list_fzzl { public list_szzy(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID, "收支摘要") { } }
     /// <summary>Lookup lists without codes (产地, 品牌, 单位, 面料成分 …).</summary>
     public class list_one : list_fzzl { public list_one(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { } }
     /// <summary>Lookup lists with codes (颜色, 尺码, 款式, 季节, 性别), which the barcodes are made of.</summary>
@@ -164,7 +164,7 @@ namespace renritia
         public base_fzzl(all.allBills _allBill, all.allFZZLIDS _kind, bool _code)
         {
             billcls.allFZZLID = _kind;
-            billcls.rightNameStr = _allBill == all.allBills.资金账户资料 ? "资金账户资料" : _allBill == all.allBills.收支摘要资料 ? "收支摘要资料" : "辅助资料";
+            billcls.rightNameStr = _allBill == all.allBills.资金账户资料 ? "资金账户" : _allBill == all.allBills.收支摘要资料 ? "收支摘要" : "辅助资料";
             billcls.sjzGroupName = "机构树";
             if (_code) fstr1 = text("fstr1", "代码");
             else fnumber = text("fnumber", "编号");

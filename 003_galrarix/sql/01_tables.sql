@@ -35,7 +35,7 @@ CREATE TABLE t_iocwentry (fentryid int identity(1,1) primary key, fid int, ftype
 GO
 CREATE TABLE t_cuxiao (fid int primary key, fbillno varchar(50), ftype varchar(20), frq datetime, fname varchar(100), fnumber varchar(50), fzjm varchar(50), fsjz int, fgroupid int, fdetails int default 1, fzllx varchar(50), fzorder int default 0, forder int default 0, fzdr int, fzdrq datetime, fshr int default 0, fshrq datetime, fbz varchar(255), fqssj datetime, fjzsj datetime, fckc int default 0, fzdjg int, fjg1 decimal(18,4), fjg2 decimal(18,4), fjg3 decimal(18,4), fjg4 decimal(18,4), fjg5 decimal(18,4), fjg6 decimal(18,4), fjg7 decimal(18,4), fjg8 decimal(18,4), fjg9 decimal(18,4))
 GO
-CREATE TABLE t_cuxiaoentry (fentryid int identity(1,1) primary key, fid int, fsp int, fxlsj decimal(18,4), fylsj decimal(18,4), fzk decimal(18,4), fstart decimal(18,4), fend decimal(18,4), fsje decimal(18,4), fms varchar(255), fshow int default 1)
+CREATE TABLE t_cuxiaoentry (fentryid int identity(1,1) primary key, fid int, fsp int, ftxm varchar(50), fxlsj decimal(18,4), fylsj decimal(18,4), fzk decimal(18,4), fstart decimal(18,4), fend decimal(18,4), fsje decimal(18,4), fms varchar(255), fshow int default 1)
 GO
 -- Balances kept by all.bug_mxb with update ... from; one row per partner (t_wldw) and per account (t_fzzl fsjz=109).
 CREATE TABLE t_wlmxb (fwldw int primary key, fszje decimal(18,4) default 0, fmlje decimal(18,4) default 0, fywje decimal(18,4) default 0)

@@ -60,6 +60,6 @@ GO
 -- Promotion lines with their header; can serve as View1 of the promotion bills.
 CREATE VIEW v_cuxiao AS
 select t1.fid 内码, t2.fentryid 分录索引, t2.fshow 显示, t1.ftype 促销类型, t1.fbillno 单号, convert(varchar(10),t1.frq,23) 日期, t1.fqssj 开始时间, t1.fjzsj 结束时间, t1.fckc 仓库内码, t1.fshr 审核人内码, t1.fbz 备注,
-t2.fsp 商品内码, w.fname 品名, w.fnumber 编号, w.flsj 零售价, t2.fylsj 原价, t2.fxlsj 现价, t2.fzk 折扣, t2.fstart 起始金额, t2.fend 截止金额, t2.fsje 减金额, t2.fms 分录备注
+t2.fsp 商品内码, t2.ftxm 条形码, w.fname 品名, w.fnumber 编号, w.flsj 零售价, t2.fylsj 原价, t2.fxlsj 现价, t2.fzk 折扣, t2.fstart 起始金额, t2.fend 截止金额, t2.fsje 减金额, t2.fms 分录备注
 from t_cuxiao t1 inner join t_cuxiaoentry t2 on t2.fid=t1.fid left join t_wl w on w.fid=t2.fsp
 GO

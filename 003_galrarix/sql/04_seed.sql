@@ -187,6 +187,9 @@ INSERT INTO t_fzzl (fid,fsjz,fstr1,fstr3,fint1,fint2,fint3,fdetails) VALUES (89,
 GO
 INSERT INTO t_fzzl (fid,fsjz,fstr1,fstr3,fint1,fint2,fint3,fdetails) VALUES (90,107,'1175','日期',1,4,1000,1)
 GO
+-- the organisations' numbers (bill 1040) follow 总部's 001
+INSERT INTO t_fzzl (fid,fsjz,fstr1,fstr3,fint1,fint2,fint3,fdetails) VALUES (132,107,'1040','日期',3,1,1000,1)
+GO
 INSERT INTO t_fzzl (fid,fsjz,fname,fstr1,fstr2,fstr3,fdetails) VALUES (91,1001,'商品出入库单据','t_iostockentry','fwl','t_wl',1)
 GO
 INSERT INTO t_fzzl (fid,fsjz,fname,fstr1,fstr2,fstr3,fdetails) VALUES (92,1001,'促销单据','t_cuxiaoentry','fsp','t_wl',1)

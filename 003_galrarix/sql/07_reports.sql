@@ -54,7 +54,7 @@ GO
 -- 盘点: the lines of approved 盘点方案 (2440) none of whose lines is yet the source of a 盘盈入库/盘亏出库 line: the counted quantity (fsl) against the book stock of the line's warehouse.
 CREATE VIEW v_pd_fa AS
 select t1.fid 方案内码, t1.fbillno 方案单号, t2.fentryid 分录内码, isnull(t1.fzdjg,t1.fgroupid) fgroupid, coalesce(t2.fckc,t2.frkc,t1.fckc,t1.frkc) 仓库内码, ck.fname 仓库,
-t2.fwl 商品内码, w.fnumber 编号, w.fname 品名, isnull(t2.fsx1,0) fsx1, isnull(t2.fsx2,0) fsx2, ys.fname 颜色, cm.fname 尺码, isnull(t2.fdw,w.fjbdw) fdw, dw.fname 单位,
+t2.fwl 商品内码, w.fnumber 编号, w.fname 品名, isnull(t2.fsx1,0) fsx1, isnull(t2.fsx2,0) fsx2, ys.fname 颜色, cm.fname 尺码, isnull(t2.fdw,w.fjbdw) fdw, dw.fname 单位, t2.ftxm,
 isnull(k.fsl,0) 账面数量, t2.fsl 实盘数量, isnull(cb.成本价,0) 成本价
 from t_iostock t1 inner join t_iostockentry t2 on t2.fid=t1.fid left join t_wl w on w.fid=t2.fwl
 left join t_gsjg ck on ck.fid=coalesce(t2.fckc,t2.frkc,t1.fckc,t1.frkc)

@@ -37,10 +37,13 @@ namespace galrarix
 
         public frmList() { }
 
-        public frmList(all.allBills _allBill, all.allFZZLIDS _allFZZLID)
+        /// <param name="_rightName">the rights' prefix as userList names them (…-可进, …-查询); the bill's name when null</param>
+        public frmList(all.allBills _allBill, all.allFZZLIDS _allFZZLID, string _rightName = null)
         {
             allFZZLID = _allFZZLID;
             b.infoBills(_allBill);
+            b.rightNameStr = _rightName ?? b.billName;
+            b.getBillVarInfo(b.billID);
             bList.b = b;
             Text = b.billName;
             build(true);

@@ -13,7 +13,7 @@ namespace galrarix
     {
         public bool canRefreshList = true;
 
-        public list_gsjg(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID)
+        public list_gsjg(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID, "机构资料")
         {
             btnNewBill.Click += (s, e) => { if (all.getUserRight(b.rightNewBill, false)) openGroup(0); };
             btnOpenBill.Click += (s, e) => openFocused();

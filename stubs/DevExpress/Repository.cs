@@ -188,7 +188,7 @@ namespace DevExpress.XtraEditors.Repository
         {
             if (value == null || value == DBNull.Value) return NullText;
             var r = FindRow(value);
-            return r == null ? Convert.ToString(value) : Convert.ToString(r.Table.Columns.Contains(dm) ? r[dm] : r[vm]);
+            return r == null ? "" : Convert.ToString(r.Table.Columns.Contains(dm) ? r[dm] : r[vm]);
         }
     }
     public class RepositoryItemSearchLookUpEdit : RepositoryItemLookUpEditBase

@@ -112,7 +112,7 @@ namespace App.UserInterface
 
                     if (xtragg.ImageIndex == indexint)
                     {
-                        foreach (Control ctlr in tabdetails.SelectedTabPage.Controls)
+                        foreach (Control ctlr in xtragg.Controls)
                         {
                             currentControl = ctlr;
                             ((dynamic)currentControl).Close();
