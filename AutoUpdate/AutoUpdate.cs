@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
-using System.Threading;
 using System.Xml;
 
 /// <summary>
@@ -29,11 +28,7 @@ static class AutoUpdate
         {
             var old = (XmlElement)local.SelectSingleNode("//Files/File[@Name='" + f.GetAttribute("Name") + "']");
             if (old != null && new Version(f.GetAttribute("Ver")) <= new Version(old.GetAttribute("Ver"))) continue;
-            string target = Path.Combine(dir, f.GetAttribute("Name"));
-            // the program may still be closing: a file it holds is tried again for a few seconds
-            for (int i = 0; ; i++)
-                try { web.DownloadFile(url + f.GetAttribute("Name"), target); break; }
-                catch (WebException) when (i < 10) { Thread.Sleep(500); }
+            web.DownloadFile(url + f.GetAttribute("Name"), Path.Combine(dir, f.GetAttribute("Name")));
         }
         File.Copy(remoteList, localList, true);
         File.Delete(remoteList);

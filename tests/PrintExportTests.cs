@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Data;
 using System.Diagnostics;
 using System.Drawing;
@@ -297,36 +296,37 @@ namespace ERP.Tests
             });
         }
 
-        // AppUpdater finds the files of the fetched list that are newer (versions compared as numbers) or new; AutoUpdate.exe
-        // puts those into the program's folder with the new list and starts the program again.
+        // Started with updatesys=1 (pinghost pointed at this machine), the program finds in the list fetched from its Url the
+        // files that are newer (versions compared as numbers) or new, starts AutoUpdate.exe and exits; AutoUpdate.exe puts
+        // those into the program's folder with the new list and starts the program again.
         [Fact]
         public void AutoUpdateFetchesTheNewerFilesAndRestarts()
         {
             string root = Path.Combine(Path.GetTempPath(), "update84-" + Guid.NewGuid().ToString("N")), remote = Path.Combine(root, "remote"), app = Path.Combine(root, "app");
             Directory.CreateDirectory(remote);
-            Directory.CreateDirectory(app);
-            string url = new Uri(remote + "/").AbsoluteUri;
-            string list(string ver, string files) => $"<AutoUpdater><Url>{url}</Url><Application applicationId=\"ERP84\"/><Version>{ver}</Version><Files>{files}</Files></AutoUpdater>";
+            Process.Start("cp", $"-r \"{Path.Combine(Root, "001_UserInterface", "bin", "Debug")}\" \"{app}\"").WaitForExit();
+            File.Copy(Path.Combine(Application.StartupPath, "info.xml"), Path.Combine(app, "info.xml"), true);
+            var config = new System.Xml.XmlDocument();
+            config.Load(Path.Combine(app, "UserInterface.exe.config"));
+            config.SelectSingleNode("//add[@key='updatesys']/@value").Value = "1";
+            config.SelectSingleNode("//add[@key='pinghost']/@value").Value = "127.0.0.1";
+            config.Save(Path.Combine(app, "UserInterface.exe.config"));
+            string url = new Uri(remote + "/").AbsoluteUri, id = Path.GetFileName(root);
+            string list(string ver, string files) => $"<AutoUpdater><Url>{url}</Url><Application applicationId=\"{id}\"/><Version>{ver}</Version><Files>{files}</Files></AutoUpdater>";
             File.WriteAllText(Path.Combine(remote, "UpdateList.xml"), list("2.0", "<File Name=\"a.txt\" Ver=\"1.0.10\"/><File Name=\"b.txt\" Ver=\"1.0.9\"/><File Name=\"c.txt\" Ver=\"1.0.0\"/>"));
             File.WriteAllText(Path.Combine(app, "UpdateList.xml"), list("1.0", "<File Name=\"a.txt\" Ver=\"1.0.9\"/><File Name=\"b.txt\" Ver=\"1.0.9\"/>"));
             foreach (var n in "abc") { File.WriteAllText(Path.Combine(remote, n + ".txt"), "new"); File.WriteAllText(Path.Combine(app, n + ".txt"), "old"); }
-            var up = new AppUpdater { UpdaterUrl = url + "UpdateList.xml" };
-            string left = Path.Combine(root, "_ERP84_y_x_m_");
-            up.DownAutoUpdateFile(left);
-            var items = new Hashtable();
-            Assert.Equal(2, up.CheckForUpdate(Path.Combine(left, "UpdateList.xml"), Path.Combine(app, "UpdateList.xml"), ref items));
-            Assert.Equal(new[] { "a.txt", "c.txt" }, items.Values.Cast<string[]>().Select(i => i[0]).OrderBy(n => n));
-            // the program it starts again: a script that leaves a mark
-            File.Copy(Path.Combine(Db.Root, "001_UserInterface", "bin", "Debug", "AutoUpdate.exe"), Path.Combine(app, "AutoUpdate.exe"));
-            File.WriteAllText(Path.Combine(app, "UserInterface.exe"), "#!/bin/sh\ntouch started\n");
-            Process.Start("chmod", "+x " + Path.Combine(app, "UserInterface.exe")).WaitForExit();
-            var run = new ProcessStartInfo("mono", Path.Combine(app, "AutoUpdate.exe")) { UseShellExecute = false };
-            run.EnvironmentVariables["Temp"] = root;
-            Process.Start(run).WaitForExit();
-            Assert.Equal(new[] { "new", "old", "new" }, "abc".Select(n => File.ReadAllText(Path.Combine(app, n + ".txt"))));
-            Assert.Contains("<Version>2.0</Version>", File.ReadAllText(Path.Combine(app, "UpdateList.xml")));
-            for (int i = 0; i < 50 && !File.Exists(Path.Combine(app, "started")); i++) System.Threading.Thread.Sleep(100);
-            Assert.True(File.Exists(Path.Combine(app, "started")));
+            try
+            {
+                using (var x = new X(app))
+                {
+                    Assert.True(x.Restarts());
+                    Assert.Equal(new[] { "new", "old", "new" }, "abc".Select(n => File.ReadAllText(Path.Combine(app, n + ".txt"))));
+                    Assert.Contains("<Version>2.0</Version>", File.ReadAllText(Path.Combine(app, "UpdateList.xml")));
+                    Assert.True(x.Shown("用户登录"));
+                }
+            }
+            finally { foreach (var d in new[] { root, Path.Combine(Path.GetTempPath(), "_" + id + "_y_x_m_") }) if (Directory.Exists(d)) Directory.Delete(d, true); }
         }
     }
 }

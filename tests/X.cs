@@ -11,12 +11,15 @@ namespace ERP.Tests
     // types. The program's labels are windows of their own, so their texts show in the window tree too.
     public class X : IDisposable
     {
-        readonly Process program;
+        Process program;
 
-        public X()
+        // dir: a copy of the program elsewhere; Temp, its download folder, set as start.sh does
+        public X(string dir = null)
         {
             Db.Start();
-            program = Process.Start(new ProcessStartInfo("mono", "UserInterface.exe") { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory });
+            var start = new ProcessStartInfo("mono", "UserInterface.exe") { UseShellExecute = false, WorkingDirectory = dir ?? AppDomain.CurrentDomain.BaseDirectory };
+            start.EnvironmentVariables["Temp"] = Path.GetTempPath();
+            program = Process.Start(start);
         }
 
         static string Tool(string exe, string args)
@@ -75,6 +78,18 @@ namespace ERP.Tests
 
         // Whether the program ends by itself within 30 s.
         public bool Ends() { return program.WaitForExit(30000); }
+
+        // Whether the program ends and is started again from its folder (as AutoUpdate.exe does) within 30 s; X plays
+        // the new one from then on.
+        public bool Restarts()
+        {
+            string exe = Path.Combine(program.StartInfo.WorkingDirectory, "UserInterface.exe");
+            for (int i = 0; i < 150 && Ends(); i++, Thread.Sleep(200))
+                foreach (var p in Process.GetProcesses())
+                    try { if (File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains(exe)) { program = p; return true; } }
+                    catch (IOException) { }
+            return false;
+        }
 
         public void Dispose() { if (!program.HasExited) program.Kill(); }
     }

@@ -248,13 +248,14 @@ namespace galrarix
 			byte[] buffer = System.Text.Encoding.ASCII.GetBytes(host);
 			PingOptions ppp = new PingOptions();
 			PingReply reply = null;
+			string pinghost = System.Configuration.ConfigurationManager.AppSettings["pinghost"]; //App.config
 			try
 			{
-				reply = ping.Send("www.vendor-home.example", 5, buffer, ppp); //网络不畅通的话,返回为空!
+				reply = ping.Send(pinghost, 5, buffer, ppp); //网络不畅通的话,返回为空!
 				try
 				{
 					// The second ping's result replaces the first. Each ping has a 5 ms timeout.
-					reply = ping.Send("www.vendor-home.example", 5, buffer, ppp); //网络不畅通的话,返回为空!
+					reply = ping.Send(pinghost, 5, buffer, ppp); //网络不畅通的话,返回为空!
 				}
 				catch
 				{
