@@ -219,6 +219,23 @@ namespace ERP.Tests
             Assert.Equal(new decimal[] { 0, 0 }, back);
         }
 
+        // A goods bill whose lines are sorted by a header (as a click on it sorts them) keeps its lines through 保存 and 修改.
+        [Fact]
+        public void SortedLinesAreSavedAndEditedUnchanged()
+        {
+            Dialogs.Close(() =>
+            {
+                var f = Shown(new bill_cgdd());
+                Heads(f);
+                Lines(f, A2, B3);
+                f.grid1.Sort(f.grid1.Columns["ftxm"], System.ComponentModel.ListSortDirection.Descending);
+                f.btnSaveBill.PerformClick();
+                f.btnEditBill.PerformClick();
+                Assert.Equal(new[] { "T96A 96011 2 100", "T96B 96012 3 15" }, all.sql.getParamDt("select ftxm,fwl,fsl,fje from t_iostockentry where fid=@p0 order by fentryid", f.billcls.b.billFID)
+                    .Rows.Cast<System.Data.DataRow>().Select(r => $"{r[0]} {r[1]} {r[2]:0.##} {r[3]:0.##}"));
+            });
+        }
+
         static readonly object[] A2 = { "ftxm", "T96A", "fsl", 2m }, B3 = { "ftxm", "T96B", "fsl", 3m };
 
         static string Cells(DevExpress.XtraGrid.Views.Grid.GridView v, int row, params string[] cols)

@@ -116,12 +116,17 @@ namespace galrarix
 
         void reload()
         {
+            // loadData writes the lines by row handle: under a sort (a header click) a line would move while it is written
+            GridView view = b.thisBill.view1;
+            GridColumnSortInfo[] sort = view.SortInfo.ToArray();
+            view.ClearSorting();
             ((dynamic)this).loadData();
             if (lines.Columns.Contains("fsrcentryid"))
             {
                 DataTable src = all.sql.getParamDt("select fsrcno, fsrcentryid from " + b.billTable2 + " where fid=@p0 and fshow=1 order by fentryid", b.billFID);
                 for (int i = 0; i < src.Rows.Count && i < lines.Rows.Count; i++) { lines.Rows[i]["fsrcno"] = src.Rows[i][0]; lines.Rows[i]["fsrcentryid"] = src.Rows[i][1]; }
             }
+            view.SortInfo.AddRange(sort);
             b.thisBill.loadData();
         }
 
