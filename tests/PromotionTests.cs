@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -142,21 +141,28 @@ namespace ERP.Tests
             Assert.Equal(new[] { 80m, 80m }, new[] { 0, 1 }.Select(i => Convert.ToDecimal(f.view1.GetRowCellValue(i, "fdj"))));
         }
 
-        // 保存前: a scheme of the same kind sharing goods (or, 满就减, an amount step) in an overlapping period is refused.
+        // 保存前: the bill number is checked (cls_cuxiao.bcq): of two schemes entered at once, both showing the next number,
+        // the second (other goods) is refused once the first is saved under it.
         [Fact]
-        public void AnOverlappingSchemeIsRefused()
+        public void ASchemeUnderAnotherSchemesNumberIsRefused()
         {
-            var fids = new List<int>();
             var shown = Dialogs.Close(() =>
             {
-                fids.Add(Enter<bill_cuxiao_xsdz>(0, 3, new object[0], new object[] { "ftxm", "PRM82026", "fxlsj", 40m }).billcls.b.billFID);
-                fids.Add(Enter<bill_cuxiao_xsdz>(0, 9, new object[0], new object[] { "ftxm", "PRM82026", "fxlsj", 30m }).billcls.b.billFID);
-                fids.Add(Enter<bill_cuxiao_xsdz>(0, 9, new object[] { "fqssj", DateTime.Today.AddDays(4) }, new object[] { "ftxm", "PRM82026", "fxlsj", 30m }).billcls.b.billFID);
-                fids.Add(Enter<bill_cuxiao_manjian>(0, 3, new object[] { "fckc", 82001 }, new object[] { "fstart", 200000m, "fend", 300000m, "fsje", 1m }).billcls.b.billFID);
-                fids.Add(Enter<bill_cuxiao_manjian>(0, 3, new object[0], new object[] { "fstart", 290000m, "fend", 400000m, "fsje", 1m }).billcls.b.billFID);
+                var first = Shown(new bill_cuxiao_xsdz());
+                var second = Shown(new bill_cuxiao_xsdz());
+                Assert.Equal(first.fbillno.Text, second.fbillno.Text);
+                foreach (var (f, code) in new[] { (first, "PRM82026"), (second, "PRM82025") })
+                {
+                    Header(f, "fqssj", DateTime.Today);
+                    Header(f, "fjzsj", DateTime.Today.AddDays(3));
+                    f.btnAddRow.PerformClick();
+                    f.view1.SetRowCellValue(0, "ftxm", code);
+                    f.btnSaveBill.PerformClick();
+                }
+                Assert.NotEqual(0, first.billcls.b.billFID);
+                Assert.Equal(0, second.billcls.b.billFID);
             });
-            Assert.Equal(new[] { "保存成功！", "资料重复了！", "保存成功！", "保存成功！", "资料重复了！" }, shown);
-            Assert.Equal(new[] { true, false, true, true, false }, fids.Select(f => f > 0));
+            Assert.Equal(new[] { "保存成功！", "资料重复了！" }, shown);
         }
     }
 }

@@ -122,6 +122,8 @@ namespace renritia
             ck.EditValueChanged += (s, e) => { if (System.Convert.ToString(ck.EditValue) == "") ck.EditValue = 0; };
             for (int i = 1; i <= _prices; i++) field(new DevExpress.XtraEditors.SpinEdit(), "fjg" + i, i + (i < _prices ? "件单价" : "件起单价"));
             init(billcls, _allBill);
+            // 保存前 the number is checked (cls_cuxiao.bcq) among the schemes of this kind and organisation: each numbers its own
+            billcls.checkSameFileds = new object[] { fbillno, new DevExpress.XtraEditors.TextEdit { Name = "ftype", EditValue = billcls.b.billName }, new DevExpress.XtraEditors.TextEdit { Name = "fzdjg", EditValue = all.sys.groupID } };
         }
     }
 
