@@ -190,11 +190,11 @@ namespace ERP.Tests
                 Tick(th, "POSA1");
                 Field<SimpleButton>(th, "btnTH").PerformClick();
                 var fid = Scalar("select fid from t_iostock where fsrcno=@p0", no);
-                Assert.Equal(-59.5m, Convert.ToDecimal(Scalar("select fssje from t_iostock where fid=@p0", fid)));
+                Assert.Equal(-56.5m, Convert.ToDecimal(Scalar("select fssje from t_iostock where fid=@p0", fid))); // 95折 of 59.5
                 Assert.Equal(93011, Convert.ToInt32(Scalar("select fsx1 from t_iostockentry where fid=@p0", fid)));
                 Assert.Equal(-1m, Convert.ToDecimal(Scalar("select fsl from t_iostockentry where fid=@p0", fid)));
                 Assert.Equal(stock, Stock(93021));
-                Assert.Equal(points - 119, Convert.ToDecimal(Scalar("select fzxjf from t_huiyuan where fid=83001"))); // 59.5 of 139.5's 279 points
+                Assert.Equal(points - 113, Convert.ToDecimal(Scalar("select fzxjf from t_huiyuan where fid=83001"))); // 56.5 of 132.5's 265 points
                 FindSale(f, no);
                 Assert.Equal(1, Convert.ToInt32(Scalar("select count(*) from t_iostock where fsrcno=@p0", no)));
             });
@@ -227,15 +227,16 @@ namespace ERP.Tests
             Dialogs.Close(() =>
             {
                 var before = all.sql.getParamDt("select fljxf,fljjf,fzxjf from t_huiyuan where fid=83001").Rows[0];
-                Sell(139.5m, "VIP83", "POSA1", "POSB1");
+                Sell(200, "VIP83", "POSA1", "POSB1");
                 var fid = LastSale("fid");
                 Assert.Equal(83001, Convert.ToInt32(LastSale("fhyid")));
                 Assert.Equal(new[] { 0.95m, 0.95m }, all.sql.getParamDt("select fvipzk from t_iostockentry where fid=@p0", fid).Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToDecimal(r[0])));
-                // b_possy keeps the member discount on the lines (fvipzk); its sums() take the amount due from the prices, not from fvipzk.
-                Assert.Equal(139.5m, Convert.ToDecimal(LastSale("fssje")));
-                Assert.Equal(279m, Convert.ToDecimal(LastSale("fbcjf")));
+                // 95折 of 59.5 and 80, rounded off (抹零) to 132.5
+                Assert.Equal("找零：67.50", change);
+                Assert.Equal(132.5m, Convert.ToDecimal(LastSale("fssje")));
+                Assert.Equal(265m, Convert.ToDecimal(LastSale("fbcjf")));
                 var after = all.sql.getParamDt("select fljxf,fljjf,fzxjf from t_huiyuan where fid=83001").Rows[0];
-                Assert.Equal(new[] { 139.5m, 279m, 279m }, Enumerable.Range(0, 3).Select(i => Convert.ToDecimal(after[i]) - Convert.ToDecimal(before[i])));
+                Assert.Equal(new[] { 132.5m, 265m, 265m }, Enumerable.Range(0, 3).Select(i => Convert.ToDecimal(after[i]) - Convert.ToDecimal(before[i])));
             });
         }
 

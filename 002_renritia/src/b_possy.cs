@@ -441,7 +441,7 @@ namespace renritia
             {
                 for (int i = 0; i < view1.DataRowCount; i++)
                 {
-                    view1.SetRowCellValue(i, "fzkje", Math.Round((Convert.ToDouble(view1.GetRowCellValue(i, "fydj")) - Convert.ToDouble(view1.GetRowCellValue(i, "fdj")) ) * Convert.ToDouble(view1.GetRowCellValue(i, "fsl")),billcls.b.zkjeNumBit));
+                    view1.SetRowCellValue(i, "fzkje", Math.Round((Convert.ToDouble(view1.GetRowCellValue(i, "fydj")) - Convert.ToDouble(view1.GetRowCellValue(i, "fdj")) * Convert.ToDouble(view1.GetRowCellValue(i, "fvipzk"))) * Convert.ToDouble(view1.GetRowCellValue(i, "fsl")),billcls.b.zkjeNumBit));
                 }
             }
             catch { }
@@ -450,7 +450,7 @@ namespace renritia
                 double je = 0;
                 for (int i = 0; i < view1.DataRowCount; i++)
                 {
-                    je = Convert.ToDouble(Convert.ToDouble(view1.GetRowCellValue(i, "fsl")) * Convert.ToDouble(view1.GetRowCellValue(i, "fdj")));
+                    je = Convert.ToDouble(Convert.ToDouble(view1.GetRowCellValue(i, "fsl")) * Convert.ToDouble(view1.GetRowCellValue(i, "fdj")) * Convert.ToDouble(view1.GetRowCellValue(i, "fvipzk")));
                     je = Math.Round(je, billcls.b.jeNumBit);
                     view1.SetRowCellValue(i, "fje", je);
                 }
