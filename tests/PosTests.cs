@@ -300,6 +300,19 @@ namespace ERP.Tests
             Assert.Contains("未能获取销售人员信息！", texts);
         }
 
+        // 查询 即时库存 after a sale with 满就减 and a coupon: the POS's virtual goods (满减金额, 优惠券) hold no stock.
+        [Fact]
+        public void TheStockLeavesOutThePosVirtualGoods()
+        {
+            Dialogs.Close(() =>
+            {
+                Sell(200, "POSX1", "POST1", "POSC1", "POSC2", "-10");
+                Assert.Equal(new[] { 15m, 10m }, new[] { "fmanjianjine", "fyouhuiquan" }.Select(c => Convert.ToDecimal(LastSale(c))));
+                var kc = (System.Data.DataTable)Shown(new list_jskc(all.allBills.库存管理_即时库存_查询)).grid1.DataSource;
+                Assert.Empty(kc.Select("品名 in ('满减金额','优惠券')"));
+            });
+        }
+
         [Fact]
         public void RoundingOffAndChange()
         {

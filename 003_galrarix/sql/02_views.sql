@@ -1,4 +1,4 @@
--- Views read by name. Stock t_kcmxb counts approved entries (header fshr>0, entry fshzt=1): fio=1 into frkc, fio=-1 out of fckc; a 平价调拨 (2410) entry does both.
+-- Views read by name. Stock t_kcmxb counts approved entries (header fshr>0, entry fshzt=1): fio=1 into frkc, fio=-1 out of fckc; a 平价调拨 (2410) entry does both; the POS's virtual goods (年份 100 优惠券, 101 满减金额) hold no stock.
 CREATE VIEW t_kcmxb AS
 select fwl, fck, fsx1, fsx2, fsx3, fsx4, fsx5, fsx6, sum(fsl) fsl from (
 select t2.fwl, t2.frkc fck, isnull(t2.fsx1,0) fsx1, isnull(t2.fsx2,0) fsx2, isnull(t2.fsx3,0) fsx3, isnull(t2.fsx4,0) fsx4, isnull(t2.fsx5,0) fsx5, isnull(t2.fsx6,0) fsx6, t2.fsl fsl
@@ -6,7 +6,7 @@ from t_iostockentry t2 inner join t_iostock t1 on t1.fid=t2.fid where t1.fshr>0 
 union all
 select t2.fwl, t2.fckc fck, isnull(t2.fsx1,0) fsx1, isnull(t2.fsx2,0) fsx2, isnull(t2.fsx3,0) fsx3, isnull(t2.fsx4,0) fsx4, isnull(t2.fsx5,0) fsx5, isnull(t2.fsx6,0) fsx6, -t2.fsl fsl
 from t_iostockentry t2 inner join t_iostock t1 on t1.fid=t2.fid where t1.fshr>0 and t2.fshzt=1 and (t2.fio=-1 or t2.ftype=2410)
-) t group by fwl, fck, fsx1, fsx2, fsx3, fsx4, fsx5, fsx6
+) t where fwl not in (select fid from t_wl where fhpnf in ('100','101')) group by fwl, fck, fsx1, fsx2, fsx3, fsx4, fsx5, fsx6
 GO
 -- One row per barcode (t_wlsx); a product without barcode rows shows once with attribute ids 0. _sp_printlable's #tmp_lable repeats these columns in this order.
 CREATE VIEW v_wlsx AS
