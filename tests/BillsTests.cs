@@ -243,6 +243,67 @@ namespace ERP.Tests
             });
         }
 
+        // Job 34: 其他功能 › 选择商品 on a 销售出库 opens the goods picker (selsp) on its warehouse; the goods ticked with their
+        // quantities (导入, 完成) become its lines and are saved with it.
+        [Fact]
+        public void GoodsChosenInThePickerAreSavedAsTheBillsLines()
+        {
+            int fid = 0;
+            Dialogs.Run(() =>
+            {
+                var f = Shown(new bill_xsck());
+                Heads(f);
+                f.rMenuOrther.Items.Cast<ToolStripItem>().First(i => i.Text == "选择商品").PerformClick();
+                f.btnSaveBill.PerformClick();
+                fid = f.billcls.b.billFID;
+            }, g =>
+            {
+                if (!(g is selsp s) || !s.Visible) return false;
+                Field<DevExpress.XtraEditors.CheckEdit>(s, "fbxslkc").Checked = false;
+                var v = Field<DevExpress.XtraGrid.Views.Grid.GridView>(s, "view1");
+                Assert.NotNull(v.Columns["【出仓】库存"]);
+                foreach (var (txm, n) in new[] { ("T96A", 2m), ("T96B", 3m) })
+                {
+                    int i = Enumerable.Range(0, v.DataRowCount).First(r => (string)v.GetRowCellValue(r, "条形码") == txm);
+                    v.SetRowCellValue(i, "选择", true);
+                    v.SetRowCellValue(i, "填写数量", n);
+                }
+                Field<DevExpress.XtraEditors.SimpleButton>(s, "btninsp").PerformClick();
+                Field<DevExpress.XtraEditors.SimpleButton>(s, "btnselok").PerformClick();
+                return true;
+            });
+            Assert.Equal(new[] { "T96B 3 24", "T96A 2 160" }, Entries(fid)); // in the picker's order
+        }
+
+        // Job 34: 其他功能 › 扫码录入 on a 其它入库: each scanned code adds a line, "/3" sets the last line's quantity; saved.
+        [Fact]
+        public void ScannedCodesAreSavedAsTheBillsLines()
+        {
+            int fid = 0;
+            Dialogs.Run(() =>
+            {
+                var f = Shown(new bill_qtrk());
+                Heads(f);
+                f.rMenuOrther.Items.Cast<ToolStripItem>().First(i => i.Text == "扫码录入").PerformClick();
+                f.btnSaveBill.PerformClick();
+                fid = f.billcls.b.billFID;
+            }, g =>
+            {
+                if (!(g is insert_saoma s) || !s.Visible) return false;
+                foreach (string code in new[] { "T96A", "/3", "T96B" })
+                {
+                    Field<TextBox>(s, "ftxm").Text = code;
+                    Call(s, "ftxm_PreviewKeyDown", s, new PreviewKeyDownEventArgs(Keys.Enter));
+                }
+                s.Close();
+                return true;
+            });
+            Assert.Equal(new[] { "T96A 3 150", "T96B 1 5" }, Entries(fid));
+        }
+
+        static string[] Entries(int fid) => all.sql.getParamDt("select ftxm, fsl, fje from t_iostockentry where fid=@p0 order by fentryid", fid).Rows.Cast<System.Data.DataRow>()
+            .Select(r => $"{r[0]} {r[1]:0.##} {r[2]:0.##}").ToArray();
+
         // Saving rules: a new bill is saved under the number it shows (t_fzzl 107) and the next takes the next number; a
         // second 保存 of the same bill adds nothing; 上一单/下一单 go between the bills.
         [Fact]

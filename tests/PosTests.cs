@@ -396,21 +396,24 @@ namespace ERP.Tests
         [Fact]
         public void TheGoodsPickerKeepsItsHiddenColumns()
         {
-            Dialogs.Close(() =>
+            Dialogs.Run(() =>
             {
                 var f = new selsp(0, "", true, true);
                 f.Show();
                 Field<CheckEdit>(f, "fbxslkc").Checked = false;
                 var v = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view1");
                 Assert.Contains("POSA1", Enumerable.Range(0, v.DataRowCount).Select(i => v.GetRowCellValue(i, "条形码")));
-                var chooser = new setViewColsVisible(v, "selSP_SelCols1", "selSP_hideCols");
-                chooser.Show();
-                chooser.lstCols.SetItemChecked(chooser.lstCols.Items.IndexOf("品牌"), false);
-                chooser.btnOk.PerformClick();
+                Call(f, "btnShowOrHideCols_Click", Field<SimpleButton>(f, "btnShowOrHideCols"), EventArgs.Empty); // 显示隐藏列
                 Assert.False(v.Columns["品牌"].Visible);
                 string xml = Application.StartupPath + "\\Select Language\\Chinese.xml";
                 Assert.Equal("品牌", all.getValueFromXmlFile("selSP_hideCols", xml));
                 all.setValueOfXmlFile("selSP_hideCols", "", xml);
+            }, g =>
+            {
+                if (!(g is setViewColsVisible chooser) || !chooser.Visible) return false;
+                chooser.lstCols.SetItemChecked(chooser.lstCols.Items.IndexOf("品牌"), false);
+                chooser.btnOk.PerformClick();
+                return true;
             });
         }
     }

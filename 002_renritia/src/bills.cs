@@ -1,71 +1,105 @@
+using System.Windows.Forms;
 using galrarix;
 
 namespace renritia
 {
     // The grid bills: each its bill class, bill id and own header fields (named as t_iostock / t_iocw / t_cuxiao
     // columns: fwldw supplier or customer, fckc/frkc warehouses out/in, fjbr handler, fqssj/fjzsj promotion period).
-    public class bill_cgdd : frmBill
+    /// <summary>
+    /// A goods bill (cls_iowl): 其他功能 › 选择商品 (selsp, the goods of its warehouse) and 扫码录入 (insert_saoma) put the
+    /// chosen or scanned goods into its lines. Both write the line they add at RowCount - 2, above a new-item row at
+    /// the bottom: the lines have one while they are open, read-only meanwhile (they are modal) so that the new-item
+    /// row holds no line of its own.
+    /// </summary>
+    public class bill_iowl : frmBill
+    {
+        public bill_iowl()
+        {
+            rMenuOrther.Items.Add("选择商品", null, (s, e) =>
+            {
+                Control ck = pnlMain_Top.Controls["fckc"] ?? pnlMain_Top.Controls["frkc"];
+                int id;
+                int.TryParse(System.Convert.ToString(ck == null ? null : ((dynamic)ck).EditValue), out id);
+                open(new selsp(id, ck == null ? "" : ck.Text, true, true));
+            });
+            rMenuOrther.Items.Add("扫码录入", null, (s, e) => open(new insert_saoma()));
+        }
+
+        void open(Form _f)
+        {
+            ((dynamic)_f).dyform = this;
+            bool editable = view1.OptionsBehavior.Editable;
+            view1.OptionsBehavior.Editable = false;
+            view1.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            _f.StartPosition = FormStartPosition.CenterScreen;
+            _f.ShowDialog();
+            view1.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.None;
+            view1.OptionsBehavior.Editable = editable;
+        }
+    }
+
+    public class bill_cgdd : bill_iowl
     {
         public cls_iowl billcls = new cls_iowl();
         public bill_cgdd() { lookup("fwldw", "供应商", "供应商资料", true); lookup("frkc", "入库仓", "仓库资料", true); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.采购订单); }
     }
 
-    public class bill_cgrk : frmBill
+    public class bill_cgrk : bill_iowl
     {
         public cls_iowl billcls = new cls_iowl();
         public bill_cgrk() { lookup("fwldw", "供应商", "供应商资料", true); lookup("frkc", "入库仓", "仓库资料", true); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.采购入库); }
     }
 
-    public class bill_xsdd : frmBill
+    public class bill_xsdd : bill_iowl
     {
         public cls_iowl billcls = new cls_iowl();
         public bill_xsdd() { lookup("fwldw", "客户", "客户资料", true); lookup("fckc", "出库仓", "仓库资料", true); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.销售订单); }
     }
 
-    public class bill_xsck : frmBill
+    public class bill_xsck : bill_iowl
     {
         public cls_iowl billcls = new cls_iowl();
         public bill_xsck() { lookup("fwldw", "客户", "客户资料", true); lookup("fckc", "出库仓", "仓库资料", true); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.销售出库); }
     }
 
-    public class bill_pjdb : frmBill
+    public class bill_pjdb : bill_iowl
     {
         public cls_iowl billcls = new cls_iowl();
         public bill_pjdb() { lookup("fckc", "调出仓", "仓库资料", true); lookup("frkc", "调入仓", "仓库资料", true); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.平价调拨); }
     }
 
-    public class bill_qtrk : frmBill
+    public class bill_qtrk : bill_iowl
     {
         public cls_iowl billcls = new cls_iowl();
         public bill_qtrk() { lookup("frkc", "入库仓", "仓库资料", true); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.其它入库); }
     }
 
-    public class bill_qtck : frmBill
+    public class bill_qtck : bill_iowl
     {
         public cls_iowl billcls = new cls_iowl();
         public bill_qtck() { lookup("fckc", "出库仓", "仓库资料", true); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.其它出库); }
     }
 
-    public class bill_pdfa : frmBill
+    public class bill_pdfa : bill_iowl
     {
         public cls_iowl billcls = new cls_iowl();
         public bill_pdfa() { lookup("fckc", "盘点仓", "仓库资料", true); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.盘点方案); }
     }
 
-    public class bill_pyrk : frmBill
+    public class bill_pyrk : bill_iowl
     {
         public cls_iowl billcls = new cls_iowl();
         public bill_pyrk() { lookup("frkc", "入库仓", "仓库资料", true); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.盘盈入库); }
     }
 
-    public class bill_pkck : frmBill
+    public class bill_pkck : bill_iowl
     {
         public cls_iowl billcls = new cls_iowl();
         public bill_pkck() { lookup("fckc", "出库仓", "仓库资料", true); lookup("fjbr", "经办人", "职员资料"); init(billcls, all.allBills.盘亏出库); }
     }
 
     /// <summary>生产配方: a named recipe (fname, its initials fzjm) and its goods lines.</summary>
-    public class bill_scpf : frmBill
+    public class bill_scpf : bill_iowl
     {
         public cls_iowl billcls = new cls_iowl();
         public DevExpress.XtraEditors.TextEdit fname, fzjm;
