@@ -161,6 +161,39 @@ namespace ERP.Tests
             Assert.Equal(2L, Convert.ToInt64(Scalar("select count(*) from t_cuxiaoentry where fid=@p0", cx)));
         }
 
+        // A line's lookup as its user picks in it: a double click on the second line's 收入账户 opens its list (the second
+        // click anew), the account's code typed into its find box and Enter fill the cell, and the bill saves the line.
+        [Fact]
+        public void LookupPickedWithEnterOnTheSecondLineIsSaved()
+        {
+            Exception error = null;
+            System.Threading.ThreadExceptionEventHandler failed = (s, e) => error = e.Exception;
+            Application.ThreadException += failed;
+            int fid = 0;
+            try
+            {
+                Dialogs.Close(() =>
+                {
+                    var f = Shown(new bill_qtsk());
+                    Lines(f, new object[] { "frzh", 94003, "fje", 50m }, new object[] { "fje", 30m });
+                    void pump() { for (int i = 0; i < 50; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); } }
+                    pump();
+                    f.view1.FocusedColumn = f.view1.Columns["frzh"];
+                    var cell = f.grid1.RectangleToScreen(f.grid1.GetCellDisplayRectangle(f.grid1.Columns["frzh"].Index, 1, false));
+                    foreach (var input in new[] { $"mousemove {cell.Left + 20} {cell.Top + cell.Height / 2} click --repeat 2 --delay 150 1", "type --delay 50 94003", "key Return" })
+                    {
+                        X.Tool("xdotool", input);
+                        pump();
+                    }
+                    f.btnSaveBill.PerformClick();
+                    fid = f.billcls.b.billFID;
+                });
+            }
+            finally { Application.ThreadException -= failed; }
+            Assert.Null(error);
+            Assert.Equal(80m, Convert.ToDecimal(Scalar("select sum(fje) from t_iocwentry where fid=@p0 and frzh=94003", fid)));
+        }
+
         // The rules a save rests on: required header fields (bills.checkmust), lines, the trial allowance (all.chkdogrs).
         [Fact]
         public void SaveNeedsHeaderLinesAndTrialRoom()

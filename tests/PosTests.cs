@@ -212,7 +212,6 @@ namespace ERP.Tests
                 var th = FindSale(f, no);
                 Tick(th, "POSA1");
                 var v2 = Field<DevExpress.XtraGrid.Views.Grid.GridView>(th, "view2");
-                ((DataGridView)v2.GridControl).AllowUserToAddRows = false; // the stand-in grid's own new row would add an empty line
                 v2.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, "品名/条形码", "POSB1");
                 Field<SimpleButton>(th, "btnHH").PerformClick();
                 Assert.Equal("换货套打", Scalar("select fdyfs from t_iostock where fsrcno=@p0", no));

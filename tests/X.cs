@@ -19,7 +19,7 @@ namespace ERP.Tests
             program = Process.Start(new ProcessStartInfo("mono", "UserInterface.exe") { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory });
         }
 
-        static string Tool(string exe, string args)
+        public static string Tool(string exe, string args)
         {
             var p = Process.Start(new ProcessStartInfo(exe, args) { UseShellExecute = false, RedirectStandardOutput = true });
             string o = p.StandardOutput.ReadToEnd();

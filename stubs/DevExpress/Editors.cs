@@ -422,12 +422,12 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemSearchLookUpEdit Properties => (RepositoryItemSearchLookUpEdit)props;
         protected override Size PopupSize => new Size(Math.Max(Width, 420), 300);
         protected override Control CreatePopupControl(string find) => SearchPanel(Properties, find, Pick);
-        /// A find box over a grid of the data source; Enter or a double click picks the focused row.
+        /// A find box over a grid of the data source; Enter or a click picks the focused row.
         internal static Control SearchPanel(RepositoryItemSearchLookUpEdit p, string find, Action<DataRow> pick)
         {
             var panel = new Panel();
-            var box = new TextBox { Dock = DockStyle.Top };
-            var grid = new DevExpress.XtraGrid.GridControl { Dock = DockStyle.Fill };
+            var box = new TextBox { Dock = DockStyle.Top, TabIndex = 0 };
+            var grid = new DevExpress.XtraGrid.GridControl { Dock = DockStyle.Fill, TabIndex = 1 };
             var view = p.View;
             grid.MainView = view;
             grid.DataSource = p.Table;
@@ -439,7 +439,7 @@ namespace DevExpress.XtraEditors
                 if (e.KeyCode == Keys.Enter) { e.SuppressKeyPress = true; pick(view.GetFocusedDataRow()); }
                 else if (e.KeyCode == Keys.Down) { e.Handled = true; grid.Focus(); }
             };
-            grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) pick(view.GetFocusedDataRow()); };
+            grid.CellClick += (s, e) => { if (e.RowIndex >= 0) pick(view.GetFocusedDataRow()); };
             grid.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { e.Handled = true; pick(view.GetFocusedDataRow()); } };
             panel.HandleCreated += (s, e) => { box.Text = find ?? ""; box.SelectionStart = box.Text.Length; box.Focus(); };
             return panel;
