@@ -110,16 +110,15 @@ namespace ERP.Tests
                 Shown(f).btnPrintViewBill.PerformClick();
             }, f =>
             {
-                var p = f as PrintPreviewDialog;
-                if (p == null && f.GetType() != typeof(Form)) return false;
-                seen.Add(p != null ? p.Document.GetType().Name : Flat(f).OfType<TextBox>().Select(t => t.Text).FirstOrDefault());
+                if (!(f is PrintPreviewDialog) && f.GetType() != typeof(Form)) return false;
+                seen.Add(string.Join("\n", Flat(f).Select(c => c is TextBox ? c.Text : c.AccessibleDescription)));
                 f.Close();
                 return true;
             });
             Assert.Empty(shown);
             Assert.Equal(3, seen.Count);
-            Assert.Equal("PrintDocument", seen[0]);
-            Assert.Equal("PrintDocument", seen[1]);
+            Assert.Contains("B84100", seen[0]);
+            Assert.Contains("打印衬衫", seen[1]);
             Assert.Contains("B84100", seen[2]);
         }
 
