@@ -113,6 +113,27 @@ namespace ERP.Tests
             Assert.Contains(shown, t => t.StartsWith("此资料在"));
         }
 
+        // 用户管理 shows the users' names as it opens (a row lower than its font shows no text under Mono).
+        [Fact]
+        public void UserListShowsTheNamesWhenItOpens()
+        {
+            Answer(() =>
+            {
+                var f = new userList();
+                f.Show();
+                Application.DoEvents();
+                DataGridView g = C(f, "grid1");
+                var r = g.GetCellDisplayRectangle(g.Columns["用户名"].Index, 0, true);
+                using (var b = new Bitmap(g.Width, g.Height))
+                {
+                    g.DrawToBitmap(b, new Rectangle(Point.Empty, g.Size));
+                    // the name's strokes: more colours than the row's and its lines'
+                    Assert.True(Enumerable.Range(r.Left, r.Width).SelectMany(x => Enumerable.Range(r.Top, r.Height).Select(y => b.GetPixel(x, y))).Distinct().Count() > 3);
+                }
+                f.Close();
+            });
+        }
+
         [Fact]
         public void RightsAreTickedSavedAndCopied()
         {
