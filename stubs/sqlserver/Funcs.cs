@@ -1,3 +1,4 @@
+// Part of the stand-in for SQL Server (a server that can't be had here; see Program.cs).
 // SQL Server's functions and implicit conversions, registered as SQLite functions (see Translator.cs).
 using System;
 using System.Globalization;

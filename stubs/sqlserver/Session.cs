@@ -1,3 +1,4 @@
+// Part of the stand-in for SQL Server (a server that can't be had here; see Program.cs).
 // One client connection: runs SQL batches and RPC calls on its own SQLite connection and answers in TDS tokens.
 using System;
 using System.Collections.Generic;

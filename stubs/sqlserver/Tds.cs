@@ -1,3 +1,4 @@
+// Part of the stand-in for SQL Server (a server that can't be had here; see Program.cs).
 // The TDS wire protocol (7.x) as SqlClient speaks it: packets, pre-login, login7, requests, result tokens.
 using System;
 using System.Collections.Generic;

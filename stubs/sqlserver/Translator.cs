@@ -1,3 +1,4 @@
+// Part of the stand-in for SQL Server (a server that can't be had here; see Program.cs).
 // Turns one parsed T-SQL statement (ScriptDom) into SQLite: the statement's own text is kept, and only the
 // nodes that differ are rewritten (identifiers, literals, functions, convert/cast, '+', TOP, UPDATE/DELETE … FROM, …).
 using System;
