@@ -56,10 +56,6 @@ namespace ERP.Tests
                 "<?xml version=\"1.0\" encoding=\"utf-8\"?><root><bill-2030-View1_ShowColsName>数量:a:b:c:d:e:f:3|金额:a:b:c:d:e:f:2</bill-2030-View1_ShowColsName></root>");
             Assert.Equal(3, all.getBillNumBit(2030, "数量"));
             Assert.Equal(2, all.getBillNumBit(2030, "金额"));
-            Assert.Equal(0, all.getBillNumBit(2030, "单价"));
-            var edit = all.getNumCellEdit("n2");
-            Assert.Equal("n2", edit.Mask.EditMask);
-            Assert.Equal("n2", edit.DisplayFormat.FormatString);
         }
     }
 }

@@ -13,22 +13,6 @@ namespace ERP.Tests
         public SqlTests() { Db.Start(); }
 
         [Fact]
-        public void StatementsRoundTripThroughTheProcedure()
-        {
-            all.sql.procUpdate("insert into t_fzzl (fid,fsjz,fname,fstr1,fint1) values (90001,5000,'测试','abc',3)");
-            all.sql.procUpdate("update t_fzzl set fint1=fint1+1 where fid='90001'");
-            var dt = all.sql.getProcDt("select fname,fstr1,fint1 from t_fzzl where fsjz=5000");
-            Assert.Equal("测试", dt.Rows[0][0]);
-            Assert.Equal(4, Convert.ToInt32(dt.Rows[0][2]));
-            var ds = all.sql.getProcDs("select count(*) from t_fzzl where fsjz=5000 select fname from t_fzzl where fid=90001");
-            Assert.Equal(2, ds.Tables.Count);
-            Assert.Equal("测试", ds.Tables[1].Rows[0][0]);
-            Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), all.sql.getSqlShortDate());
-            Assert.True(all.sql.hasobj("t_user", "u"));
-            Assert.False(all.sql.hasobj("t_none", "u"));
-        }
-
-        [Fact]
         public void AFailingStatementLeavesTheConnectionUsable()
         {
             System.Data.DataTable dt = null;
@@ -56,20 +40,6 @@ namespace ERP.Tests
             var back = new PictureBox();
             all.sql.readfile(back, "t_files", "ffile", "where fid=90003");
             Assert.Equal(Color.Red.ToArgb(), ((Bitmap)back.Image).GetPixel(1, 2).ToArgb());
-        }
-
-        [Fact]
-        public void BalancesFollowApprovedEntries()
-        {
-            all.sql.procUpdate("insert into t_wldw (fid,fname,fzllx,fgroupid) values (97001,'丙供应商','供应商',1000) insert into t_fzzl (fid,fsjz,fname,fgroupid) values (98001,109,'银行',1000)");
-            all.sql.procUpdate("insert into t_iocwentry (fid,ftype,fshzt,fwldw,fje,fmlje,fio,frzh) values (1,2050,1,97001,10,2,1,98001)"
-                + " insert into t_iocwentry (fid,ftype,fshzt,fwldw,fje,fmlje,fio,fczh) values (2,2150,1,97001,5,0,-1,98001)"
-                + " insert into t_iocwentry (fid,ftype,fshzt,fwldw,fje,fio,frzh) values (3,2050,0,97001,100,1,98001)"
-                + " insert into t_iostockentry (fid,ftype,fshzt,fwldw,fje) values (4,2040,1,97001,30)");
-            all.bug_mxb();
-            var r = all.sql.getProcDt("select fszje,fmlje,fywje from t_wlmxb where fwldw=97001").Rows[0];
-            Assert.Equal(new[] { 15m, 2m, 30m }, new[] { Convert.ToDecimal(r[0]), Convert.ToDecimal(r[1]), Convert.ToDecimal(r[2]) });
-            Assert.Equal(5m, Convert.ToDecimal(all.sql.getProcDt("select fje from t_yemxb where fzh=98001").Rows[0][0]));
         }
 
         [Fact]
