@@ -8,14 +8,13 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight, Left, Right }
+    public enum ImageLocation { Default, MiddleCenter, Left }
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
 
     public class BaseStyleControl : Button
@@ -23,15 +22,12 @@ namespace DevExpress.XtraEditors
         public BaseStyleControl() { Appearance.Bind(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public BorderStyles ButtonStyle { get; set; }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
-        public ToolTipIconType ToolTipIconType { get; set; }
     }
     public class BaseButton : BaseStyleControl
     {
         public DefaultBoolean ShowFocusRectangle { get; set; }
-        public bool AllowFocus { get; set; } = true;
     }
     public class SimpleButton : BaseButton { public ImageLocation ImageLocation { get; set; } }
 
@@ -43,7 +39,6 @@ namespace DevExpress.XtraEditors
         public LabelAutoSizeMode AutoSizeMode { get => mode; set { mode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; } }
         public bool LineVisible { get; set; }
         public Color LineColor { get; set; }
-        public bool AllowHtmlString { get; set; }
         protected override void OnPaint(PaintEventArgs e)
         {
             var h = Appearance.TextOptions.HAlignment; var v = Appearance.TextOptions.VAlignment;
@@ -60,7 +55,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         BorderStyles bs;
         public new BorderStyles BorderStyle { get => bs; set { bs = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; } }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -68,7 +62,6 @@ namespace DevExpress.XtraEditors
     {
         public XtraScrollableControl() { AutoScroll = true; Appearance.Bind(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 
     public class CheckEdit : CheckBox
@@ -143,11 +136,7 @@ namespace DevExpress.XtraEditors
             set { var old = this.value; this.value = Normalize(value); ShowValue(); if (!Equals(old, this.value)) RaiseChanged(); }
         }
         public override string Text { get => Box.Text; set => Box.Text = value ?? ""; }
-        public bool IsEditorActive => Box.Focused;
         public new bool Focus() => Box.Focus();
-        public void SelectAll() => Box.SelectAll();
-        public int SelectionStart { get => Box.SelectionStart; set => Box.SelectionStart = value; }
-        public int SelectionLength { get => Box.SelectionLength; set => Box.SelectionLength = value; }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Box.Focus(); }
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
         {
@@ -280,12 +269,10 @@ namespace DevExpress.XtraEditors
     {
         PopupForm popup;
         protected override bool ImplicitDropDown => true;
-        public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)props;
         protected override RepositoryItem CreateProperties() => new RepositoryItemPopupBase();
         protected virtual Control CreatePopupControl(string find) => null;
         protected virtual void PopupClosed(Control c) { c.Dispose(); }
         protected virtual Size PopupSize => new Size(Math.Max(Width, 300), 260);
-        public bool IsPopupOpen => popup != null;
         public void ShowPopup() => ShowPopup(null);
         internal void ShowPopup(string find)
         {
@@ -335,7 +322,6 @@ namespace DevExpress.XtraEditors
         protected override object Normalize(object v) => v is string s && DateTime.TryParse(s, out var d) ? d : v is string e && e.Trim() == "" ? null : v;
         protected override string FormatValue(object v) => v is DateTime d ? d.ToString(Fmt) : base.FormatValue(v);
         protected override object ParseText(string t) => t.Trim() == "" ? null : DateTime.TryParse(t, out var d) ? (object)d : t;
-        public DateTime DateTime { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }
         protected override Size PopupSize => new Size(240, 190);
         protected override Control CreatePopupControl(string find)
         {
@@ -351,7 +337,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateProperties() => new RepositoryItemComboBox();
         public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)props;
         public int SelectedIndex { get => Properties.Items.IndexOf(EditValue); set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
-        public object SelectedItem { get => SelectedIndex >= 0 ? EditValue : null; set => EditValue = value; }
         public event EventHandler SelectedIndexChanged;
         protected override Control CreatePopupControl(string find)
         {
@@ -411,8 +396,6 @@ namespace DevExpress.XtraEditors
         {
             if ((e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) && !props.ReadOnly) { EditValue = null; e.Handled = true; } else base.BoxKeyDown(e);
         }
-        public object GetSelectedDataRow() => Properties.FindRow(EditValue);
-        public object GetColumnValue(string field) { var r = Properties.FindRow(EditValue); return r != null && r.Table.Columns.Contains(field) ? r[field] : null; }
         internal void Pick(DataRow r) { if (r != null) EditValue = Properties.ValueMember != "" && r.Table.Columns.Contains(Properties.ValueMember) ? r[Properties.ValueMember] : r[0]; ClosePopup(); }
     }
 
@@ -475,7 +458,6 @@ namespace DevExpress.XtraEditors
         IEnumerable<string> Values(object v) => Convert.ToString(v).Split(Properties.SeparatorChar).Select(x => x.Trim()).Where(x => x != "");
         protected override string FormatValue(object v) => v == null || v == DBNull.Value ? "" : string.Join(", ", Values(v).Select(x => Properties.DisplayText(x)));
         public void RefreshEditValue() => ShowValue();
-        public void SetEditValue(object v) => EditValue = v;
         protected override Control CreatePopupControl(string find)
         {
             var t = Properties.Table; if (t == null) return null;

@@ -10,15 +10,15 @@ using System.Windows.Forms;
 namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
-    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum FormatType { None, Numeric }
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
     public enum WordWrap { Default, Wrap, NoWrap }
-    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
+    public enum ToolTipIconType { None }
     public class KeyShortcut { public Keys Key { get; } public KeyShortcut(Keys key) { Key = key; } }
     public class FormatInfo { public FormatType FormatType { get; set; } public string FormatString { get; set; } = ""; }
     public class AppearanceOptions { public bool UseFont { get; set; } public bool UseForeColor { get; set; } public bool UseBackColor { get; set; } public bool UseTextOptions { get; set; } public bool UseBorderColor { get; set; } public bool UseImage { get; set; } }
-    public class TextOptions { public HorzAlignment HAlignment { get; set; } public VertAlignment VAlignment { get; set; } public WordWrap WordWrap { get; set; } public StringTrimming Trimming { get; set; } }
+    public class TextOptions { public HorzAlignment HAlignment { get; set; } public VertAlignment VAlignment { get; set; } public WordWrap WordWrap { get; set; } }
 
     /// One appearance class for every control and part (rows, headers, tab headers...): Font/ForeColor/BackColor reach the owning control.
     public class AppearanceObject
@@ -30,16 +30,13 @@ namespace DevExpress.Utils
         public Color BackColor { get => back; set { back = value; Changed?.Invoke(this); } }
         public Color BackColor2 { get; set; }
         public Color BorderColor { get; set; }
-        public Image Image { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
         readonly Dictionary<string, AppearanceObject> parts = new Dictionary<string, AppearanceObject>();
         AppearanceObject Part([CallerMemberName] string n = null) => parts.TryGetValue(n, out var a) ? a : parts[n] = new AppearanceObject();
         public AppearanceObject HeaderPanel => Part(); public AppearanceObject Row => Part(); public AppearanceObject FooterPanel => Part();
         public AppearanceObject FilterPanel => Part(); public AppearanceObject FocusedRow => Part(); public AppearanceObject SelectedRow => Part();
-        public AppearanceObject EvenRow => Part(); public AppearanceObject OddRow => Part(); public AppearanceObject GroupRow => Part();
-        public AppearanceObject Header => Part(); public AppearanceObject PageClient => Part(); public AppearanceObject HeaderActive => Part();
-        public AppearanceObject FocusedCell => Part(); public AppearanceObject Empty => Part();
+        public AppearanceObject Header => Part(); public AppearanceObject PageClient => Part();
         internal void Bind(Control c)
         {
             Changed = a => { if (a.font != null) c.Font = a.font; if (!a.fore.IsEmpty) c.ForeColor = a.fore; if (!a.back.IsEmpty) c.BackColor = a.back; };
@@ -58,58 +55,44 @@ namespace DevExpress.Utils
         public bool ReadOnly { get => G(false); set => S(value); }
         public bool AllowEdit { get => G(true); set => S(value); }
         public bool TabStop { get => G(true); set => S(value); }
-        public bool AllowFocus { get => G(true); set => S(value); }
         public bool AllowSort { get => G(true); set => S(value); }
         public bool AllowFilter { get => G(true); set => S(value); }
         public bool AllowAutoFilter { get => G(true); set => S(value); }
         public bool AllowColumnMoving { get => G(true); set => S(value); }
         public bool AllowColumnResizing { get => G(true); set => S(value); }
         public bool AllowQuickHideColumns { get => G(true); set => S(value); }
-        public bool AllowGroup { get => G(true); set => S(value); }
-        public bool AllowMove { get => G(true); set => S(value); }
-        public bool AllowSize { get => G(true); set => S(value); }
-        public bool FixedWidth { get => G(false); set => S(value); }
         public bool ShowGroupPanel { get => G(true); set => S(value); }
         public bool ShowFooter { get => G(false); set => S(value); }
         public bool ShowIndicator { get => G(true); set => S(value); }
         public bool ShowColumns { get => G(true); set => S(value); }
         public bool ShowHorzLines { get => G(true); set => S(value); }
-        public bool ShowVertLines { get => G(true); set => S(value); }
         public bool ShowIndentAsRowStyle { get => G(false); set => S(value); }
         public bool ShowAutoFilterRow { get => G(false); set => S(value); }
         public bool ShowGroupedColumns { get => G(false); set => S(value); }
         public bool ColumnAutoWidth { get => G(true); set => S(value); }
         public bool RowAutoHeight { get => G(false); set => S(value); }
         public bool AllowHtmlDrawHeaders { get => G(false); set => S(value); }
-        public bool EnableAppearanceEvenRow { get => G(false); set => S(value); }
-        public bool EnableAppearanceOddRow { get => G(false); set => S(value); }
         public bool EnableAppearanceFocusedCell { get => G(true); set => S(value); }
-        public bool EnableAppearanceFocusedRow { get => G(true); set => S(value); }
         public bool MultiSelect { get => G(false); set => S(value); }
         public bool EnableColumnMenu { get => G(true); set => S(value); }
         public bool EnableFooterMenu { get => G(true); set => S(value); }
-        public bool EnableGroupPanelMenu { get => G(true); set => S(value); }
         public bool ShowAutoFilterRowItem { get => G(true); set => S(value); }
         public bool EnterMoveNextColumn { get => G(false); set => S(value); }
-        public bool AutoFocusNewRow { get => G(false); set => S(value); }
         public bool EnableFiltering { get => G(false); set => S(value); }
         public bool AllowColumnMRUFilterList { get => G(true); set => S(value); }
         public bool AllowFilterEditor { get => G(true); set => S(value); }
         public bool AllowMRUFilterList { get => G(true); set => S(value); }
         public bool AddNewColumns { get => G(true); set => S(value); }
-        public bool AutoPopulateColumns { get => G(true); set => S(value); }
-        public bool ImmediateUpdateRowPosition { get => G(true); set => S(value); }
         public DevExpress.XtraGrid.Views.Grid.NewItemRowPosition NewItemRowPosition { get => G(DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.None); set => S(value); }
         public DevExpress.XtraGrid.Columns.AutoFilterCondition AutoFilterCondition { get => G(DevExpress.XtraGrid.Columns.AutoFilterCondition.Default); set => S(value); }
         public DevExpress.XtraGrid.Columns.FilterPopupMode FilterPopupMode { get => G(DevExpress.XtraGrid.Columns.FilterPopupMode.Default); set => S(value); }
-        public DefaultBoolean ShowButtonMode { get => G(DefaultBoolean.Default); set => S(value); }
     }
 }
 
 namespace DevExpress.Data
 {
     public enum ColumnSortOrder { None, Ascending, Descending }
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+    public enum SummaryItemType { Sum, Min, Max, Count, Average }
 }
 
 namespace DevExpress.XtraSplashScreen
@@ -129,13 +112,12 @@ namespace DevExpress.XtraSplashScreen
             shown.Refresh();
         }
         public static void CloseForm() { var f = shown; shown = null; if (f != null && !f.IsDisposed) f.Close(); }
-        public static void CloseForm(bool throwException) => CloseForm();
     }
 }
 
 namespace DevExpress.XtraExport
 {
-    public interface IExportProvider { string FileName { get; } }
+    public interface IExportProvider { }
     /// Writes a header row and text rows to FileName in the provider's format.
     public abstract class ExportFileProvider : IExportProvider
     {
@@ -195,8 +177,7 @@ namespace DevExpress.XtraExport
 // Namespaces the code imports without using anything from them.
 namespace DevExpress.Data.Filtering { public class NsPlaceholder { } }
 namespace DevExpress.Json { public class NsPlaceholder { } }
-namespace DevExpress.LookAndFeel { public class UserLookAndFeel { public string SkinName { get; set; } public bool UseDefaultLookAndFeel { get; set; } = true; public object Style { get; set; } } }
-namespace DevExpress.Skins { public class NsPlaceholder { } }
+namespace DevExpress.LookAndFeel { public class UserLookAndFeel { public string SkinName { get; set; } } }
 namespace DevExpress.Utils.Menu { public class NsPlaceholder { } }
 namespace DevExpress.Utils.Win { public class NsPlaceholder { } }
 namespace DevExpress.XtraBars { public class NsPlaceholder { } }
@@ -211,19 +192,13 @@ namespace DevExpress.XtraExport.Xml { public class NsPlaceholder { } }
 namespace DevExpress.XtraGrid.Editors { public class NsPlaceholder { } }
 namespace DevExpress.XtraGrid.Layout { public class NsPlaceholder { } }
 namespace DevExpress.XtraGrid.Localization { public class NsPlaceholder { } }
-namespace DevExpress.XtraGrid.Menu { public class NsPlaceholder { } }
 namespace DevExpress.XtraGrid.Repository { public class NsPlaceholder { } }
-namespace DevExpress.XtraGrid.Views { public class NsPlaceholder { } }
 namespace DevExpress.XtraGrid.Views.BandedGrid { public class NsPlaceholder { } }
 namespace DevExpress.XtraGrid.Views.Card { public class NsPlaceholder { } }
-namespace DevExpress.XtraGrid.Views.Layout { public class NsPlaceholder { } }
 namespace DevExpress.XtraGrid.Views.Layout.Events { public class NsPlaceholder { } }
 namespace DevExpress.XtraGrid.Views.Layout.ViewInfo { public class NsPlaceholder { } }
-namespace DevExpress.XtraLayout { public class NsPlaceholder { } }
 namespace DevExpress.XtraLayout.Utils { public class NsPlaceholder { } }
-namespace DevExpress.XtraPivotGrid { public class NsPlaceholder { } }
 namespace DevExpress.XtraPivotGrid.Data { public class NsPlaceholder { } }
-namespace DevExpress.XtraPrinting { public class NsPlaceholder { } }
 namespace DevExpress.XtraPrinting.BarCode { public class NsPlaceholder { } }
 namespace DevExpress.XtraPrintingLinks { public class NsPlaceholder { } }
 namespace DevExpress.XtraReports.UI { public class NsPlaceholder { } }

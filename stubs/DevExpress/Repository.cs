@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
-using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.Controls;
@@ -12,7 +11,7 @@ using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom }
+    public enum MaskType { None, Numeric }
     public class MaskProperties
     {
         internal Action Changed;
@@ -20,25 +19,19 @@ namespace DevExpress.XtraEditors.Mask
         public MaskType MaskType { get => type; set { type = value; Changed?.Invoke(); } }
         public string EditMask { get => mask; set { mask = value ?? ""; Changed?.Invoke(); } }
         public bool UseMaskAsDisplayFormat { get => useDisplay; set { useDisplay = value; Changed?.Invoke(); } }
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public bool SaveLiteral { get; set; } = true;
-        public bool ShowPlaceHolders { get; set; } = true;
-        public char PlaceHolder { get; set; } = '_';
-        public bool BeepOnError { get; set; }
     }
 }
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, OK, Plus, Minus, Redo, Undo, Delete, Search, Clear, DropDown, Ellipsis, Combo, SpinUp, SpinDown, SpinRight, SpinLeft }
-    public enum EditValueChangedFiringMode { Default, Buffered }
+    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Office2003 }
+    public enum ButtonPredefines { Glyph, Close, Up, Down, OK, Plus, Minus, Delete, Search, Clear, DropDown, Ellipsis, Combo }
+    public enum EditValueChangedFiringMode { Default }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
-    public enum BestFitMode { None, BestFit, BestFitResizePopup }
+    public enum BestFitMode { None, BestFitResizePopup }
 
     public class EditorButton
     {
-        public EditorButton() : this(ButtonPredefines.Combo) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ImageLocation imageLocation,
             Image image, KeyShortcut shortcut, SerializableAppearanceObject appearance, string toolTip, object tag, object superTip, bool enableImageTransparency)
@@ -71,8 +64,6 @@ namespace DevExpress.XtraEditors.Controls
     public class ComboBoxItemCollection : Collection<object>
     {
         public void AddRange(object[] items) { foreach (var o in items) Add(o); }
-        public void BeginUpdate() { }
-        public void EndUpdate() { }
     }
     public class ButtonPressedEventArgs : EventArgs { public ButtonPressedEventArgs(EditorButton button) { Button = button; } public EditorButton Button { get; } }
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
@@ -87,17 +78,12 @@ namespace DevExpress.XtraEditors.Repository
         protected void OnChanged() => Changed?.Invoke();
         bool ro; string nullText = "";
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
         public bool ReadOnly { get => ro; set { ro = value; OnChanged(); } }
         public string NullText { get => nullText; set { nullText = value ?? ""; OnChanged(); } }
         public string Name { get; set; }
         public bool AutoHeight { get; set; } = true;
         public BorderStyles BorderStyle { get; set; }
         public string AccessibleDescription { get; set; }
-        public string AccessibleName { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         public void BeginInit() { }
@@ -107,7 +93,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         string caption = "";
         public string Caption { get => caption; set { caption = value ?? ""; OnChanged(); } }
-        public HorzAlignment GlyphAlignment { get; set; }
     }
     public class RepositoryItemCheckEdit : BaseRepositoryItemCheckEdit { }
     public class RepositoryItemTextEdit : RepositoryItem
@@ -121,15 +106,11 @@ namespace DevExpress.XtraEditors.Repository
         public int MaxLength { get => maxLen; set { maxLen = value; OnChanged(); } }
         public bool ValidateOnEnterKey { get; set; }
         public string NullValuePrompt { get; set; }
-        public bool NullValuePromptShowForEmptyValue { get; set; }
-        public CharacterCasing CharacterCasing { get; set; }
     }
     public class RepositoryItemHyperLinkEdit : RepositoryItemTextEdit
     {
         public event EventHandler Click;
         internal void RaiseClick(object sender) => Click?.Invoke(sender, EventArgs.Empty);
-        public string Caption { get; set; }
-        public bool SingleClick { get; set; }
     }
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
@@ -144,19 +125,12 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
         public bool PopupSizeable { get; set; } = true;
-        public bool ShowPopupShadow { get; set; } = true;
         public int DropDownRows { get; set; } = 7;
-        public Size PopupFormSize { get; set; }
-        public Size PopupFormMinSize { get; set; }
         public BestFitMode BestFitMode { get; set; }
     }
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
     {
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
-        public DefaultBoolean VistaDisplayMode { get; set; }
-        public DefaultBoolean VistaEditTime { get; set; }
-        public DateTime MinValue { get; set; }
-        public DateTime MaxValue { get; set; }
     }
     public class RepositoryItemComboBox : RepositoryItemPopupBase
     {
@@ -167,7 +141,6 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MaxValue { get; set; }
         public decimal MinValue { get; set; }
         public decimal Increment { get; set; } = 1;
-        public bool IsFloatValue { get; set; } = true;
     }
     /// Settings of the editors that show one row of a data source: value member stored, display member shown.
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
@@ -194,8 +167,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemSearchLookUpEdit : RepositoryItemLookUpEditBase
     {
         public DevExpress.XtraGrid.Views.Grid.GridView View { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridView();
-        public bool ShowClearButton { get; set; } = true;
-        public bool ShowFooter { get; set; }
     }
     public class RepositoryItemTreeListLookUpEdit : RepositoryItemLookUpEditBase
     {

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTab.ViewInfo;
 
@@ -20,7 +19,7 @@ namespace DevExpress.XtraTab.ViewInfo
 
 namespace DevExpress.XtraTab
 {
-    public enum ClosePageButtonShowMode { Default, InActiveTabPageHeader, InAllTabPageHeaders, InActiveTabPageAndTabControlHeader, InAllTabPagesAndTabControlHeader, InActiveTabPageHeaderAndOnMouseHover, InTabControlHeader }
+    public enum ClosePageButtonShowMode { Default, InActiveTabPageHeaderAndOnMouseHover }
     public class TabPageChangedEventArgs : EventArgs
     {
         public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
@@ -33,11 +32,6 @@ namespace DevExpress.XtraTab
         public XtraTabPage() { UseVisualStyleBackColor = false; Appearance.PageClient.Changed = a => { if (!a.BackColor.IsEmpty) BackColor = a.BackColor; }; }
         public DefaultBoolean ShowCloseButton { get; set; } = DefaultBoolean.Default;
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool PageEnabled { get => Enabled; set => Enabled = value; }
-        public bool PageVisible { get; set; } = true;
-        public Image Image { get; set; }
-        public string Tooltip { get; set; }
-        public int TabPageWidth { get; set; }
     }
 
     /// CloseButtonClick is raised with a ClosePageButtonEventArgs when the × of a page header is clicked.
@@ -54,11 +48,8 @@ namespace DevExpress.XtraTab
         public DefaultBoolean HeaderAutoFill { get; set; }
         public DefaultBoolean MultiLine { get => Multiline ? DefaultBoolean.True : DefaultBoolean.False; set => Multiline = value == DefaultBoolean.True; }
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearancePage { get; } = new AppearanceObject();
         public BorderStyles BorderStyle { get; set; }
         public BorderStyles BorderStylePage { get; set; }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public object Images { get => ImageList; set => ImageList = value as ImageList; }
         public void BeginInit() { }
         public void EndInit() { }
         bool Closable(TabPage p) => (ClosePageButtonShowMode != ClosePageButtonShowMode.Default || ShowCloseButton == DefaultBoolean.True)

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
@@ -19,18 +18,12 @@ namespace DevExpress.XtraTreeList.Nodes
         internal TreeListNode(DataRow row, object key) { Row = row; Key = key; }
         public DataRow Row { get; }
         public object Key { get; }
-        public int Id => Row == null ? -1 : Row.Table.Rows.IndexOf(Row);
-        public TreeListNode ParentNode => Parent as TreeListNode;
-        public bool HasChildren => Nodes.Count > 0;
-        public bool Expanded { get => IsExpanded; set { if (value) Expand(); else Collapse(); } }
-        public TreeList TreeList => TreeView as TreeList;
         public object GetValue(object column)
         {
             var f = column is TreeListColumn c ? c.FieldName : Convert.ToString(column);
             return Row != null && Row.Table.Columns.Contains(f) ? Row[f] : null;
         }
         public string GetDisplayText(object column) => Convert.ToString(GetValue(column));
-        public object this[object column] { get => GetValue(column); set { var f = column is TreeListColumn c ? c.FieldName : Convert.ToString(column); Row[f] = value ?? DBNull.Value; } }
     }
 }
 
@@ -44,20 +37,10 @@ namespace DevExpress.XtraTreeList.Columns
         public string Caption { get; set; }
         public bool Visible { get => visible; set { visible = value; Tree?.RefreshTexts(); } }
         public int VisibleIndex { get; set; }
-        public int Width { get; set; } = 100;
-        public int MinWidth { get; set; }
-        public OptionsBag OptionsColumn { get; } = new OptionsBag();
-        public FormatInfo Format { get; } = new FormatInfo();
-        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
-        public int AbsoluteIndex => Tree?.Columns.IndexOf(this) ?? -1;
     }
     public class TreeListColumnCollection : DevExpress.XtraGrid.NotifyingCollection<TreeListColumn>
     {
         public TreeListColumn this[string fieldName] => this.FirstOrDefault(c => c.FieldName == fieldName) ?? this.FirstOrDefault(c => c.Name == fieldName);
-        public TreeListColumn Add() { var c = new TreeListColumn(); Add(c); return c; }
-        public TreeListColumn AddField(string fieldName) { var c = new TreeListColumn { FieldName = fieldName }; Add(c); return c; }
-        public TreeListColumn ColumnByFieldName(string fieldName) => this[fieldName];
     }
 }
 
@@ -70,7 +53,6 @@ namespace DevExpress.XtraTreeList
         public Graphics Graphics { get; } public Rectangle Bounds { get; } public TreeListNode Node { get; } public TreeListColumn Column { get; }
         public string CellText { get; set; }
         public BaseEditViewInfo EditViewInfo { get; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public bool Handled { get; set; }
     }
     public delegate void CustomDrawNodeCellEventHandler(object sender, CustomDrawNodeCellEventArgs e);
@@ -93,7 +75,6 @@ namespace DevExpress.XtraTreeList
         public object DataSource { get => data; set { data = value; if (Columns.Count == 0) PopulateColumns(); Build(); } }
         public string KeyFieldName { get => key; set { key = value ?? ""; Build(); } }
         public string ParentFieldName { get => parent; set { parent = value ?? ""; Build(); } }
-        public object RootValue { get; set; }
         public TreeListColumnCollection Columns { get; } = new TreeListColumnCollection();
         public OptionsBag OptionsBehavior { get; } = new OptionsBag();
         public OptionsBag OptionsView { get; } = new OptionsBag();
@@ -101,18 +82,11 @@ namespace DevExpress.XtraTreeList
         public OptionsBag OptionsFilter { get; } = new OptionsBag();
         public OptionsBag OptionsMenu { get; } = new OptionsBag();
         public OptionsBag OptionsLayout { get; } = new OptionsBag();
-        public OptionsBag OptionsPrint { get; } = new OptionsBag();
-        public OptionsBag OptionsFind { get; } = new OptionsBag();
-        public OptionsBag OptionsCustomization { get; } = new OptionsBag();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public new System.Windows.Forms.BorderStyle BorderStyle { get => base.BorderStyle; set => base.BorderStyle = value; }
         public event CustomDrawNodeCellEventHandler CustomDrawNodeCell;
         public event FocusedNodeChangedEventHandler FocusedNodeChanged;
         DataTable Table => data as DataTable ?? (data as DataView)?.Table;
         public void BeginInit() { }
         public void EndInit() { }
-        public void BeginUpdateTree() => BeginUpdate();
         public void PopulateColumns()
         {
             var t = Table; if (t == null) return;
@@ -155,18 +129,12 @@ namespace DevExpress.XtraTreeList
             var c = TextColumn; if (c == null) return;
             foreach (var n in AllNodes) n.Text = n.GetDisplayText(c);
         }
-        public void RefreshDataSource() => Build();
         public TreeListNode FindNodeByKeyID(object keyValue) => keyValue == null ? null : AllNodes.FirstOrDefault(n => Convert.ToString(n.Key) == Convert.ToString(keyValue));
-        public TreeListNode FindNodeByFieldValue(string field, object value) => AllNodes.FirstOrDefault(n => Convert.ToString(n.GetValue(field)) == Convert.ToString(value));
-        public object GetDataRecordByNode(TreeListNode node) => node?.Row;
         public TreeListNode FocusedNode
         {
             get => SelectedNode as TreeListNode;
             set { SelectedNode = value == null ? null : value.TreeView == this ? value : FindNodeByKeyID(value.Key); }
         }
-        public TreeListColumn FocusedColumn { get => TextColumn; set { } }
-        public void BestFitColumns() { }
-        public void MoveFirst() => SelectedNode = Nodes.Count > 0 ? Nodes[0] : null;
         protected override void OnAfterSelect(TreeViewEventArgs e)
         {
             base.OnAfterSelect(e);
