@@ -22,7 +22,7 @@ namespace ERP.Tests
             program = Process.Start(start);
         }
 
-        static string Tool(string exe, string args)
+        public static string Tool(string exe, string args)
         {
             var p = Process.Start(new ProcessStartInfo(exe, args) { UseShellExecute = false, RedirectStandardOutput = true });
             string o = p.StandardOutput.ReadToEnd();
