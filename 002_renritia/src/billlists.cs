@@ -9,11 +9,7 @@ namespace renritia
     /// </summary>
     public class list_bill<T> : frmList where T : Form, new()
     {
-        public list_bill(all.allBills _allBill, all.allFZZLIDS _allFZZLID, string _rightName = null) : base(_allBill, _allFZZLID, _rightName)
-        {
-            dateField = "日期";
-            search();
-        }
+        public list_bill(all.allBills _allBill, all.allFZZLIDS _allFZZLID, string _rightName = null) : base(_allBill, _allFZZLID, _rightName, "日期") { }
 
         protected override Form newEditor() { return new T(); }
     }

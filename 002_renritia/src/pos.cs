@@ -56,11 +56,7 @@ namespace renritia
     /// </summary>
     public class list_posck : frmList
     {
-        public list_posck(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID, "POS销售")
-        {
-            dateField = "日期";
-            search();
-        }
+        public list_posck(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID, "POS销售", "日期") { }
 
         // 日期 is text (yyyy-MM-dd), so the range goes as text too.
         protected override DataTable query()

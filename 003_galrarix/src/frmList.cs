@@ -38,9 +38,11 @@ namespace galrarix
         public frmList() { }
 
         /// <param name="_rightName">the rights' prefix as userList names them (…-可进, …-查询); the bill's name when null</param>
-        public frmList(all.allBills _allBill, all.allFZZLIDS _allFZZLID, string _rightName = null)
+        /// <param name="_dateField">the view's date column (dateField), set before the first query</param>
+        public frmList(all.allBills _allBill, all.allFZZLIDS _allFZZLID, string _rightName = null, string _dateField = "")
         {
             allFZZLID = _allFZZLID;
+            dateField = _dateField;
             b.infoBills(_allBill);
             b.rightNameStr = _rightName ?? b.billName;
             b.getBillVarInfo(b.billID);
