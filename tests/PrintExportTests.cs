@@ -40,8 +40,6 @@ namespace ERP.Tests
                     $"insert into t_iostockentry (fid,ftype,fshzt,frq,fwl,{ck},fsl,fdj,fje,fio,fwldw) values ({fid},{type},1,'{rq}',84005,84004,{sl},10,{sl * 10},{io},84003)");
         }
 
-        static dynamic Field(object o, string name) { return o.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o); }
-
         static Control[] Flat(Control c) { return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Flat(x))).ToArray(); }
 
         // Answers each file dialog (Mono's) with the next file; other forms go to onForm.
@@ -188,16 +186,16 @@ namespace ERP.Tests
                     if (s.GetType() != t) return false;
                     s.BeginInvoke((Action)(() =>
                     {
-                        var v = Field(s, "view1");
+                        var v = Field<dynamic>(s, "view1");
                         for (int i = 0; i < v.DataRowCount; i++) if (v.GetRowCellValue(i, "列名") == col) v.SetRowCellValue(i, "隐藏列标志", true);
                         more?.Invoke(s);
-                        Field(s, "btnSetOk").PerformClick();
+                        Field<dynamic>(s, "btnSetOk").PerformClick();
                     }));
                     return true;
                 };
                 var shown = Dialogs.Run(() => Shown(new bill_cgrk()).btnSetBill.PerformClick(), tick(typeof(setBill), "颜色"));
                 shown.AddRange(Dialogs.Run(() => Shown(new list_cgrk(AB.采购管理_采购入库单_查询, AF.不属于某分组)).btnSetBillList.PerformClick(),
-                    tick(typeof(setBillList), "单号", s => Field(s, "fqsrqmrz").EditValue = "当日")));
+                    tick(typeof(setBillList), "单号", s => Field<dynamic>(s, "fqsrqmrz").EditValue = "当日")));
                 frmList rpt = null;
                 shown.AddRange(Dialogs.Run(() => { rpt = Shown(new list_cgtj(AB.业务分析_采购统计表_查询)); rpt.btnSetBillList.PerformClick(); }, tick(typeof(setReportList), "供应商")));
                 Assert.Equal(new[] { "设置成功了，需要重新打开单据才生效的！", "设置成功了，需要重新打开单据才生效的！", "设置成功了，需要重新打开报表才生效的！" }, shown);
@@ -279,7 +277,7 @@ namespace ERP.Tests
                 var f = Application.OpenForms.OfType<base_wl>().Last();
                 f.fsjz.EditValue = 84500; f.fname.EditValue = "拍照衬衫"; f.fjbdw.EditValue = 52; f.fks.EditValue = 25; f.fsyxb.EditValue = 37; f.fsyjj.EditValue = 32;
                 f.fsx1.EditValue = "41"; f.fsx2.EditValue = "47";
-                ((Button)Field(f, "button2")).PerformClick();
+                ((Button)Field<dynamic>(f, "button2")).PerformClick();
                 f.btnSaveBill.PerformClick();
                 int fid = f.billcls.b.billFID;
                 Assert.IsType<byte[]>(Scalar("select ffile from t_files where fbilltype=@p0 and fid=@p1", (int)AB.商品资料, fid));

@@ -75,7 +75,7 @@ namespace ERP.Tests
                 foreach (var c in codes)
                 {
                     f.ftxm.Text = c;
-                    typeof(b_possy).GetMethod("ftxm_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f.ftxm, new KeyPressEventArgs('\r') });
+                    Call(f, "ftxm_KeyPress", f.ftxm, new KeyPressEventArgs('\r'));
                 }
             }, form =>
             {

@@ -13,6 +13,7 @@ using galrarix;
 using Xunit;
 using Timer = System.Windows.Forms.Timer;
 using static ERP.Tests.Db;
+using static ERP.Tests.Dialogs;
 
 namespace ERP.Tests
 {
@@ -215,7 +216,7 @@ namespace ERP.Tests
                 Dialogs.Run(() =>
                 {
                     var m = new MainForm();
-                    m.GetType().GetMethod("lblReSetBgPic_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(m, new object[] { null, EventArgs.Empty });
+                    Call(m, "lblReSetBgPic_Click", null, EventArgs.Empty);
                     Assert.Equal(new Size(7, 3), ((PictureBox)C(m, "backgroundPicture")).Image.Size);
                     m.Dispose();
                 }, f =>
@@ -253,8 +254,6 @@ namespace ERP.Tests
             }
         }
 
-        static void Menu(MainForm m, string handler) => m.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(m, new object[] { null, EventArgs.Empty });
-
         [Fact]
         public void ListsOpenWithTheRightsUserListGives()
         {
@@ -266,7 +265,7 @@ namespace ERP.Tests
                 var shown = Dialogs.Close(() =>
                 {
                     var m = new MainForm();
-                    foreach (var h in new[] { "商品资料ToolStripMenuItem_Click", "资金账户资料ToolStripMenuItem_Click", "组织机构资料ToolStripMenuItem_Click", "客户资料ToolStripMenuItem_Click" }) Menu(m, h);
+                    foreach (var h in new[] { "商品资料ToolStripMenuItem_Click", "资金账户资料ToolStripMenuItem_Click", "组织机构资料ToolStripMenuItem_Click", "客户资料ToolStripMenuItem_Click" }) Call(m, h, null, EventArgs.Empty);
                     Assert.Equal(new[] { "我的工作台", "商品资料查询", "资金账户资料查询", "组织机构资料查询" }, ((DevExpress.XtraTab.XtraTabControl)C(m, "tabdetails")).TabPages.Cast<TabPage>().Select(p => p.Text));
                     m.Dispose();
                 });
@@ -282,12 +281,12 @@ namespace ERP.Tests
             {
                 var m = new MainForm();
                 var tabs = (DevExpress.XtraTab.XtraTabControl)C(m, "tabdetails");
-                Menu(m, "客户资料ToolStripMenuItem_Click");
-                Menu(m, "供应商资料ToolStripMenuItem_Click");
+                Call(m, "客户资料ToolStripMenuItem_Click", null, EventArgs.Empty);
+                Call(m, "供应商资料ToolStripMenuItem_Click", null, EventArgs.Empty);
                 var pages = tabs.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().ToList(); // 我的工作台, 客户, 供应商
                 var first = (Form)pages[1].Controls[0];
                 tabs.SelectedTabPage = pages[2];
-                m.GetType().GetMethod("tabdetails_CloseButtonClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(m, new object[] { tabs, new DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs(pages[1]) });
+                Call(m, "tabdetails_CloseButtonClick", tabs, new DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs(pages[1]));
                 Assert.Equal(new[] { pages[0], pages[2] }, tabs.TabPages.Cast<TabPage>());
                 Assert.True(first.IsDisposed);
                 Assert.False(((Form)pages[2].Controls[0]).IsDisposed);
