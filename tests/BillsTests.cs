@@ -310,7 +310,8 @@ namespace ERP.Tests
                 fid = f.billcls.b.billFID;
             }, g =>
             {
-                if (!(g is selsp s) || !s.Visible) return false;
+                // once its Load has filled the grid (the timer may tick while the dialog is being shown)
+                if (!(g is selsp s) || !s.Visible || Field<DevExpress.XtraGrid.Views.Grid.GridView>(s, "view1").Columns.Count == 0) return false;
                 Field<DevExpress.XtraEditors.CheckEdit>(s, "fbxslkc").Checked = false;
                 var v = Field<DevExpress.XtraGrid.Views.Grid.GridView>(s, "view1");
                 Assert.NotNull(v.Columns["【出仓】库存"]);
