@@ -397,7 +397,7 @@ namespace ERP.Tests
         {
             Dialogs.Run(() =>
             {
-                var f = new selsp(0, "", true, true);
+                using var f = new selsp(0, "", true, true); // closed at the end, so later tests' pickers are not confused with it
                 f.Show();
                 Field<CheckEdit>(f, "fbxslkc").Checked = false;
                 var v = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "view1");
