@@ -300,18 +300,9 @@ namespace ERP.Tests
         [Fact]
         public void GoodsChosenInThePickerAreSavedAsTheBillsLines()
         {
-            int fid = 0;
-            Dialogs.Run(() =>
+            int fid = SavedAfter(() => new bill_xsck(), "选择商品", g =>
             {
-                var f = Shown(new bill_xsck());
-                Heads(f);
-                f.rMenuOrther.Items.Cast<ToolStripItem>().First(i => i.Text == "选择商品").PerformClick();
-                f.btnSaveBill.PerformClick();
-                fid = f.billcls.b.billFID;
-            }, g =>
-            {
-                // once its Load has filled the grid (the timer may tick while the dialog is being shown)
-                if (!(g is selsp s) || !s.Visible || Field<DevExpress.XtraGrid.Views.Grid.GridView>(s, "view1").Columns.Count == 0) return false;
+                if (!(g is selsp s) || !s.Visible) return false;
                 Field<DevExpress.XtraEditors.CheckEdit>(s, "fbxslkc").Checked = false;
                 var v = Field<DevExpress.XtraGrid.Views.Grid.GridView>(s, "view1");
                 Assert.NotNull(v.Columns["【出仓】库存"]);
@@ -332,15 +323,7 @@ namespace ERP.Tests
         [Fact]
         public void ScannedCodesAreSavedAsTheBillsLines()
         {
-            int fid = 0;
-            Dialogs.Run(() =>
-            {
-                var f = Shown(new bill_qtrk());
-                Heads(f);
-                f.rMenuOrther.Items.Cast<ToolStripItem>().First(i => i.Text == "扫码录入").PerformClick();
-                f.btnSaveBill.PerformClick();
-                fid = f.billcls.b.billFID;
-            }, g =>
+            int fid = SavedAfter(() => new bill_qtrk(), "扫码录入", g =>
             {
                 if (!(g is insert_saoma s) || !s.Visible) return false;
                 foreach (string code in new[] { "T96A", "/3", "T96B" })
@@ -352,6 +335,21 @@ namespace ERP.Tests
                 return true;
             });
             Assert.Equal(new[] { "T96A 3 150", "T96B 1 5" }, Entries(fid));
+        }
+
+        // Opens a goods bill with its header filled, clicks its 其他功能 item (onForm works the form it opens), saves; the bill's fid.
+        static int SavedAfter(Func<frmBill> bill, string item, Func<Form, bool> onForm)
+        {
+            int fid = 0;
+            Dialogs.Run(() =>
+            {
+                var f = Shown(bill());
+                Heads(f);
+                f.rMenuOrther.Items.Cast<ToolStripItem>().First(i => i.Text == item).PerformClick();
+                f.btnSaveBill.PerformClick();
+                fid = ((dynamic)f).billcls.b.billFID;
+            }, onForm);
+            return fid;
         }
 
         static string[] Entries(int fid) => all.sql.getParamDt("select ftxm, fsl, fje from t_iostockentry where fid=@p0 order by fentryid", fid).Rows.Cast<System.Data.DataRow>()
