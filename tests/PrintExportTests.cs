@@ -318,6 +318,7 @@ namespace ERP.Tests
                 using (var x = new X(app))
                 {
                     Assert.True(x.Restarts());
+                    Assert.Equal(0, x.LeftWith);
                     Assert.Equal(new[] { "new", "old", "new" }, "abc".Select(n => File.ReadAllText(Path.Combine(app, n + ".txt"))));
                     Assert.Contains("<Version>2.0</Version>", File.ReadAllText(Path.Combine(app, "UpdateList.xml")));
                     Assert.True(x.Shown("用户登录"));

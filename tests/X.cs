@@ -79,6 +79,9 @@ namespace ERP.Tests
         // Whether the program ends by itself within 30 s.
         public bool Ends() { return program.WaitForExit(30000); }
 
+        // The exit code of the program that Restarts saw end.
+        public int LeftWith { get; private set; } = -1;
+
         // Whether the program ends and is started again from its folder (as AutoUpdate.exe does) within 30 s; X plays
         // the new one from then on.
         public bool Restarts()
@@ -86,7 +89,7 @@ namespace ERP.Tests
             string exe = Path.Combine(program.StartInfo.WorkingDirectory, "UserInterface.exe");
             for (int i = 0; i < 150 && Ends(); i++, Thread.Sleep(200))
                 foreach (var p in Process.GetProcesses())
-                    try { if (File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains(exe)) { program = p; return true; } }
+                    try { if (File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains(exe)) { LeftWith = program.ExitCode; program = p; return true; } }
                     catch (IOException) { }
             return false;
         }

@@ -25,7 +25,10 @@ namespace App.UserInterface
             all.dogmsg = "试用版已经录入了【" + trialDocuments + "】张单据，无法再保存单据，请购买正式版！";
             all.maxts = trialDocuments;
             all.Mima.getjiemiconstr(all.getValueFromXmlFile("CStr", Application.StartupPath + "\\info.xml"));
-            Application.Run(new MainForm());
+            var main = new MainForm();
+            // its Load leaves the program (an update, an update's error, expiry): Mono goes on showing the disposed form
+            try { Application.Run(main); }
+            catch (ObjectDisposedException) when (main.IsDisposed) { }
         }
     }
 }
