@@ -163,6 +163,7 @@ namespace ERP.Tests
             Assert.StartsWith("已生成", shown.Single());
             var made = all.sql.getProcDt("select t1.ftype, t2.fsl, t2.fje, t2.fio from t_iostock t1 inner join t_iostockentry t2 on t2.fid=t1.fid where t1.ftype in (2450,2460) order by t1.ftype");
             Assert.Equal("2450 2 10 1|2460 2 10 -1", string.Join("|", made.Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray.Select(v => Convert.ToDecimal(v).ToString("0"))))));
+            Assert.Equal(new[] { 10m, 10m }, all.sql.getProcDt("select fjehj from t_iostock where ftype in (2450,2460) order by ftype").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])));
             Assert.Equal(new object[] { "T5200", "T5200" }, all.sql.getProcDt("select t2.ftxm from t_iostock t1 inner join t_iostockentry t2 on t2.fid=t1.fid where t1.ftype in (2450,2460)").Rows.Cast<DataRow>().Select(r => r[0]));
             Assert.Equal(0, all.sql.getProcDt("select count(*) from v_pd_fa").Rows[0][0]);
         }

@@ -136,6 +136,7 @@ namespace renritia
                     all.sql.paramUpdate("insert into t_iostockentry (fid,ftype,fshzt,frq,fwl,ftxm,fsx1,fsx2,fdw," + ck + ",fsl,fydj,fdj,fje,fio,fshow,fsrcno,fsrcentryid) values (@p0,@p1,0,@p2,@p3,@p14,@p4,@p5,@p6,@p7,@p8,@p9,@p9,@p10,@p11,1,@p12,@p13)",
                         fid, nb.billID, DateTime.Today, r["商品内码"], r["fsx1"], r["fsx2"], r["fdw"], r["仓库内码"], sl, dj, sl * dj, io, r["方案单号"], r["分录内码"], r["ftxm"]);
                 }
+                all.sql.paramUpdate("update t_iostock set fjehj=(select isnull(sum(fje),0) from t_iostockentry where fid=@p0) where fid=@p0", fid);
                 made += "\n" + nb.billName + "：" + no;
             }
             all.alert(made == "" ? "实盘数量与账面数量一致，没有盘盈盘亏。" : "已生成" + made, 1);
