@@ -81,7 +81,7 @@ namespace ERP.Tests
 
         // Stock in the terminal's warehouse (another class may have set the terminal up).
         static decimal Stock(int wl) => Convert.ToDecimal(Scalar("select isnull(sum(fsl),0) from t_kcmxb where fwl=@p0 and fck=(select max(fint1) from t_fzzl where fsjz=104)", wl));
-        static object LastSale(string field) => Scalar("select " + field + " from t_iostock where fid=(select max(fid) from t_iostock where ftype=2130 and fsrcno is null)");
+        internal static object LastSale(string field) => Scalar("select " + field + " from t_iostock where fid=(select max(fid) from t_iostock where ftype=2130 and fsrcno is null)");
 
         static void Scan(b_possy f, string text)
         {
@@ -90,7 +90,7 @@ namespace ERP.Tests
         }
 
         // The POS as MainForm opens it, the codes (by default two goods) scanned and paid; returns the form.
-        static b_possy Sell(decimal tendered, params string[] codes)
+        internal static b_possy Sell(decimal tendered, params string[] codes)
         {
             var f = Open();
             Assert.True(all.getUserRight(f.billcls.b.rightNewBill, true));
@@ -115,7 +115,7 @@ namespace ERP.Tests
             return f;
         }
 
-        static b_posTuiHuo FindSale(b_possy f, string no)
+        internal static b_posTuiHuo FindSale(b_possy f, string no)
         {
             var th = new b_posTuiHuo(f);
             th.Show();
@@ -124,7 +124,7 @@ namespace ERP.Tests
             return th;
         }
 
-        static void Tick(b_posTuiHuo th, string txm)
+        internal static void Tick(b_posTuiHuo th, string txm)
         {
             var v = Field<DevExpress.XtraGrid.Views.Grid.GridView>(th, "view1");
             v.SetRowCellValue(Enumerable.Range(0, v.DataRowCount).First(i => (string)v.GetRowCellValue(i, "条形码") == txm), "选择", true);

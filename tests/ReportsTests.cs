@@ -111,6 +111,26 @@ namespace ERP.Tests
             Assert.Equal(new[] { 2m, 10m, 5m, 7m }, new[] { "期初数量", "本期入库", "本期出库", "结存数量" }.Select(c => Convert.ToDecimal(sf[c])));
         }
 
+        // 商品收发统计表 after a POS sale with 满就减 and a coupon and a return of one of its goods (a header with no organisation):
+        // no virtual goods, and 结存 counts the return.
+        [Fact]
+        public void MovementsLeaveOutThePosVirtualGoodsAndCountItsReturns()
+        {
+            new PosTests(); // its goods, promotions and terminal, in the user's organisation 1000
+            Dialogs.Close(() =>
+            {
+                var f = PosTests.Sell(200, "POSX1", "POST1", "POSC1", "POSC2", "-10");
+                var th = PosTests.FindSale(f, (string)PosTests.LastSale("fbillno"));
+                PosTests.Tick(th, "POSX1");
+                Click(Dialogs.Field<SimpleButton>(th, "btnTH"));
+                th.Close();
+                f.Close();
+            });
+            var sf = Open(() => new list_sftj(all.allBills.库存管理_库存收发统计表_查询));
+            Assert.Empty(sf.Select("品名 in ('满减金额','优惠券')"));
+            Assert.Equal(Convert.ToDecimal(Db.Scalar("select sum(fsl) from t_kcmxb where fwl=83021")), Sum(sf, "结存数量", "品名='限时款'"));
+        }
+
         [Fact]
         public void CashAndOperatingProfit()
         {

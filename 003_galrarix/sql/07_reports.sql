@@ -1,5 +1,5 @@
 -- Reports, push-down and stocktake. Approved = header fshr>0 and entry fshzt=1; a line's type is its entry's ftype (the POS header says 3030), else the header's;
--- fgroupid is the organisation that made the bill (fzdjg), else the header's fgroupid.
+-- fgroupid is the organisation that made the bill (fzdjg), else the header's fgroupid, else that of the user who made it (the POS's returns and exchanges name none).
 -- 成本价 of a product: the average price of its approved 采购入库 (2040) lines, else its 进货价.
 CREATE VIEW v_rpt_cbj AS
 select w.fid 商品内码, isnull(p.fdj, isnull(w.fjhj,0)) 成本价 from t_wl w left join (
@@ -9,8 +9,8 @@ GO
 CREATE VIEW v_rpt_iowl AS
 select t1.fid 内码, isnull(t2.ftype,t1.ftype) ftype, t1.frq, convert(varchar(10),t1.frq,23) 日期, t1.fbillno 单号, isnull(t2.fwldw,t1.fwldw) 往来单位内码, wd.fname 往来单位,
 t2.fwl 商品内码, w.fnumber 编号, w.fname 品名, ys.fname 颜色, cm.fname 尺码, dw.fname 单位, t2.fio, t2.fckc, t2.frkc, t2.fsl 数量, t2.fje 金额, isnull(cb.成本价,0) 成本价,
-isnull(t1.fzdjg,t1.fgroupid) fgroupid
-from t_iostock t1 inner join t_iostockentry t2 on t2.fid=t1.fid
+coalesce(t1.fzdjg,t1.fgroupid,zd.fgroupid) fgroupid
+from t_iostock t1 inner join t_iostockentry t2 on t2.fid=t1.fid left join t_user zd on zd.fid=t1.fzdr
 left join t_wl w on w.fid=t2.fwl left join t_wldw wd on wd.fid=isnull(t2.fwldw,t1.fwldw)
 left join t_fzzl ys on ys.fid=t2.fsx1 left join t_fzzl cm on cm.fid=t2.fsx2 left join t_fzzl dw on dw.fid=isnull(t2.fdw,w.fjbdw)
 left join v_rpt_cbj cb on cb.商品内码=t2.fwl
@@ -30,11 +30,11 @@ union all
 select 内码, ftype, frq, 日期, 单号, 往来单位内码, 往来单位, 0, sum(金额), sum(抹零金额), fgroupid from v_rpt_iocw where ftype in (2050,2150)
 group by 内码, ftype, frq, 日期, 单号, 往来单位内码, 往来单位, fgroupid
 GO
--- 收发: stock movements as t_kcmxb counts them (fio=1 into frkc, fio=-1 out of fckc, 平价调拨 2410 both), with their date.
+-- 收发: stock movements as t_kcmxb counts them (fio=1 into frkc, fio=-1 out of fckc, 平价调拨 2410 both; not the POS's virtual goods, 年份 100/101), with their date.
 CREATE VIEW v_rpt_sf AS
-select frq, 编号, 品名, 颜色, 尺码, 单位, frkc 仓库内码, 数量 入库数量, 0 出库数量, fgroupid from v_rpt_iowl where fio=1 or ftype=2410
+select frq, 编号, 品名, 颜色, 尺码, 单位, frkc 仓库内码, 数量 入库数量, 0 出库数量, fgroupid from v_rpt_iowl where (fio=1 or ftype=2410) and 商品内码 not in (select fid from t_wl where fhpnf in ('100','101'))
 union all
-select frq, 编号, 品名, 颜色, 尺码, 单位, fckc, 0, 数量, fgroupid from v_rpt_iowl where fio=-1 or ftype=2410
+select frq, 编号, 品名, 颜色, 尺码, 单位, fckc, 0, 数量, fgroupid from v_rpt_iowl where (fio=-1 or ftype=2410) and 商品内码 not in (select fid from t_wl where fhpnf in ('100','101'))
 GO
 -- 资金: account movements (fio=1 into frzh, fio=-1 out of fczh, 内部转款 2740 both).
 CREATE VIEW v_rpt_zj AS
