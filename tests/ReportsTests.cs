@@ -93,6 +93,17 @@ namespace ERP.Tests
         }
 
         [Fact]
+        public void PurchaseStatisticsAveragePriceKeepsItsFraction()
+        {
+            // 25 of goods 5201 bought for 170 in an organisation of its own, 3001
+            all.sql.procUpdate("insert into t_gsjg (fid,fname,fzllx,fsjz,fgroupid,fdetails) values (3001,'均价分店','机构',1000,0,0) insert into t_wl (fid,fname,fnumber,fgroupid) values (5201,'长裤','S02',3001) " +
+                bill(6401, 2040, DateTime.Today.ToString("yyyy-MM-dd"), 5001, 25, 6.8m, 1, "frkc").Replace("3000", "3001").Replace("5200", "5201"));
+            all.sys.sjzGroupID = all.sys.groupID = 3001;
+            var cg = Open(() => new list_cgtj(all.allBills.业务分析_采购统计表_查询));
+            Assert.Equal(6.8m, Convert.ToDecimal(cg.Rows[0]["均价"]));
+        }
+
+        [Fact]
         public void GrossProfitCostsAtTheAveragePurchasePrice()
         {
             var ml = Open(() => new list_xsmlr(all.allBills.业务分析_销售毛利润表_查询));

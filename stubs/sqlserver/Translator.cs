@@ -265,6 +265,7 @@ class Translator
     }
 
     // CREATE TABLE, with SQL Server's identity, implicit conversions (triggers calling tfix) and case-insensitive text.
+    // Decimals are stored as REAL (a whole one would be an INTEGER under NUMERIC affinity), so '/' divides as SQL Server does.
     public List<string> CreateTable(CreateTableStatement ct)
     {
         string name = ct.SchemaObjectName.BaseIdentifier.Value;
@@ -284,7 +285,7 @@ class Translator
                 sb = cn + " INTEGER PRIMARY KEY AUTOINCREMENT";
             else
             {
-                sb = cn + " " + type + (kind == "t" ? " text" : "");
+                sb = cn + " " + (kind == "d" ? type.Insert((type + "(").IndexOf('('), " real") : type) + (kind == "t" ? " text" : "");
                 if (Pk(c)) sb += " PRIMARY KEY";
                 if (kind == "s") sb += " COLLATE NOCASE";
                 if (c.IdentityOptions != null) fixIns.Add(cn + " = ifnull(" + cn + ", (SELECT ifnull(max(" + cn + "), 0) + 1 FROM " + Q(name) + "))");
