@@ -100,7 +100,9 @@ namespace ERP.Tests
             var seen = new System.Collections.Generic.List<string>();
             var shown = Dialogs.Run(() =>
             {
-                Shown(new list_cgrk(AB.采购管理_采购入库单_查询, AF.不属于某分组)).btnPrintViewBillList.PerformClick();
+                var list = Shown(new list_cgrk(AB.采购管理_采购入库单_查询, AF.不属于某分组));
+                list.view1.DataView.RowFilter = "单号 = 'B84100'";
+                list.btnPrintViewBillList.PerformClick();
                 Shown(new list_cgtj(AB.业务分析_采购统计表_查询)).btnPrintViewBillList.PerformClick();
                 var f = new bill_cgrk();
                 f.billcls.b.billFID = 84100;
@@ -115,6 +117,8 @@ namespace ERP.Tests
             Assert.Empty(shown);
             Assert.Equal(3, seen.Count);
             Assert.Contains("B84100", seen[0]);
+            // the list's 24 columns: each value in full (the columns past the page's width on the following page), and the footer's 金额 total
+            Assert.All(new[] { "B84100", DateTime.Today.ToString("yyyy-MM-dd"), "打印供应商", "管理员", "打印仓", "打印衬衫", "PE84", "1.0000", "10.0000", "10.00" }, v => Assert.Contains(v, seen[0].Split('\t', '\n')));
             Assert.Contains("打印衬衫", seen[1]);
             Assert.Contains("B84100", seen[2]);
         }
