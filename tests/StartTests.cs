@@ -45,6 +45,26 @@ namespace ERP.Tests
             }
         }
 
+        // Double-clicking the leftmost tab closes it; the page beside it then shows its list, not an empty page.
+        [Fact]
+        public void ClosingTheLeftmostTabShowsTheNextPage()
+        {
+            SetHosting(365);
+            using (var x = new X())
+            {
+                x.Login("001", "");
+                x.Answer();
+                Assert.True(x.Shown(trial));
+                x.Click("menuStrip1", 726, 20); // 基础资料 › 客户资料, then › 供应商资料
+                x.Click("menuStrip1", 756, 107);
+                x.Click("menuStrip1", 726, 20);
+                x.Click("menuStrip1", 764, 131);
+                x.Click("menuStrip1", 32, 51); // the 客户资料 tab, then a double click on it
+                X.Tool("xdotool", "click --repeat 2 --delay 80 1");
+                Assert.True(x.Shown("查询"));
+            }
+        }
+
         [Fact]
         public void WrongPasswordIsRefusedAndCancelExits()
         {

@@ -294,27 +294,6 @@ namespace ERP.Tests
             });
         }
 
-        // Double-clicking the leftmost tab closes it; the page beside it is then shown, not an empty one.
-        [Fact]
-        public void ClosingTheLeftmostTabShowsTheNextOne()
-        {
-            Dialogs.Close(() =>
-            {
-                var m = new MainForm();
-                var tabs = (DevExpress.XtraTab.XtraTabControl)C(m, "tabdetails");
-                C(m, "mainPage").Dispose(); // as the main window's Load does
-                Call(m, "客户资料ToolStripMenuItem_Click", null, EventArgs.Empty);
-                Call(m, "供应商资料ToolStripMenuItem_Click", null, EventArgs.Empty);
-                var pages = tabs.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().ToList();
-                Assert.Equal(2, pages.Count);
-                tabs.SelectedTabPage = pages[0];
-                m.tabdetails_DoubleClick(tabs, EventArgs.Empty);
-                Assert.Equal(pages.Skip(1), tabs.TabPages.Cast<TabPage>());
-                Assert.Same(pages[1], tabs.SelectedTabPage);
-                m.Dispose();
-            });
-        }
-
         [Fact]
         public void AdministratorHasEveryRightButTheOwnBillOnes()
         {

@@ -40,7 +40,12 @@ namespace DevExpress.XtraTab
         XtraTabPage prev;
         public XtraTabControl() { DrawMode = TabDrawMode.OwnerDrawFixed; Padding = new Point(14, 4); Appearance.Bind(this); }
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
-        public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value < 0 && TabCount > 0 ? Math.Max(SelectedIndex, 0) : value; } // -1 only without pages
+        /// -1 only without pages; Mono shows no page after the selected one is removed until the index changes, so it changes twice.
+        public int SelectedTabPageIndex
+        {
+            get => SelectedIndex;
+            set { if (value < 0 && TabCount > 0) { value = Math.Max(SelectedIndex, 0); SelectedIndex = -1; } SelectedIndex = value; }
+        }
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event EventHandler CloseButtonClick;
         public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
