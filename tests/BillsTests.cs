@@ -337,6 +337,33 @@ namespace ERP.Tests
             Assert.Equal(new[] { "T96A 3 150", "T96B 1 5" }, Entries(fid));
         }
 
+        // 扫码录入 with a code no goods have (未发现具有此条形码的产品！ answered), then closed: collected, the scan window and
+        // the message box it owns do not end the program (tried ten times, as the order they are finalized in varies);
+        // each bill is saved with its one line.
+        [Fact]
+        public void ScanWindowClosedAfterAWrongCodeLeavesTheProgramRunning()
+        {
+            for (int i = 0; i < 10; i++)
+            {
+                int fid = SavedAfter(() => new bill_qtrk(), "扫码录入", g =>
+                {
+                    if (!(g is insert_saoma s) || !s.Visible) return false;
+                    s.BeginInvoke((Action)(() => // in the window's own loop, where a later tick answers the message
+                    {
+                        foreach (string code in new[] { "T96A", "NOSUCH" })
+                        {
+                            Field<TextBox>(s, "ftxm").Text = code;
+                            Call(s, "ftxm_PreviewKeyDown", s, new PreviewKeyDownEventArgs(Keys.Enter));
+                        }
+                        s.Close();
+                    }));
+                    return true;
+                });
+                for (int n = 0; n < 3; n++) { GC.Collect(); GC.WaitForPendingFinalizers(); }
+                Assert.Equal(new[] { "T96A 1 50" }, Entries(fid));
+            }
+        }
+
         // Opens a goods bill with its header filled, clicks its 其他功能 item (onForm works the form it opens), saves; the bill's fid.
         static int SavedAfter(Func<frmBill> bill, string item, Func<Form, bool> onForm)
         {

@@ -33,6 +33,7 @@ namespace renritia
             view1.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             _f.StartPosition = FormStartPosition.CenterScreen;
             _f.ShowDialog();
+            _f.Dispose();
             view1.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.None;
             view1.OptionsBehavior.Editable = editable;
         }
