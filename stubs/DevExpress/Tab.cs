@@ -40,12 +40,7 @@ namespace DevExpress.XtraTab
         XtraTabPage prev;
         public XtraTabControl() { DrawMode = TabDrawMode.OwnerDrawFixed; Padding = new Point(14, 4); Appearance.Bind(this); }
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
-        /// -1 only without pages; Mono shows no page after the selected one is removed until the index changes, so it changes twice.
-        public int SelectedTabPageIndex
-        {
-            get => SelectedIndex;
-            set { if (value < 0 && TabCount > 0) { value = Math.Max(SelectedIndex, 0); SelectedIndex = -1; } SelectedIndex = value; }
-        }
+        public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value < 0 && TabCount > 0 ? Math.Max(SelectedIndex, 0) : value; } // -1 only without pages
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event EventHandler CloseButtonClick;
         public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
@@ -76,6 +71,12 @@ namespace DevExpress.XtraTab
                 if (Closable(TabPages[i]) && CloseRect(i).Contains(e.Location) && TabPages[i] is XtraTabPage p)
                 { CloseButtonClick?.Invoke(this, new ClosePageButtonEventArgs(p)); return; }
             base.OnMouseDown(e);
+        }
+        // Mono shows no page after the selected one is removed until the index changes: the page selected then is shown.
+        protected override void OnControlRemoved(ControlEventArgs e)
+        {
+            base.OnControlRemoved(e);
+            if (IsHandleCreated) BeginInvoke((Action)(() => { int i = SelectedIndex; if (i >= 0 && !SelectedTab.Visible) { SelectedIndex = -1; SelectedIndex = i; } }));
         }
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
