@@ -271,6 +271,34 @@ namespace ERP.Tests
             });
         }
 
+        // A quantity typed into a line of a bill sorted by 金额 changes that line only, its amount following; the line keeps
+        // its place till another line is clicked, and 修改 saves both lines so.
+        [Fact]
+        public void ATypedQuantityInSortedLinesChangesThatLineOnly()
+        {
+            Dialogs.Close(() =>
+            {
+                var f = Shown(new bill_cgdd());
+                Heads(f);
+                Lines(f, A2, B3);
+                f.btnSaveBill.PerformClick();
+                var g = f.grid1;
+                g.Sort(g.Columns["fje"], System.ComponentModel.ListSortDirection.Ascending);
+                g.CurrentCell = g.Rows[0].Cells["fsl"]; // T96B, 15
+                g.BeginEdit(true);
+                g.EditingControl.Text = "25";
+                g.EndEdit();
+                Assert.Equal(new[] { "T96B 25 5 125", "T96A 2 50 100" }, new[] { 0, 1 }.Select(i => Cells(f.view1, i, "ftxm", "fsl", "fdj", "fje")));
+                var r = g.GetCellDisplayRectangle(g.Columns["fsl"].Index, 1, false); // a click on T96A's quantity
+                foreach (string m in new[] { "OnMouseDown", "OnMouseUp" }) Call(g, m, new MouseEventArgs(MouseButtons.Left, 1, r.X + 5, r.Y + 5, 0));
+                Assert.Equal(new[] { "T96A 2 50 100", "T96B 25 5 125" }, new[] { 0, 1 }.Select(i => Cells(f.view1, i, "ftxm", "fsl", "fdj", "fje")));
+                Assert.Equal("T96A", f.view1.GetFocusedRowCellValue("ftxm"));
+                f.btnEditBill.PerformClick();
+                Assert.Equal(new[] { "T96A 2 100", "T96B 25 125" }, Entries(f.billcls.b.billFID));
+                f.Close();
+            });
+        }
+
         static readonly object[] A2 = { "ftxm", "T96A", "fsl", 2m }, B3 = { "ftxm", "T96B", "fsl", 3m };
 
         static string Cells(DevExpress.XtraGrid.Views.Grid.GridView v, int row, params string[] cols)

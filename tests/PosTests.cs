@@ -220,6 +220,35 @@ namespace ERP.Tests
             });
         }
 
+        // 换货退货 as the POS opens it: a line added to its 换成 grid shows 删行, and a click on it deletes the line.
+        [Fact]
+        public void AnExchangeLineIsDeletedByItsLink()
+        {
+            string text = null; int left = -1;
+            Dialogs.Run(() =>
+            {
+                var f = Open();
+                f.Show();
+                Call(f, "ftxm_ButtonClick", f.ftxm, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(f.ftxm.Properties.Buttons.First(b => b.Caption == "换货退货")));
+                f.Close();
+            }, form =>
+            {
+                if (!(form is b_posTuiHuo th) || !th.Visible) return false;
+                var v2 = Field<DevExpress.XtraGrid.Views.Grid.GridView>(th, "view2");
+                v2.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, "品名/条形码", "POSB1");
+                var cell = th.grid2.Rows[0].Cells["fdel"];
+                text = (string)cell.FormattedValue;
+                var r = th.grid2.GetCellDisplayRectangle(cell.ColumnIndex, 0, false);
+                var click = new MouseEventArgs(MouseButtons.Left, 1, r.X + cell.ContentBounds.X + cell.ContentBounds.Width / 2, r.Y + r.Height / 2, 0);
+                foreach (string m in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" }) Call(th.grid2, m, click);
+                left = v2.DataRowCount;
+                th.Close();
+                return true;
+            });
+            Assert.Equal("删行", text);
+            Assert.Equal(0, left);
+        }
+
         [Fact]
         public void ASaleToAMemberRecordsTheLevelDiscountAndAddsSpendingAndBirthdayPoints()
         {
