@@ -196,6 +196,29 @@ namespace ERP.Tests
             Assert.Equal(80m, Convert.ToDecimal(Scalar("select sum(fje) from t_iocwentry where fid=@p0 and frzh=94003", fid)));
         }
 
+        // A quantity typed into the 数量 cell clicked after a barcode picked in the line's lookup (two clicks on 条形码, its
+        // code typed, Enter) goes into that line: the keys reach the bill once the lookup has closed.
+        [Fact]
+        public void QuantityTypedAfterALookupPickGoesIntoTheLine()
+        {
+            Dialogs.Close(() =>
+            {
+                var f = Shown(new bill_cgdd());
+                f.btnAddRow.PerformClick();
+                void pump() { for (int i = 0; i < 50; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); } }
+                pump();
+                System.Drawing.Point at(string c) { var r = f.grid1.RectangleToScreen(f.grid1.GetCellDisplayRectangle(f.grid1.Columns[c].Index, 0, false)); return new System.Drawing.Point(r.Left + 20, r.Top + r.Height / 2); }
+                var (t, q, d) = (at("ftxm"), at("fsl"), at("fdj"));
+                foreach (var input in new[] { $"mousemove {t.X} {t.Y} click --repeat 2 --delay 150 1", "type --delay 50 T96B", "key Return", $"mousemove {q.X} {q.Y} click 1", "type --delay 50 7", $"mousemove {d.X} {d.Y} click 1" })
+                {
+                    X.Tool("xdotool", input);
+                    pump();
+                }
+                Assert.Equal("T96B 7 35", Cells(f.view1, 0, "ftxm", "fsl", "fje"));
+                f.Close();
+            });
+        }
+
         // The rules a save rests on: required header fields (bills.checkmust), lines, the trial allowance (all.chkdogrs).
         [Fact]
         public void SaveNeedsHeaderLinesAndTrialRoom()
