@@ -100,6 +100,7 @@ namespace ERP.Tests
                     x.Login("001", "");
                     x.Answer();
                     Assert.True(x.Ends());
+                    Assert.DoesNotContain("Exception", x.Output);
                 }
             }
             finally { all.sql.procUpdate("delete from t_iostock where fid>=800000 and ftype=0"); }

@@ -17,10 +17,20 @@ namespace ERP.Tests
         public X(string dir = null)
         {
             Db.Start();
-            var start = new ProcessStartInfo("mono", "UserInterface.exe") { UseShellExecute = false, WorkingDirectory = dir ?? AppDomain.CurrentDomain.BaseDirectory };
+            var start = new ProcessStartInfo("mono", "UserInterface.exe") { UseShellExecute = false, WorkingDirectory = dir ?? AppDomain.CurrentDomain.BaseDirectory,
+                RedirectStandardOutput = true, RedirectStandardError = true };
             start.EnvironmentVariables["Temp"] = Path.GetTempPath();
             program = Process.Start(start);
+            program.OutputDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
+            program.ErrorDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
+            program.BeginOutputReadLine();
+            program.BeginErrorReadLine();
         }
+
+        readonly System.Text.StringBuilder output = new System.Text.StringBuilder();
+
+        // What the program wrote to its output and error streams so far.
+        public string Output { get { if (program.HasExited) program.WaitForExit(); lock (output) return output.ToString(); } }
 
         public static string Tool(string exe, string args)
         {

@@ -379,6 +379,7 @@ namespace App.UserInterface
                         + "\n\r    每台电脑一个加密狗，没有加密狗的都不是正式版！"
                         + "\n\r    加密狗跟电脑没关系，换了新电脑插上加密狗一样是正式版！", 4);
                     Application.Exit();
+                    return;
                 }
 
                 #region 试用版发送信息----创建ping对象
