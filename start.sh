@@ -13,4 +13,6 @@ export FONTCONFIG_FILE=$PWD/001_UserInterface/config/fonts.conf
 # the program takes its download folder from Temp, as on Windows
 export Temp=${TMPDIR:-/tmp}
 cd 001_UserInterface/bin/Debug
-MONO_IOMAP=all mono UserInterface.exe
+# without a display, under xvfb-run (its own X server), as the README says
+if [ -n "$DISPLAY" ]; then MONO_IOMAP=all mono UserInterface.exe
+else MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono UserInterface.exe; fi
