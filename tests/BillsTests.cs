@@ -322,6 +322,35 @@ namespace ERP.Tests
             });
         }
 
+        // In a bill sorted by 数量 a scanned code (扫码录入) and a barcode given after 增加行 fill new lines, which stay last and
+        // focused till left; the lines there keep theirs and the bill saves all four.
+        [Fact]
+        public void NewLinesInASortedBillAreAddedNotWrittenOver()
+        {
+            int fid = 0;
+            Dialogs.Run(() =>
+            {
+                var f = Shown(new bill_cgdd());
+                Heads(f);
+                Lines(f, A2, B3);
+                f.grid1.Sort(f.grid1.Columns["fsl"], System.ComponentModel.ListSortDirection.Ascending);
+                f.rMenuOrther.Items.Cast<ToolStripItem>().First(i => i.Text == "扫码录入").PerformClick();
+                f.btnAddRow.PerformClick();
+                f.view1.SetRowCellValue(f.view1.FocusedRowHandle, "ftxm", "BILLB1");
+                Assert.Equal("BILLB1", f.view1.GetRowCellValue(f.view1.DataRowCount - 1, "ftxm"));
+                f.btnSaveBill.PerformClick();
+                fid = f.billcls.b.billFID;
+            }, g =>
+            {
+                if (!(g is insert_saoma s) || !s.Visible) return false;
+                Field<TextBox>(s, "ftxm").Text = "BILLA1";
+                Call(s, "ftxm_PreviewKeyDown", s, new PreviewKeyDownEventArgs(Keys.Enter));
+                s.Close();
+                return true;
+            });
+            Assert.Equal(new[] { "T96A 2 100", "T96B 3 15", "BILLA1 1 100", "BILLB1 1 20" }, Entries(fid));
+        }
+
         static readonly object[] A2 = { "ftxm", "T96A", "fsl", 2m }, B3 = { "ftxm", "T96B", "fsl", 3m };
 
         static string Cells(DevExpress.XtraGrid.Views.Grid.GridView v, int row, params string[] cols)
