@@ -25,6 +25,24 @@ namespace ERP.Tests
             }
         }
 
+        // 关闭 › 确实要关闭系统？ › Yes ends the program.
+        [Fact]
+        public void CloseAndYesEndTheProgram()
+        {
+            SetHosting(365);
+            using (var x = new X())
+            {
+                x.Login("001", "");
+                x.Answer();
+                Assert.True(x.Shown(trial));
+                X.Tool("xdotool", "search --name ^UserInterface$ windowmove -- -60 22"); // 关闭 sits at its right end, past the screen's edge
+                x.Click("UserInterface", 1290, 18);
+                x.Answer();
+                Assert.True(x.Ends());
+                Assert.Equal(0, x.ExitCode);
+            }
+        }
+
         [Fact]
         public void MenusFollowTheUsersRights()
         {

@@ -89,6 +89,9 @@ namespace ERP.Tests
         // Whether the program ends by itself within 30 s.
         public bool Ends() { return program.WaitForExit(30000); }
 
+        // The exit code of the program that has ended.
+        public int ExitCode => program.ExitCode;
+
         // The exit code of the program that Restarts saw end.
         public int LeftWith { get; private set; } = -1;
 

@@ -26,6 +26,11 @@ namespace App.UserInterface
             all.maxts = trialDocuments;
             all.Mima.getjiemiconstr(all.getValueFromXmlFile("CStr", Application.StartupPath + "\\info.xml"));
             var main = new MainForm();
+            // the window is made before Application.Run shows it, so that its Load runs before the window is mapped, as on Windows: Mono
+            // runs a new form's Load inside its first map, where the Load's Visible = true waits for ever (at full CPU, past Application.Exit).
+            // The Load's borderless style is set first: Mono keeps a made window's X size for the border it had.
+            main.FormBorderStyle = FormBorderStyle.None;
+            var handle = main.Handle;
             // its Load leaves the program (an update, an update's error, expiry): Mono goes on showing the disposed form
             try { Application.Run(main); }
             catch (ObjectDisposedException) when (main.IsDisposed) { }
