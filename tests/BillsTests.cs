@@ -322,6 +322,31 @@ namespace ERP.Tests
             });
         }
 
+        // ↑ off a new line of a bill sorted by 数量, and ↓ off an edited one, land on the line that was above or below it, where the
+        // re-sort put it, as a click does.
+        [Fact]
+        public void ArrowKeysOffAMovedLineLandOnTheLineBesideIt()
+        {
+            Dialogs.Close(() =>
+            {
+                var f = Shown(new bill_xsck());
+                Heads(f);
+                Lines(f, A2, B3);
+                var g = f.grid1;
+                g.Sort(g.Columns["fsl"], System.ComponentModel.ListSortDirection.Ascending);
+                f.btnAddRow.PerformClick();
+                f.view1.SetRowCellValue(f.view1.FocusedRowHandle, "ftxm", "T96B"); // 1, last, below T96B 3
+                Call(g, "OnKeyDown", new KeyEventArgs(Keys.Up));
+                Assert.Equal("T96B 3", Cells(f.view1, f.view1.FocusedRowHandle, "ftxm", "fsl"));
+                g.CurrentCell = g.Rows[0].Cells["fsl"]; // T96B 1, above T96A 2
+                g.BeginEdit(true);
+                g.EditingControl.Text = "5";
+                Call(g, "OnKeyDown", new KeyEventArgs(Keys.Down));
+                Assert.Equal("T96A 2", Cells(f.view1, f.view1.FocusedRowHandle, "ftxm", "fsl"));
+                f.Close();
+            });
+        }
+
         // In a bill sorted by 数量 a scanned code (扫码录入) and a barcode given after 增加行 fill new lines, which stay last and
         // focused till left; the lines there keep theirs and the bill saves all four.
         [Fact]
