@@ -13,28 +13,22 @@ namespace ERP.Tests
 
         static void SetHosting(int days) { Db.Start(); all.sql.paramUpdate("update t_gsjg set fstoprq=@p0 where fid=1000", DateTime.Now.AddDays(days)); }
 
-        [Fact]
-        public void AdministratorReachesTheMainWindowAsTrial()
+        // Starts the program and logs in as this user, with no password: the main window shows, as trial.
+        static void ToTheMainWindow(X x, string no)
         {
-            SetHosting(365);
-            using (var x = new X())
-            {
-                x.Login("001", "");
-                x.Answer();
-                Assert.True(x.Shown(trial));
-            }
+            x.Login(no, "");
+            x.Answer();
+            Assert.True(x.Shown(trial));
         }
 
-        // 关闭 › 确实要关闭系统？ › Yes ends the program.
+        // The administrator reaches the main window as trial; 关闭 › 确实要关闭系统？ › Yes ends the program.
         [Fact]
-        public void CloseAndYesEndTheProgram()
+        public void AdministratorReachesTheMainWindowAsTrialAndClosesIt()
         {
             SetHosting(365);
             using (var x = new X())
             {
-                x.Login("001", "");
-                x.Answer();
-                Assert.True(x.Shown(trial));
+                ToTheMainWindow(x, "001");
                 X.Tool("xdotool", "search --name ^UserInterface$ windowmove -- -60 22"); // 关闭 sits at its right end, past the screen's edge
                 x.Click("UserInterface", 1290, 18);
                 x.Answer();
@@ -51,9 +45,7 @@ namespace ERP.Tests
             all.sql.paramUpdate("insert into t_user (fid,fname,fno,fgroupid,fpwd,fright,fused) values (1002,'收银员','002',1000,@p0,'.前台POS销售菜单.|',1)", all.Mima.customEn("", "1002" + all.Mima.mingwen));
             using (var x = new X())
             {
-                x.Login("002", "");
-                x.Answer();
-                Assert.True(x.Shown(trial));
+                ToTheMainWindow(x, "002");
                 // only 前台POS销售 is left in the menu bar: its drop-down opens at the first place, nothing at the fifth
                 int windows = x.TopWindows();
                 x.Click("menuStrip1", 300, 20);
@@ -70,9 +62,7 @@ namespace ERP.Tests
             SetHosting(365);
             using (var x = new X())
             {
-                x.Login("001", "");
-                x.Answer();
-                Assert.True(x.Shown(trial));
+                ToTheMainWindow(x, "001");
                 x.Click("menuStrip1", 726, 20); // 基础资料 › 客户资料, then › 供应商资料
                 x.Click("menuStrip1", 756, 107);
                 x.Click("menuStrip1", 726, 20);
