@@ -362,6 +362,19 @@ namespace ERP.Tests
                 Assert.True(sk.isok);
             });
             Assert.Contains("实收金额不足！", texts);
+            // 抹零 to two places of an amount with one: nothing is taken off, and no error shows, only the printer note
+            all.sql.procUpdate("update t_fzzl set fint3=fint3+1 where fsjz=104");
+            try
+            {
+                Assert.All(Dialogs.Close(() =>
+                {
+                    var f = Open();
+                    f.Show();
+                    Scan(f, "POSA1");
+                    Assert.Equal(0.0, f.mlje);
+                }), t => Assert.StartsWith("请设置小票打印机", t));
+            }
+            finally { all.sql.procUpdate("update t_fzzl set fint3=fint3-1 where fsjz=104"); }
         }
 
         [Fact]

@@ -486,7 +486,7 @@ namespace renritia
                 {
                     if (ysje.ToString().IndexOf(".") >= 0 && molingNumBit > 0)
                     {
-                        mlje = ysje - Convert.ToDouble(ysje.ToString().Substring(0, ysje.ToString().IndexOf(".") + molingNumBit + 1));
+                        mlje = ysje - Convert.ToDouble(ysje.ToString().Substring(0, Math.Min(ysje.ToString().Length, ysje.ToString().IndexOf(".") + molingNumBit + 1)));
                     }
                     else mlje = 0;
                 }
@@ -697,7 +697,7 @@ namespace renritia
                     view1.SetRowCellValue(view1.FocusedRowHandle, "fdw", dtsp.Rows[0]["单位内码"]);
                     view1.SetRowCellValue(e.RowHandle, "fydj", dtsp.Rows[0][billcls.b.viewGetDJType]);
 
-                    dtdanjia = galrarix.all.sql.getProcDt("select top 1 convert(decimal(18," + billcls.b.djNumBit + "),t2.fxlsj) fxlsj from t_cuxiao t1 inner join t_cuxiaoentry t2 on t1.fid=t2.fid where t2.fsp=" + view1.GetRowCellValue(view1.FocusedRowHandle, "fwl") + " and t1.fshr>0 and t1.ftype='特价商品' and " + galrarix.all.getSjzStr("t1.fzdjg", "", galrarix.all.sys.sjzGroupID) + " order by t1.fid desc");
+                    dtdanjia = galrarix.all.sql.getProcDt("select top 1 convert(decimal(18," + billcls.b.djNumBit + "),t2.fxlsj) fxlsj from t_cuxiao t1 inner join t_cuxiaoentry t2 on t1.fid=t2.fid where t1.fqssj<=getdate() and t1.fjzsj>=getdate() and t2.fsp=" + view1.GetRowCellValue(view1.FocusedRowHandle, "fwl") + " and t1.fshr>0 and t1.ftype='特价商品' and " + galrarix.all.getSjzStr("t1.fzdjg", "", galrarix.all.sys.sjzGroupID) + " order by t1.fid desc");
                     if (dtdanjia.Rows.Count > 0)
                     {
                         view1.SetRowCellValue(e.RowHandle, "fdj", dtdanjia.Rows[0]["fxlsj"]);
