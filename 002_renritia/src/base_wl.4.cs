@@ -44,7 +44,7 @@ namespace renritia
                     string fnumberXQ = fnumber.Text.Trim().Replace("'", "''");
 
                     // Each lookup takes the first row's fstr1; a missing id throws, the catch
-                    // swallows it, and only the delete is returned.
+                    // swallows it, and nothing is returned.
                     string fxbf = galrarix.all.sql.getProcDt("select fstr1 from t_fzzl where fid=" + Convert.ToInt32(fsyxb.EditValue)).Rows[0][0].ToString();
                     string fjjf = galrarix.all.sql.getProcDt("select fstr1 from t_fzzl where fid=" + Convert.ToInt32(fsyjj.EditValue)).Rows[0][0].ToString();
                     string fksf = galrarix.all.sql.getProcDt("select fstr1 from t_fzzl where fid=" + Convert.ToInt32(fks.EditValue)).Rows[0][0].ToString();
@@ -91,10 +91,9 @@ namespace renritia
                     }
                 }
             }
-            catch { }
-            // The delete is always prepended, even when validation fails or an exception is
-            // swallowed, so running the result with no inserts still clears the product's barcode
-            // rows.
+            catch { return ""; }
+            // The delete is prepended even when validation fails, so running the result with no
+            // inserts still clears the product's barcode rows.
             fs = " delete from t_wlsx where fwl=" + _billFID + " " + fs;
             return fs;
         }
