@@ -40,7 +40,7 @@ namespace renritia
 
         private void ftxm_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
-            if (ftxm.Text.Trim() == "")
+            if (ftxm.Text.Trim() == "" && e.KeyCode != Keys.Escape)
             {
                 ftxm.Text = "";
                 ftxm.Focus();
