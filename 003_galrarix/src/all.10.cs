@@ -241,9 +241,11 @@ namespace galrarix
                         try
                         {
                             // The new counter row takes its own fid from the t_fzzl counter, which
-                            // is why getMaxID calls itself here.
-                            all.sql.procUpdate("insert into t_fzzl (fid,fsjz,fstr1,fint1) values('" + getMaxID(1, "t_fzzl") + "',106,'" + (_table ?? "").Replace("'", "''") + "','" + (Convert.ToInt32(dt.Rows[0][0]) + 1) + "')");
-                            return Convert.ToInt32(dt.Rows[0][0]) + 1;
+                            // is why getMaxID calls itself here. The t_fzzl counter's own row takes
+                            // the next free fid directly, and the number after it is handed out.
+                            int selfFid = string.Equals(_table, "t_fzzl", StringComparison.OrdinalIgnoreCase) ? Convert.ToInt32(dt.Rows[0][0]) + 1 : 0;
+                            all.sql.procUpdate("insert into t_fzzl (fid,fsjz,fstr1,fint1) values('" + (selfFid > 0 ? selfFid : getMaxID(1, "t_fzzl")) + "',106,'" + (_table ?? "").Replace("'", "''") + "','" + (Convert.ToInt32(dt.Rows[0][0]) + 1 + (selfFid > 0 ? 1 : 0)) + "')");
+                            return Convert.ToInt32(dt.Rows[0][0]) + 1 + (selfFid > 0 ? 1 : 0);
                         }
                         catch
                         {
