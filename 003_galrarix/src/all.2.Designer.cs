@@ -30,24 +30,36 @@ namespace galrarix
                 }
                 if (checkHasField("grid2"))
                 {
-                    listViewWidth = getValueFromXmlFile("bill-" + b.billID + "-ListView2Width", Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");
-                    for (int i = 0; i < thisBillList.view2.Columns.Count; i++)
+                    try
                     {
-                        if (listViewWidth.Split('|').Count() > i)
+                        listViewWidth = getValueFromXmlFile("bill-" + b.billID + "-ListView2Width", Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");
+                        for (int i = 0; i < thisBillList.view2.Columns.Count; i++)
                         {
-                            thisBillList.view2.Columns[i].Width = Convert.ToInt32(listViewWidth.Split('|')[i]);
+                            if (listViewWidth.Split('|').Count() > i)
+                            {
+                                thisBillList.view2.Columns[i].Width = Convert.ToInt32(listViewWidth.Split('|')[i]);
+                            }
                         }
+                    }
+                    catch
+                    {
                     }
                 }
                 if (checkHasField("grid3"))
                 {
-                    listViewWidth = getValueFromXmlFile("bill-" + b.billID + "-ListView3Width", Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");
-                    for (int i = 0; i < thisBillList.view3.Columns.Count; i++)
+                    try
                     {
-                        if (listViewWidth.Split('|').Count() > i)
+                        listViewWidth = getValueFromXmlFile("bill-" + b.billID + "-ListView3Width", Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");
+                        for (int i = 0; i < thisBillList.view3.Columns.Count; i++)
                         {
-                            thisBillList.view3.Columns[i].Width = Convert.ToInt32(listViewWidth.Split('|')[i]);
+                            if (listViewWidth.Split('|').Count() > i)
+                            {
+                                thisBillList.view3.Columns[i].Width = Convert.ToInt32(listViewWidth.Split('|')[i]);
+                            }
                         }
+                    }
+                    catch
+                    {
                     }
                 }
             }
