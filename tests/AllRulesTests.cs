@@ -40,9 +40,9 @@ namespace ERP.Tests
         [Fact]
         public void TamperCheckRefusesItsSubstrings()
         {
-            foreach (var bad in new[] { "x delete", "UPDATE t", "alter", "drop", "order by fid" })
+            foreach (var bad in new[] { "x delete", "UPDATE t", "alter", "drop", "1=1 OR 2=2" })
                 Assert.Single(Dialogs.Close(() => all.PersonMade_or(bad, "n")));
-            Assert.Empty(Dialogs.Close(() => all.PersonMade_or("select fid 内码 from t_wl where fdetails=1", "n")));
+            Assert.Empty(Dialogs.Close(() => all.PersonMade_or("select fid 内码 from t_cuxiao where fdetails=1 order by forder", "n")));
             Assert.Empty(Dialogs.Close(() => all.PersonMade("select fid from t_wl order by fid", "n")));
         }
 

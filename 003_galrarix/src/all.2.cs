@@ -4,6 +4,7 @@ namespace galrarix {
     using System.Net.Sockets;
     using System.Windows.Forms;
     using System.Linq;
+    using System.Text.RegularExpressions;
     using System.Drawing;
     using System.Collections.Generic;
 
@@ -375,9 +376,9 @@ namespace galrarix {
                 alert("发现重大人为破坏数据行为，请检查后再使用！    \n\r    资料：" + _baseName + "存在人为修改痕迹，系统将自动退出！！！", 4);
                 Application.Exit();
             }
-            // The match is a plain substring test, so "or" counts wherever those two letters
-            // appear in the lowered text.
-            if (_sql.ToLower().IndexOf("or") >= 0) {
+            // "or" counts only as a whole word, matched case-insensitively, so longer words that
+            // contain those two letters pass.
+            if (Regex.IsMatch(_sql, @"\bor\b", RegexOptions.IgnoreCase)) {
                 alert("发现重大人为破坏数据行为，请检查后再使用！    \n\r    资料：" + _baseName + "存在人为修改痕迹，系统将自动退出！！！", 4);
                 Application.Exit();
             }

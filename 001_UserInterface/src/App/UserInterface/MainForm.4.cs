@@ -179,7 +179,7 @@ namespace App.UserInterface
             {
                 string fn = openfdig.FileName;
                 File.Copy(fn, Path.Combine(Application.StartupPath, "bg_" + openfdig.SafeFileName), true);
-                // kept as a name beside the program, like the shipped bg1.jpg: a full path would contain "or" (e.g. /work/), which PersonMade_or refuses when it is read back
+                // kept as a name beside the program, like the shipped bg1.jpg
                 all.setValueOfXmlFile("Index_BgPic", "bg_" + openfdig.SafeFileName, Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");
 
                 backgroundPicture.Image = Image.FromFile(Path.Combine(Application.StartupPath, all.getValueFromXmlFile("Index_BgPic", Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml")));
