@@ -52,6 +52,7 @@ namespace galrarix
 			} catch {}
 		}
 			if (checkHasField("grid2")) {
+				try {
 				getStringW = all.getValueFromXmlFile("bill-" + billID + "-ListView2Width", Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");
 			    iterator = 0;
 			    while (iterator < thisBillList.view2.Columns.Count) {
@@ -60,8 +61,10 @@ namespace galrarix
 			        }
 			        iterator++;
 			    }
+				} catch {}
 			}
 			if (checkHasField("grid3")) {
+				try {
 				getStringW = all.getValueFromXmlFile("bill-" + billID + "-ListView3Width", Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml");
 			    iterator = 0;
 			    while (iterator < thisBillList.view3.Columns.Count) {
@@ -70,6 +73,7 @@ namespace galrarix
 			        }
 			        iterator++;
 			    }
+				} catch {}
 			}
 		}
 	}
