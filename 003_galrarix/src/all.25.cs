@@ -76,9 +76,7 @@ namespace galrarix
                         }
                         else if (listView1SearchMrz[row].Split(':')[0] == "fjzrq")
                         {
-                            // Without an else here, an unmatched preset leaves thisDt holding the
-                            // previous query's result, or the empty table from line 20 if no query
-                            // has run yet.
+                            // Any unrecognised end preset falls back to today.
                             if (listView1SearchMrz[row].Split(':')[1] == "当日")
                             {
                                 thisDt = all.sql.getProcDt("select convert(varchar(20),getdate(),23)");
@@ -89,10 +87,13 @@ namespace galrarix
                             }
                             else if (listView1SearchMrz[row].Split(':')[1] == "本月最后一天")
                             {
-                                // Adding one month and then subtracting today's day number lands
-                                // on the last day of the current month. For example, 15 March
-                                // becomes 15 April, and minus 15 days gives 31 March.
-                                thisDt = all.sql.getProcDt("select convert(varchar(20),dateadd(d,-day(getdate()),dateadd(m,1,getdate())),23)");
+                                // Taking the first day of the next month and stepping back one
+                                // day lands on the last day of the current month.
+                                thisDt = all.sql.getProcDt("select convert(varchar(20),DATEADD(d,-1,DATEADD(mm,DATEDIFF(mm,0,getdate())+1,0)),23)");
+                            }
+                            else
+                            {
+                                thisDt = all.sql.getProcDt("select convert(varchar(20),getdate(),23)");
                             }
 
                             //给报表设置自定义变量，以此达到改变报表数据集的目的
