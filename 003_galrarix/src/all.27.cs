@@ -284,6 +284,8 @@ namespace galrarix
                 }
                 catch (Exception ex)
                 {
+                    delold = false;
+                    MessageBox.Show(ex.Message);
                 }
                 finally
                 {
@@ -330,6 +332,12 @@ namespace galrarix
                 {
                     files = (byte[])reader[0];
                 }
+                if (files == null)
+                {
+                    reader.Close();
+                    conn.Close();
+                    return;
+                }
                 FileInfo info = new FileInfo(filename);
                 FileStream stream = info.OpenWrite();
 
@@ -370,6 +378,7 @@ namespace galrarix
                 }
                 catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
                 finally
                 {
