@@ -93,6 +93,7 @@ namespace galrarix
             /// </summary>
             private static BackgroundWorker worker1 = null;
             private static wait wait = new wait();
+            private static volatile bool endRequested = false;
             /// <summary>
             /// Shows the shared wait dialog with its default text. Pair every call with endxc, and
             /// do not start a second one while one is open, since both use the single worker1 and
@@ -106,6 +107,7 @@ namespace galrarix
                     worker1 = new BackgroundWorker();
                     worker1.WorkerReportsProgress = true;
                     worker1.WorkerSupportsCancellation = true;
+                    endRequested = false;
                     worker1.DoWork += new DoWorkEventHandler(worker_DoWork);
                     worker1.ProgressChanged += new ProgressChangedEventHandler(worker_ProgressChanged);
                     worker1.RunWorkerAsync();
@@ -129,6 +131,7 @@ namespace galrarix
                     worker1 = new BackgroundWorker();
                     worker1.WorkerReportsProgress = true;
                     worker1.WorkerSupportsCancellation = true;
+                    endRequested = false;
                     worker1.DoWork += new DoWorkEventHandler(worker_DoWork1);
                     worker1.ProgressChanged += new ProgressChangedEventHandler(worker_ProgressChanged);
                     worker1.RunWorkerAsync();
@@ -148,6 +151,7 @@ namespace galrarix
                     // ReportProgress raises worker_ProgressChanged, and that handler is what
                     // closes the wait dialog. CancelAsync alone would leave the dialog open,
                     // because worker_DoWork never checks CancellationPending.
+                    endRequested = true;
                     worker1.ReportProgress(100);
                     worker1.CancelAsync();
                 }
@@ -159,9 +163,9 @@ namespace galrarix
             {
                 try
                 {
-                    // ShowDialog blocks this worker thread until the dialog is closed from
+                    // ShowDialog blocks this worker thread until the dialog is closed, normally from
                     // worker_ProgressChanged. The worker finishes only after that.
-                    wait.ShowDialog();
+                    showWait();
                 }
                 catch
                 {
@@ -174,7 +178,7 @@ namespace galrarix
                     // The label is set before ShowDialog, so the new text is already visible when
                     // the dialog appears.
                     wait.label1.Text = "正在加载界面，请稍后......";
-                    wait.ShowDialog();
+                    showWait();
                 }
                 catch
                 {
@@ -183,6 +187,24 @@ namespace galrarix
             private static void worker_ProgressChanged(object sender, ProgressChangedEventArgs e)
             {
                 wait.Close();
+            }
+            private static void showWait()
+            {
+                wait.VisibleChanged += wait_VisibleChanged;
+                try
+                {
+                    if (!endRequested)
+                        wait.ShowDialog();
+                }
+                finally
+                {
+                    wait.VisibleChanged -= wait_VisibleChanged;
+                }
+            }
+            private static void wait_VisibleChanged(object sender, EventArgs e)
+            {
+                if (endRequested && wait.Visible)
+                    wait.Close();
             }
         }
         public class Group
