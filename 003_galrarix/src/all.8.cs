@@ -92,18 +92,18 @@ namespace galrarix
 
                 if (_view.Name == "view1")
                 {
-                    // Every branch reads the same View1 key, so all views of a bill share one
-                    // column list. An entry with fewer than nine ':' fields throws IndexOutOfRange
+                    // view2 and view3 read their own keys; any other view uses the View1 column
+                    // list. An entry with fewer than nine ':' fields throws IndexOutOfRange
                     // at field 8.
                     vShowColsArray = all.getValueFromXmlFile("bill-" + _billID + "-View1_ShowColsName", Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml").Split('|');
                 }
                 else if (_view.Name == "view2")
                 {
-                    vShowColsArray = all.getValueFromXmlFile("bill-" + _billID + "-View1_ShowColsName", Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml").Split('|');
+                    vShowColsArray = all.getValueFromXmlFile("bill-" + _billID + "-View2_ShowColsName", Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml").Split('|');
                 }
                 else if (_view.Name == "view3")
                 {
-                    vShowColsArray = all.getValueFromXmlFile("bill-" + _billID + "-View1_ShowColsName", Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml").Split('|');
+                    vShowColsArray = all.getValueFromXmlFile("bill-" + _billID + "-View3_ShowColsName", Application.StartupPath + "\\Select Language\\" + all.selLanFileName + ".xml").Split('|');
                 }
                 else
                 {
