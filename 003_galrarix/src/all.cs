@@ -363,7 +363,7 @@ namespace galrarix
 			}
 			catch
 			{
-
+				IP = "";
 			}
 
 			return IP;
