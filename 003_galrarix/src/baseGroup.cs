@@ -565,7 +565,7 @@ namespace galrarix {
                     sql.procUpdate("insert into t_fzzl (fid,fsjz,fgroupid,fname,fstr1,fzjm,fdetails,fzdr,fzdrq) values(" +
                      _bill.getMaxID(1, _bill.billTable1) + "," + Convert.ToInt32(allFZZLIDS.商品尺码) + "," + group.id + ",'34','34','34',1,1001,getdate())");
                     sql.procUpdate("insert into t_fzzl (fid,fsjz,fgroupid,fname,fstr1,fzjm,fdetails,fzdr,fzdrq) values(" +
-                     _bill.getMaxID(1, _bill.billTable1) + "," + Convert.ToInt32(allFZZLIDS.商品尺码) + "," + group.id + ",'5XL','35','35',1,1001,getdate())");
+                     _bill.getMaxID(1, _bill.billTable1) + "," + Convert.ToInt32(allFZZLIDS.商品尺码) + "," + group.id + ",'35','35','35',1,1001,getdate())");
 
                     // Half sizes share fstr1 with the whole size below them, for example 35.5 uses
                     // '35'.
@@ -582,18 +582,18 @@ namespace galrarix {
                     sql.procUpdate("insert into t_fzzl (fid,fsjz,fgroupid,fname,fstr1,fzjm,fdetails,fzdr,fzdrq) values(" +
                      _bill.getMaxID(1, _bill.billTable1) + "," + Convert.ToInt32(allFZZLIDS.商品尺码) + "," + group.id + ",'38','38','38',1,1001,getdate())");
                     sql.procUpdate("insert into t_fzzl (fid,fsjz,fgroupid,fname,fstr1,fzjm,fdetails,fzdr,fzdrq) values(" +
-                     _bill.getMaxID(1, _bill.billTable1) + "," + Convert.ToInt32(allFZZLIDS.商品尺码) + "," + group.id + ",'38.5','38','5XL',1,1001,getdate())");
+                     _bill.getMaxID(1, _bill.billTable1) + "," + Convert.ToInt32(allFZZLIDS.商品尺码) + "," + group.id + ",'38.5','38','38.5',1,1001,getdate())");
                     sql.procUpdate("insert into t_fzzl (fid,fsjz,fgroupid,fname,fstr1,fzjm,fdetails,fzdr,fzdrq) values(" +
                      _bill.getMaxID(1, _bill.billTable1) + "," + Convert.ToInt32(allFZZLIDS.商品尺码) + "," + group.id + ",'39','39','39',1,1001,getdate())");
                     sql.procUpdate("insert into t_fzzl (fid,fsjz,fgroupid,fname,fstr1,fzjm,fdetails,fzdr,fzdrq) values(" +
-                     _bill.getMaxID(1, _bill.billTable1) + "," + Convert.ToInt32(allFZZLIDS.商品尺码) + "," + group.id + ",'39.5','39','5XL',1,1001,getdate())");
+                     _bill.getMaxID(1, _bill.billTable1) + "," + Convert.ToInt32(allFZZLIDS.商品尺码) + "," + group.id + ",'39.5','39','39.5',1,1001,getdate())");
                     sql.procUpdate("insert into t_fzzl (fid,fsjz,fgroupid,fname,fstr1,fzjm,fdetails,fzdr,fzdrq) values(" +
                      _bill.getMaxID(1, _bill.billTable1) + "," + Convert.ToInt32(allFZZLIDS.商品尺码) + "," + group.id + ",'40','40','40',1,1001,getdate())");
                     sql.procUpdate("insert into t_fzzl (fid,fsjz,fgroupid,fname,fstr1,fzjm,fdetails,fzdr,fzdrq) values(" +
                      _bill.getMaxID(1, _bill.billTable1) + "," + Convert.ToInt32(allFZZLIDS.商品尺码) + "," + group.id + ",'40.5','40','40.5',1,1001,getdate())");
 
                     sql.procUpdate("insert into t_fzzl (fid,fsjz,fgroupid,fname,fstr1,fzjm,fdetails,fzdr,fzdrq) values(" +
-                     _bill.getMaxID(1, _bill.billTable1) + "," + Convert.ToInt32(allFZZLIDS.商品尺码) + "," + group.id + ",'41','00','41',1,1001,getdate())");
+                     _bill.getMaxID(1, _bill.billTable1) + "," + Convert.ToInt32(allFZZLIDS.商品尺码) + "," + group.id + ",'41','41','41',1,1001,getdate())");
                     sql.procUpdate("insert into t_fzzl (fid,fsjz,fgroupid,fname,fstr1,fzjm,fdetails,fzdr,fzdrq) values(" +
                      _bill.getMaxID(1, _bill.billTable1) + "," + Convert.ToInt32(allFZZLIDS.商品尺码) + "," + group.id + ",'41.5','41','41.5',1,1001,getdate())");
                     sql.procUpdate("insert into t_fzzl (fid,fsjz,fgroupid,fname,fstr1,fzjm,fdetails,fzdr,fzdrq) values(" +
