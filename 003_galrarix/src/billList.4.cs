@@ -115,11 +115,15 @@ namespace galrarix
                             }
                             else if (b.listView1SearchMrz[i].Split(':')[1] == "本月最后一天")
                             {
-                                // Adding a month and then subtracting today's day number gives the
-                                // last day of this month. On the 17th, for example, it moves to
-                                // the 17th of next month, and going back 17 days reaches the last
-                                // day of this month.
-                                dt = sql.getProcDt("select convert(varchar(20),dateadd(d,-day(getdate()),dateadd(m,1,getdate())),23)");
+                                // Counting whole months since the base date and adding one more
+                                // lands on the first day of next month, and going back one day
+                                // reaches the last day of this month.
+                                dt = sql.getProcDt("select convert(varchar(20),dateadd(d,-1,DATEADD(mm,DATEDIFF(mm,0,getdate())+1,0)),23)");
+                            }
+                            else
+                            {
+                                // Any end preset not listed falls back to today.
+                                dt = sql.getProcDt("select convert(varchar(20),getdate(),23)");
                             }
                             thisBillList.fjzrq.Text = dt.Rows[0][0].ToString();
                         }
