@@ -52,7 +52,7 @@ namespace galrarix
                 if (ss.Substring(ss.Length - 4, 4) == "and ")
                     ss = ss + " fid<>" + b.billFID;
                 else
-                    ss = ss + " and fid<>" + b.billFID;
+                    ss = ss.Insert(("select fid from " + b.billTable1 + " where ").Length, "(") + ") and fid<>" + b.billFID;
 
                 rdt = all.sql.getProcDt(ss);
                 if (rdt.Rows.Count > 0)
