@@ -58,8 +58,10 @@ namespace ERP.Tests
                 f.fname.EditValue = "乙客户";
                 f.btnEditBill.PerformClick();
                 Assert.Equal("乙客户", Scalar("select 名称 from v_kehu where 内码=@p0", fid));
+                f.btnDelBill.PerformClick(); // answered No: the record stays, and so do its buttons
+                Assert.True(f.btnEditBill.Enabled && f.btnDelBill.Enabled);
             });
-            Assert.Equal(new[] { "保存成功！", "修改成功！" }, shown);
+            Assert.Equal(new[] { "保存成功！", "修改成功！", "确定要删除此单据吗？" }, shown);
             DeleteThrough(() => new base_wldw(AB.客户资料), fid);
             Assert.Null(Scalar("select fid from t_wldw where fid=@p0", fid));
         }

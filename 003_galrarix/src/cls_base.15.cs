@@ -64,8 +64,12 @@ namespace galrarix
                 this.btnNewBill_Click(sender, e);
                 all.endxc();
             }
-            // These button states are set whether or not the user confirmed, so answering No also
-            // leaves only Save enabled.
+            else
+            {
+                return;
+            }
+            // These button states are set only after a confirmed delete, leaving only Save
+            // enabled.
             if (this.b.checkHasBtn("btnCopyBill"))
             {
                 this.b.thisBill.btnCopyBill.Enabled = false;
