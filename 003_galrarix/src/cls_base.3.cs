@@ -57,10 +57,9 @@ namespace galrarix
                             dynamic ctrl = c;
                             if (c.GetType().Name == "CheckEdit")
                             {
-                                // A database NULL arrives as DBNull, not null, so this branch
-                                // catches only a true null. DBNull goes to Convert.ToBoolean and
-                                // throws into the empty catch.
-                                if (dtBill.Rows[0][x] == null)
+                                // A database NULL arrives as DBNull, not null, so both are
+                                // treated as unchecked.
+                                if (dtBill.Rows[0][x] == null || dtBill.Rows[0][x] == DBNull.Value)
                                     ctrl.Checked = false;
                                 else
                                     ctrl.Checked = Convert.ToBoolean(dtBill.Rows[0][x]);
@@ -145,21 +144,8 @@ namespace galrarix
             {
                 dynamic _thisBill_fshr = b.thisBill.fshr;
                 // A non-empty fshr means a reviewer is recorded. In that case the check button is
-                // enabled and the uncheck button disabled, and the reverse when fshr is empty.
+                // disabled and the uncheck button enabled, and the reverse when fshr is empty.
                 if (_thisBill_fshr.Text != "")
-                {
-                    //单证审核按钮是否要启用
-                    if (b.checkHasBtn("btnCheckBill"))
-                    {
-                        b.thisBill.btnCheckBill.Enabled = true;
-                    }
-                    //反审核单证按钮是否启用
-                    if (b.checkHasBtn("btnUnCheckBill"))
-                    {
-                        b.thisBill.btnUnCheckBill.Enabled = false;
-                    }
-                }
-                else
                 {
                     //单证审核按钮是否要启用
                     if (b.checkHasBtn("btnCheckBill"))
@@ -170,6 +156,19 @@ namespace galrarix
                     if (b.checkHasBtn("btnUnCheckBill"))
                     {
                         b.thisBill.btnUnCheckBill.Enabled = true;
+                    }
+                }
+                else
+                {
+                    //单证审核按钮是否要启用
+                    if (b.checkHasBtn("btnCheckBill"))
+                    {
+                        b.thisBill.btnCheckBill.Enabled = true;
+                    }
+                    //反审核单证按钮是否启用
+                    if (b.checkHasBtn("btnUnCheckBill"))
+                    {
+                        b.thisBill.btnUnCheckBill.Enabled = false;
                     }
                 }
             }
