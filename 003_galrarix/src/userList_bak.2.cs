@@ -78,15 +78,15 @@ namespace galrarix
                 getUserList();
                 return;
             }
-            // The stored rights string is split on '|'. Each piece is then matched exactly against
-            // a checkbox Tag.
+            // The stored rights string is split on '|'. Each piece has its wrapping dots removed and
+            // is then matched exactly against a checkbox Tag.
             userRight = dt.Rows[0][0].ToString().Split('|');
             // All boxes are cleared first, so rights from the previously focused user do not carry
             // over.
             setCheckEdit_AllUnChecked();
             for (int i = 0; i < userRight.Count(); i++)
             {
-                setCheckEditOfTag(userRight[i]);
+                setCheckEditOfTag(userRight[i].Trim('.'));
             }
         }
         private void setCheckEdit_AllUnChecked()
