@@ -320,7 +320,7 @@ namespace galrarix
             this.checkEdit136.Properties.Caption = "只能查自制单据";
             this.checkEdit136.Size = new System.Drawing.Size(137, 22);
             this.checkEdit136.TabIndex = 623;
-            this.checkEdit136.Tag = "销售策略--查询自制";
+            this.checkEdit136.Tag = "销售策略-查询自制";
             // 
             // checkEdit137
             // 
