@@ -9,4 +9,4 @@ fi
 dotnet build ERP.sln -nologo -v q
 # the tests start the SQL Server stand-in (stubs/sqlserver) themselves, on a fresh database
 
-FONTCONFIG_FILE=$PWD/001_UserInterface/config/fonts.conf MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono tests/bin/Debug/xunit.console.exe tests/bin/Debug/ERP.Tests.dll -parallel none
+FONTCONFIG_FILE=$PWD/UserInterface/config/fonts.conf MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono tests/bin/Debug/xunit.console.exe tests/bin/Debug/ERP.Tests.dll -parallel none

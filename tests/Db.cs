@@ -28,7 +28,7 @@ namespace ERP.Tests
             int port = ((System.Net.IPEndPoint)free.LocalEndpoint).Port;
             free.Stop();
             string file = Path.Combine(Path.GetTempPath(), "erp-tests-" + Process.GetCurrentProcess().Id + ".db");
-            server = Process.Start(new ProcessStartInfo("dotnet", $"\"{Root}/stubs/sqlserver/bin/sqlserver.dll\" {port} \"{file}\" \"{Root}/003_galrarix/sql\"")
+            server = Process.Start(new ProcessStartInfo("dotnet", $"\"{Root}/stubs/sqlserver/bin/sqlserver.dll\" {port} \"{file}\" \"{Root}/galrarix/sql\"")
             { UseShellExecute = false });
             EventHandler stop = (s, e) => { try { server.Kill(); server.WaitForExit(); } catch { } foreach (var f in Directory.GetFiles(Path.GetTempPath(), Path.GetFileName(file) + "*")) File.Delete(f); };
             AppDomain.CurrentDomain.DomainUnload += stop;

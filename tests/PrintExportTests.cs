@@ -305,7 +305,7 @@ namespace ERP.Tests
         {
             string root = Path.Combine(Path.GetTempPath(), "update84-" + Guid.NewGuid().ToString("N")), remote = Path.Combine(root, "remote"), app = Path.Combine(root, "app");
             Directory.CreateDirectory(remote);
-            Process.Start("cp", $"-r \"{Path.Combine(Root, "001_UserInterface", "bin", "Debug")}\" \"{app}\"").WaitForExit();
+            Process.Start("cp", $"-r \"{Path.Combine(Root, "UserInterface", "bin", "Debug")}\" \"{app}\"").WaitForExit();
             File.Copy(Path.Combine(Application.StartupPath, "info.xml"), Path.Combine(app, "info.xml"), true);
             var config = new System.Xml.XmlDocument();
             config.Load(Path.Combine(app, "UserInterface.exe.config"));

@@ -1,6 +1,6 @@
 // Stand-in for SQL Server (a server that can't be had here): speaks TDS on 127.0.0.1 to SqlClient and runs the
 // T-SQL it receives on SQLite, translated statement by statement (Translator.cs).
-// Usage: dotnet sqlserver.dll [port (6835)] [database file (erp.db)] [scripts folder (../../../003_galrarix/sql)]
+// Usage: dotnet sqlserver.dll [port (6835)] [database file (erp.db)] [scripts folder (../../../galrarix/sql)]
 // A database file that does not exist is created by running the folder's *.sql scripts in name order.
 using System;
 using System.Collections.Generic;
@@ -17,7 +17,7 @@ static class Program
         System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance);
         int port = args.Length > 0 ? int.Parse(args[0]) : 6835;
         string file = Path.GetFullPath(args.Length > 1 ? args[1] : "erp.db");
-        string scripts = args.Length > 2 ? args[2] : Path.Combine(AppContext.BaseDirectory, "../../../003_galrarix/sql");
+        string scripts = args.Length > 2 ? args[2] : Path.Combine(AppContext.BaseDirectory, "../../../galrarix/sql");
         if (!File.Exists(file))
         {
             try { Create(file, scripts); }

@@ -8,7 +8,7 @@ using galrarix;
 
 namespace renritia
 {
-    // 基础资料 lists (views in 003_galrarix/sql/05_records.sql) and their cls_base editors.
+    // 基础资料 lists (views in galrarix/sql/05_records.sql) and their cls_base editors.
     public class list_wl : frmList
     {
         public list_wl(all.allBills _allBill, all.allFZZLIDS _allFZZLID) : base(_allBill, _allFZZLID) { }
