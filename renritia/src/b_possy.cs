@@ -249,7 +249,7 @@ namespace renritia
 
         private void ftxm_KeyDown(object sender, KeyEventArgs e)
         {
-           if (e.KeyValue == 27 )
+           if (e.KeyCode == Keys.Escape)
            {
                DialogResult mybtn = MessageBox.Show("是否关闭前台POS销售界面？", galrarix.all.msg, MessageBoxButtons.YesNo);
                if (mybtn == DialogResult.Yes ) this.Close ();
@@ -879,7 +879,7 @@ namespace renritia
         }
         private void ftxm_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 37)
+            if (e.KeyCode == Keys.Left)
             {
                 try
                 {
@@ -889,7 +889,7 @@ namespace renritia
                 cuxiao(Convert.ToInt32(view1.GetRowCellValue(view1.FocusedRowHandle, "fwl")));
                 manjian();
             }
-            else if (e.KeyValue == 39)
+            else if (e.KeyCode == Keys.Right)
             {
                 try
                 {
@@ -899,7 +899,7 @@ namespace renritia
                 cuxiao(Convert.ToInt32(view1.GetRowCellValue(view1.FocusedRowHandle, "fwl")));
                 manjian();
             }
-            else if (e.KeyValue == 38)
+            else if (e.KeyCode == Keys.Up)
             {
                 try
                 {
@@ -908,7 +908,7 @@ namespace renritia
                 }
                 catch { }
             }
-            else if (e.KeyValue == 40)
+            else if (e.KeyCode == Keys.Down)
             {
 
                 try
@@ -918,7 +918,7 @@ namespace renritia
                 }
                 catch { }
             }
-            else if (e.KeyValue == 113)
+            else if (e.KeyCode == Keys.F2)
             {
                 try
                 {
@@ -929,7 +929,7 @@ namespace renritia
                 }
                 catch { }
             }
-            else if (e.KeyValue == 116)
+            else if (e.KeyCode == Keys.F5)
             {
                 try
                 {
@@ -945,7 +945,7 @@ namespace renritia
                 }
                 catch { }
             }
-            else if (e.KeyValue == 114)
+            else if (e.KeyCode == Keys.F3)
             {
                 try
                 {
@@ -975,7 +975,7 @@ namespace renritia
                 }
                 catch { }
             }
-            else if (e.KeyValue == 115)
+            else if (e.KeyCode == Keys.F4)
             {
                 try
                 {
@@ -1005,7 +1005,7 @@ namespace renritia
                 }
                 catch { }
             }
-            else if (e.KeyValue == 46)
+            else if (e.KeyCode == Keys.Delete)
             {
                 try
                 {

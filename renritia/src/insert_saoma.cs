@@ -47,10 +47,10 @@ namespace renritia
                 return;
             }
             keystr = e.KeyCode.ToString(); 
-            // 13 is Enter, which ends a scan or a "/n" entry.
-            if (e.KeyValue == 13)
+            // Enter ends a scan or a "/n" entry.
+            if (e.KeyCode == Keys.Enter)
             {
-                if (ftxm.Text.Substring(0, 1).ToString() == "/")
+                if (ftxm.Text.Substring(0, 1) == "/")
                 {
                     //设置数量
                     try
