@@ -58,9 +58,9 @@ namespace galrarix
             if (b.checkHasField("fgroupid") && sjzGroupName != "")
                 all.bandTreeListLookUpEdit(b.thisBill.fgroupid, sjzGroupName, true, all.getSjzStr("fsjz", "fid=" + all.sys.sjzGroupID + " or ", all.sys.sjzGroupID));
 
-            // Both branches currently run the same binding, so a billID of 1040 gets the same fsjz
+            // Both branches currently run the same binding, so 机构资料 gets the same fsjz
             // lookup as every other bill type.
-            if (b.billID == 1040)
+            if (b.billID == Convert.ToInt32(all.allBills.机构资料))
             {
                 if (b.checkHasField("fsjz") && sjzName != "")
                     all.bandTreeListLookUpEdit(b.thisBill.fsjz, sjzName, true, all.getSjzStr("fgroupid", "", all.sys.sjzGroupID));
