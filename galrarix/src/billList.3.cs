@@ -30,7 +30,7 @@ namespace galrarix {
 						// Widths join in column index order with a trailing "|", e.g. 80, 120, 60
 						// gives "80|120|60" after trimming. The order must match how the widths
 						// are read back.
-						tmp_ListViewColumnWidth = (string)(tmp_ListViewColumnWidth + (thisBillList.view1.Columns[i].Width + "|"));
+						tmp_ListViewColumnWidth = tmp_ListViewColumnWidth + (thisBillList.view1.Columns[i].Width + "|");
 					}
 					//Remove the last "|"
 					tmp_ListViewColumnWidth = tmp_ListViewColumnWidth.Substring(0, tmp_ListViewColumnWidth.Length - 1);
@@ -45,7 +45,7 @@ namespace galrarix {
 				if (checkHasField("grid2")) {
 					tmp_ListViewColumnWidth = "";
 					for (int i = 0; i < thisBillList.view2.Columns.Count; i++) {
-						tmp_ListViewColumnWidth = (string)(tmp_ListViewColumnWidth + (thisBillList.view2.Columns[i].Width + "|"));
+						tmp_ListViewColumnWidth = tmp_ListViewColumnWidth + (thisBillList.view2.Columns[i].Width + "|");
 					}
 					//Remove the last "|"
 					tmp_ListViewColumnWidth = tmp_ListViewColumnWidth.Substring(0, tmp_ListViewColumnWidth.Length - 1);
@@ -58,7 +58,7 @@ namespace galrarix {
 				if (checkHasField("grid3")) {
 					tmp_ListViewColumnWidth = "";
 					for (int i = 0; i < thisBillList.view3.Columns.Count; i++) {
-						tmp_ListViewColumnWidth = (string)(tmp_ListViewColumnWidth + (thisBillList.view3.Columns[i].Width + "|"));
+						tmp_ListViewColumnWidth = tmp_ListViewColumnWidth + (thisBillList.view3.Columns[i].Width + "|");
 					}
 					//Remove the last "|"
 					tmp_ListViewColumnWidth = tmp_ListViewColumnWidth.Substring(0, tmp_ListViewColumnWidth.Length - 1);

@@ -36,8 +36,8 @@ namespace renritia
                     string[] sx2FIDs = fsx2.EditValue.ToString().Split(',');
 
                     //排序的名称
-                    string[] sx1FIDNames = fsx1.Text.ToString().Split(',');
-                    string[] sx2FIDNames = fsx2.Text.ToString().Split(',');
+                    string[] sx1FIDNames = fsx1.Text.Split(',');
+                    string[] sx2FIDNames = fsx2.Text.Split(',');
 
                     // Only the final character of the year text goes into the barcode.
                     string fmmfsjj = fhpnf.Text.Trim().Substring(fhpnf.Text.Trim().Length - 1, 1).Replace("'", "''");
