@@ -140,7 +140,7 @@ namespace ERP.Tests
             Assert.Null(Scalar("select fid from t_iostockentry where fid=@p0", fid));
         }
 
-        // Job 56: a 其他收款 with two lines into an account; job 41: a 满就减 with two amount steps.
+        // A 其他收款 with two lines into an account; a 满就减 with two amount steps.
         [Fact]
         public void CashBillAndPromotionAreSaved()
         {
@@ -400,7 +400,7 @@ namespace ERP.Tests
             });
         }
 
-        // Job 34: 其他功能 › 选择商品 on a 销售出库 opens the goods picker (selsp) on its warehouse; the goods ticked with their
+        // 其他功能 › 选择商品 on a 销售出库 opens the goods picker (selsp) on its warehouse; the goods ticked with their
         // quantities (导入, 完成) become its lines and are saved with it.
         [Fact]
         public void GoodsChosenInThePickerAreSavedAsTheBillsLines()
@@ -424,7 +424,7 @@ namespace ERP.Tests
             Assert.Equal(new[] { "T96B 3 24", "T96A 2 160" }, Entries(fid)); // in the picker's order
         }
 
-        // Job 34: 其他功能 › 扫码录入 on a 其它入库: each scanned code adds a line, "/3" sets the last line's quantity; saved.
+        // 其他功能 › 扫码录入 on a 其它入库: each scanned code adds a line, "/3" sets the last line's quantity; saved.
         [Fact]
         public void ScannedCodesAreSavedAsTheBillsLines()
         {
@@ -517,7 +517,7 @@ namespace ERP.Tests
             Assert.Equal(before + 2, Convert.ToInt64(Scalar("select count(*) from t_iostock where ftype=2420")));
         }
 
-        // Job 53: a 生产配方 is named (its initials go to 助记码), saved with two lines and listed.
+        // A 生产配方 is named (its initials go to 助记码), saved with two lines and listed.
         [Fact]
         public void RecipeIsSavedAndListed()
         {

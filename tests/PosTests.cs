@@ -268,7 +268,7 @@ namespace ERP.Tests
             });
         }
 
-        // Job 34: a code that is a member card and two goods' tag code: goods (Yes), then one of them in getOneFromMore.
+        // A code that is a member card and two goods' tag code: goods (Yes), then one of them in getOneFromMore.
         [Fact]
         public void ACodeOfSeveralGoodsIsChosenFrom()
         {

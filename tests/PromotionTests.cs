@@ -88,7 +88,7 @@ namespace ERP.Tests
             return f;
         }
 
-        // Job 42: a special price; the POS uses it once it is approved.
+        // A special price; the POS uses it once it is approved.
         [Fact]
         public void SpecialPriceIsAppliedOnceApproved()
         {
@@ -101,7 +101,7 @@ namespace ERP.Tests
             Assert.Equal(250m, Convert.ToDecimal(Pos("PRM82021").view1.GetRowCellValue(0, "fdj")));
         }
 
-        // Job 40: a timed discount (its price from the discount), opened from its list, its warehouse cleared (every
+        // A timed discount (its price from the discount), opened from its list, its warehouse cleared (every
         // warehouse: fckc 0, as the POS reads it), edited and approved.
         [Fact]
         public void TimedDiscountIsEditedAndApplied()
@@ -120,7 +120,7 @@ namespace ERP.Tests
             Assert.Equal("限时打折", f.view1.GetRowCellValue(0, "fcxtype"));
         }
 
-        // Job 41: spend-and-save in warehouse 82001: a sale of 120000 there gets 500 off.
+        // Spend-and-save in warehouse 82001: a sale of 120000 there gets 500 off.
         [Fact]
         public void SpendAndSaveTakesItsStepOff()
         {
@@ -129,7 +129,7 @@ namespace ERP.Tests
             Assert.Equal(-500m, Convert.ToDecimal(f.view1.GetRowCellValue(f.view1.DataRowCount - 1, "fje")));
         }
 
-        // Job 39: a bundle with its prices per count: two of its goods bought together cost 80 each.
+        // A bundle with its prices per count: two of its goods bought together cost 80 each.
         [Fact]
         public void BundlePricesFollowTheCount()
         {
