@@ -355,8 +355,8 @@ namespace galrarix {
         /// 比较是否人工修改sql [并退出程序]
         /// </summary>
         public static void PersonMade_or(string _sql, string _baseName) {
-            // Each keyword is matched case-insensitively anywhere in the text, including inside
-            // longer words. Application.Exit does not return early, so the later checks still run.
+            // Each keyword is matched case-insensitively, the first four anywhere in the text,
+            // including inside longer words. Application.Exit does not return early, so the later checks still run.
             // A text that contains several keywords shows one alert for each before the
             // application closes.
             if (_sql.ToLower().IndexOf("delete") >= 0) {
