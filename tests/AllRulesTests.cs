@@ -38,7 +38,7 @@ namespace ERP.Tests
         }
 
         [Fact]
-        public void TamperCheckRefusesItsSubstrings()
+        public void TamperCheckRefusesItsKeywords()
         {
             foreach (var bad in new[] { "x delete", "UPDATE t", "alter", "drop", "1=1 OR 2=2" })
                 Assert.Single(Dialogs.Close(() => all.PersonMade_or(bad, "n")));
