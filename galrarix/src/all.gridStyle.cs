@@ -53,11 +53,11 @@ namespace galrarix {
 
             // All four branches read the same key, so the view name does not change which setting
             // is used.
-            if (((DevExpress.XtraGrid.Views.Base.BaseView)(_view)).Name == "view1") {
+            if (_view.Name == "view1") {
                 split = getValueFromXmlFile("bill-" + _billID + "-ListView1SumFileds", Application.StartupPath + "\\Select Language\\" + selLanFileName + ".xml").Split('|');
-            } else if (((DevExpress.XtraGrid.Views.Base.BaseView)(_view)).Name == "view2") {
+            } else if (_view.Name == "view2") {
                 split = getValueFromXmlFile("bill-" + _billID + "-ListView1SumFileds", Application.StartupPath + "\\Select Language\\" + selLanFileName + ".xml").Split('|');
-            } else if (((DevExpress.XtraGrid.Views.Base.BaseView)(_view)).Name == "view3") {
+            } else if (_view.Name == "view3") {
                 split = getValueFromXmlFile("bill-" + _billID + "-ListView1SumFileds", Application.StartupPath + "\\Select Language\\" + selLanFileName + ".xml").Split('|');
             }else
                 split = getValueFromXmlFile("bill-" + _billID + "-ListView1SumFileds", Application.StartupPath + "\\Select Language\\" + selLanFileName + ".xml").Split('|');
@@ -96,10 +96,10 @@ namespace galrarix {
 
                 // Each flagged field must exist as a column of the view. The Columns lookup here
                 // sits outside any try, so an unknown field name fails the whole call.
-                for (int j = 0; j < ((DevExpress.XtraGrid.Views.Base.ColumnView)_view).Columns[splitCount[i].Split(':')[0]].Summary.Count; j++) {
-                    ((DevExpress.XtraGrid.Views.Base.ColumnView)_view).Columns[splitCount[i].Split(':')[0]].Summary.RemoveAt(0);
+                for (int j = 0; j < _view.Columns[splitCount[i].Split(':')[0]].Summary.Count; j++) {
+                    _view.Columns[splitCount[i].Split(':')[0]].Summary.RemoveAt(0);
                 }
-                ((DevExpress.XtraGrid.Views.Base.ColumnView)_view).Columns[splitCount[i].Split(':')[0]].Summary.Add(grdSumValue[i]);
+                _view.Columns[splitCount[i].Split(':')[0]].Summary.Add(grdSumValue[i]);
 
                 // Failures while building the group items are swallowed. The array slot for that
                 // field then stays null when it is added below.
@@ -118,7 +118,7 @@ namespace galrarix {
                     grdSumGroupValue[i].DisplayFormat = "{0:n" + splitCount[i].Split(':')[2] + "}";
                     // Showing the sum under the field's column puts the value in the group footer
                     // instead of the group row text.
-                    grdSumGroupValue[i].ShowInGroupColumnFooter = ((DevExpress.XtraGrid.Views.Base.ColumnView)_view).Columns[splitCount[i].Split(':')[0]];
+                    grdSumGroupValue[i].ShowInGroupColumnFooter = _view.Columns[splitCount[i].Split(':')[0]];
                 } catch { }
 
             }
@@ -160,11 +160,11 @@ namespace galrarix {
 
             // For view1 to view3 the key is built from _xmlSubName. Any other view falls back to
             // the ListView1SumFileds key, which ignores _xmlSubName.
-            if (((DevExpress.XtraGrid.Views.Base.BaseView)(_view)).Name == "view1") {
+            if (_view.Name == "view1") {
                 split = getValueFromXmlFile("bill-" + _billID + "-" + _xmlSubName, Application.StartupPath + "\\Select Language\\" + selLanFileName + ".xml").Split('|');
-            } else if (((DevExpress.XtraGrid.Views.Base.BaseView)(_view)).Name == "view2") {
+            } else if (_view.Name == "view2") {
                 split = getValueFromXmlFile("bill-" + _billID + "-" + _xmlSubName, Application.StartupPath + "\\Select Language\\" + selLanFileName + ".xml").Split('|');
-            } else if (((DevExpress.XtraGrid.Views.Base.BaseView)(_view)).Name == "view3") {
+            } else if (_view.Name == "view3") {
                 split = getValueFromXmlFile("bill-" + _billID + "-" + _xmlSubName, Application.StartupPath + "\\Select Language\\" + selLanFileName + ".xml").Split('|');
             } else
                 split = getValueFromXmlFile("bill-" + _billID + "-ListView1SumFileds", Application.StartupPath + "\\Select Language\\" + selLanFileName + ".xml").Split('|');
@@ -197,10 +197,10 @@ namespace galrarix {
 
                 // The same rule holds here: each flagged field must be a column of the view,
                 // because this lookup is not wrapped in a try.
-                for (int j = 0; j < ((DevExpress.XtraGrid.Views.Base.ColumnView)_view).Columns[splitCount[i].Split(':')[0]].Summary.Count; j++) {
-                    ((DevExpress.XtraGrid.Views.Base.ColumnView)_view).Columns[splitCount[i].Split(':')[0]].Summary.RemoveAt(0);
+                for (int j = 0; j < _view.Columns[splitCount[i].Split(':')[0]].Summary.Count; j++) {
+                    _view.Columns[splitCount[i].Split(':')[0]].Summary.RemoveAt(0);
                 }
-                ((DevExpress.XtraGrid.Views.Base.ColumnView)_view).Columns[splitCount[i].Split(':')[0]].Summary.Add(grdSumValue[i]);
+                _view.Columns[splitCount[i].Split(':')[0]].Summary.Add(grdSumValue[i]);
 
                 try {
                     grdGroupSumGroupText[i] = new GridGroupSummaryItem();
@@ -213,7 +213,7 @@ namespace galrarix {
                     grdSumGroupValue[i].FieldName = splitCount[i].Split(':')[0];
                     grdSumGroupValue[i].SummaryType = SummaryItemType.Sum;
                     grdSumGroupValue[i].DisplayFormat = "{0:n" + splitCount[i].Split(':')[2] + "}";
-                    grdSumGroupValue[i].ShowInGroupColumnFooter = ((DevExpress.XtraGrid.Views.Base.ColumnView)_view).Columns[splitCount[i].Split(':')[0]];
+                    grdSumGroupValue[i].ShowInGroupColumnFooter = _view.Columns[splitCount[i].Split(':')[0]];
                 } catch {
                 }
             }
@@ -341,8 +341,8 @@ namespace galrarix {
             bool hasField = false;
             // This compares FieldName, not the column Name, using a case-sensitive match. It
             // returns false for a view with no columns.
-            for (int j = 0; j < ((DevExpress.XtraGrid.Views.Base.ColumnView)_view).Columns.Count; j++) {
-                if (((DevExpress.XtraGrid.Views.Base.ColumnView)_view).Columns[j].FieldName == _fieldName) {
+            for (int j = 0; j < _view.Columns.Count; j++) {
+                if (_view.Columns[j].FieldName == _fieldName) {
                     hasField = true;
                     break;
                 }
