@@ -257,7 +257,7 @@ namespace ERP.Tests
         [Fact]
         public void ListsOpenWithTheRightsUserListGives()
         {
-            all.sql.paramUpdate("insert into t_user (fid,fname,fno,fpwd,fgroupid,fright,fused) values (92302,'戊','302','',1000,'.商品资料-可进.|.资金账户-可进.|.机构资料-可进.|',1)");
+            all.sql.paramUpdate("insert into t_user (fid,fname,fno,fpwd,fgroupid,fright,fused) values (92302,'戊','302','',1000,'.商品资料-可进.|.资金账户-可进.|.机构资料-可进.|.会员资料-查询.|',1)");
             all.sys.userid = 92302;
             all.sys.username = "戊";
             try
@@ -265,8 +265,8 @@ namespace ERP.Tests
                 var shown = Dialogs.Close(() =>
                 {
                     var m = new MainForm();
-                    foreach (var h in new[] { "商品资料ToolStripMenuItem_Click", "资金账户资料ToolStripMenuItem_Click", "组织机构资料ToolStripMenuItem_Click", "客户资料ToolStripMenuItem_Click" }) Call(m, h, null, EventArgs.Empty);
-                    Assert.Equal(new[] { "我的工作台", "商品资料查询", "资金账户资料查询", "组织机构资料查询" }, ((DevExpress.XtraTab.XtraTabControl)C(m, "tabdetails")).TabPages.Cast<TabPage>().Select(p => p.Text));
+                    foreach (var h in new[] { "商品资料ToolStripMenuItem_Click", "资金账户资料ToolStripMenuItem_Click", "组织机构资料ToolStripMenuItem_Click", "客户资料ToolStripMenuItem_Click", "会员资料ToolStripMenuItem1_Click" }) Call(m, h, null, EventArgs.Empty);
+                    Assert.Equal(new[] { "我的工作台", "商品资料查询", "资金账户资料查询", "组织机构资料查询", "会员资料查询" }, ((DevExpress.XtraTab.XtraTabControl)C(m, "tabdetails")).TabPages.Cast<TabPage>().Select(p => p.Text));
                     m.Dispose();
                 });
                 Assert.Equal(new[] { "没有：【客户资料-可进】权限！" }, shown);

@@ -280,15 +280,11 @@ namespace App.UserInterface
 			all.endxc();
 		}
 
-		/// <summary>
-		/// This list checks rightNewBill, unlike the other query lists, which check
-		/// rightSearchBill.
-		/// </summary>
 		private void 会员资料ToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
 			all.startxc();
 			list_huiyuan list_huiyuan =  new list_huiyuan(all.allBills.会员_会员资料_查询, all.allFZZLIDS.不属于某分组);
-			if (!all.getUserRight(list_huiyuan.b.rightNewBill, true))
+			if (!all.getUserRight(list_huiyuan.b.rightSearchBill, true))
 			{
 				all.endxc();
 				list_huiyuan.Close();
