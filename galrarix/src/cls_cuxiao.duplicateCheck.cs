@@ -29,7 +29,7 @@ namespace galrarix
                         s += " or (" + checkSameOneFileds[i].Name + "='" + Convert.ToString((object)checkSameOneFileds[i].EditValue).Replace("'", "''") + "')    ";
                     }
                 }
-                if (s.Substring(s.Length - 4, 4) == "and ") s += " fid<>" + b.billFID; else s += " and fid<>" + b.billFID;
+                if (s.Substring(s.Length - 4, 4) == "and ") s += " fid<>" + b.billFID; else s = s.Insert(("select fid from " + b.billTable1 + " where ").Length, "(") + ") and fid<>" + b.billFID;
                 dt = all.sql.getProcDt(s);
                 if (dt.Rows.Count > 0)
                 {
