@@ -42,6 +42,7 @@ namespace ERP.Tests
                 "insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (83021,0,0,'POSX1','') insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (83022,0,0,'POSC1','') " +
                 "insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (83023,0,0,'POSC2','') insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (83024,0,0,'POST1','') " +
                 "insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (83025,0,0,'POSR1','') " +
+                "insert into t_wl (fid,fname,fnumber,fhpnf,fgroupid,fdetails,flsj) values (83026,'无价特价款','T2','2024',1000,1,40) insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (83026,0,0,'POST2','') " +
                 "insert into t_wl (fid,fname,fnumber,fhpnf,fgroupid,fdetails,flsj,fjbtm) values (83031,'同码甲','D1','2024',1000,1,10,'POSDUP') " +
                 "insert into t_wl (fid,fname,fnumber,fhpnf,fgroupid,fdetails,flsj,fjbtm) values (83032,'同码乙','D2','2024',1000,1,20,'POSDUP') " +
                 "insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (83031,0,0,'POSD1','POSDUP') insert into t_wlsx (fwl,fsx1,fsx2,ftxm,fjbtm) values (83032,0,0,'POSD2','POSDUP') insert into t_huiyuan (fid,fname,fkh,fgroupid,fdetails) values (83033,'赵六','POSDUP',1000,1) " +
@@ -50,7 +51,7 @@ namespace ERP.Tests
                 "insert into t_cuxiao (fid,ftype,fqssj,fjzsj,fshr,fckc,fzdjg,fjg1,fjg2) values (83103,'特价商品','2000-01-01','2099-12-31',1001,0,1000,0,0) " +
                 "insert into t_cuxiao (fid,ftype,fqssj,fjzsj,fshr,fckc,fzdjg,fjg1,fjg2) values (83104,'满就减','2000-01-01','2099-12-31',1001,0,1000,0,0) " +
                 "insert into t_cuxiaoentry (fid,fsp,fxlsj,fzk) values (83101,83021,80,0.8) insert into t_cuxiaoentry (fid,fsp) values (83102,83022) " +
-                "insert into t_cuxiaoentry (fid,fsp) values (83102,83023) insert into t_cuxiaoentry (fid,fsp,fxlsj) values (83103,83024,20) " +
+                "insert into t_cuxiaoentry (fid,fsp) values (83102,83023) insert into t_cuxiaoentry (fid,fsp,fxlsj) values (83103,83024,20) insert into t_cuxiaoentry (fid,fsp) values (83103,83026) " +
                 "insert into t_cuxiaoentry (fid,fstart,fend,fsje) values (83104,180,181,15)");
         }
 
@@ -308,6 +309,13 @@ namespace ERP.Tests
                 Assert.Equal(15, f.mjje);
                 Assert.Equal(165, f.ssje);
                 f.Close();
+                // a special-price line with no 现价 keeps the goods' own price, and the lines after it are still worked out
+                var g = Open();
+                g.Show();
+                foreach (string c in new[] { "POST2", "POSB1" }) Scan(g, c);
+                Assert.Equal(40m, Convert.ToDecimal(g.view1.GetRowCellValue(0, "fdj")));
+                Assert.Equal(80m, Convert.ToDecimal(g.view1.GetRowCellValue(1, "fje")));
+                g.Close();
             });
         }
 

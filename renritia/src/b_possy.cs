@@ -698,7 +698,7 @@ namespace renritia
                     view1.SetRowCellValue(e.RowHandle, "fydj", dtsp.Rows[0][billcls.b.viewGetDJType]);
 
                     dtdanjia = galrarix.all.sql.getProcDt("select top 1 convert(decimal(18," + billcls.b.djNumBit + "),t2.fxlsj) fxlsj from t_cuxiao t1 inner join t_cuxiaoentry t2 on t1.fid=t2.fid where t1.fqssj<=getdate() and t1.fjzsj>=getdate() and t2.fsp=" + view1.GetRowCellValue(view1.FocusedRowHandle, "fwl") + " and t1.fshr>0 and t1.ftype='特价商品' and " + galrarix.all.getSjzStr("t1.fzdjg", "", galrarix.all.sys.sjzGroupID) + " order by t1.fid desc");
-                    if (dtdanjia.Rows.Count > 0)
+                    if (dtdanjia.Rows.Count > 0 && dtdanjia.Rows[0]["fxlsj"] != DBNull.Value)
                     {
                         view1.SetRowCellValue(e.RowHandle, "fdj", dtdanjia.Rows[0]["fxlsj"]);
                         view1.SetRowCellValue(e.RowHandle, "fcxtype", "特价商品");
