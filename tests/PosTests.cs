@@ -52,7 +52,7 @@ namespace ERP.Tests
                 "insert into t_cuxiao (fid,ftype,fqssj,fjzsj,fshr,fckc,fzdjg,fjg1,fjg2) values (83104,'满就减','2000-01-01','2099-12-31',1001,0,1000,0,0) " +
                 "insert into t_cuxiaoentry (fid,fsp,fxlsj,fzk) values (83101,83021,80,0.8) insert into t_cuxiaoentry (fid,fsp) values (83102,83022) " +
                 "insert into t_cuxiaoentry (fid,fsp) values (83102,83023) insert into t_cuxiaoentry (fid,fsp,fxlsj) values (83103,83024,20) insert into t_cuxiaoentry (fid,fsp) values (83103,83026) " +
-                "insert into t_cuxiaoentry (fid,fstart,fend,fsje) values (83104,180,181,15)");
+                "insert into t_cuxiaoentry (fid,fstart,fend,fsje) values (83104,180,181,15) insert into t_cuxiaoentry (fid,fstart,fend) values (83104,120,120.01)");
         }
 
         // Answers the dialogs the POS opens: setPos (warehouse, salesperson, print after save) and pos_shoukuan (cash tendered).
@@ -309,12 +309,14 @@ namespace ERP.Tests
                 Assert.Equal(15, f.mjje);
                 Assert.Equal(165, f.ssje);
                 f.Close();
-                // a special-price line with no 现价 keeps the goods' own price, and the lines after it are still worked out
+                // a special-price line with no 现价 keeps the goods' own price, the lines after it are still worked out,
+                // and a 满就减 step with no 减金额 takes nothing off the 120
                 var g = Open();
                 g.Show();
                 foreach (string c in new[] { "POST2", "POSB1" }) Scan(g, c);
                 Assert.Equal(40m, Convert.ToDecimal(g.view1.GetRowCellValue(0, "fdj")));
                 Assert.Equal(80m, Convert.ToDecimal(g.view1.GetRowCellValue(1, "fje")));
+                Assert.Equal(120, g.ssje);
                 g.Close();
             });
         }

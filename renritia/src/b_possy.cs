@@ -634,7 +634,7 @@ namespace renritia
                 if (view1.GetRowCellDisplayText(i, "年份") != "100" && view1.GetRowCellDisplayText(i, "年份") != "101") je = je + Convert.ToDouble(view1.GetRowCellValue(i, "fje"));
             }
             dtmj = galrarix.all.sql.getProcDt("select t2.fsje from t_cuxiao t1 inner join t_cuxiaoentry t2 on t1.fid=t2.fid where t1.fqssj<=getdate() and t1.fjzsj>=getdate() and t2.fstart<=" + je + " and t2.fend>" + je + " and t1.ftype='满就减' and t1.fshr>0 and (t1.fckc=0 or t1.fckc=" + fckc.EditValue + ") and " + galrarix.all.getSjzStr("t1.fzdjg", "", galrarix.all.sys.sjzGroupID) + "   order by t1.forder desc");
-            if (dtmj.Rows.Count > 0)
+            if (dtmj.Rows.Count > 0 && dtmj.Rows[0][0] != DBNull.Value)
             {
                 for (int i = 0; i < view1.DataRowCount; i++)
                 {
